@@ -1,0 +1,633 @@
+using System;
+using MicroFocus.COBOL.Info;
+using MicroFocus.COBOL.Program;
+
+[Callable]
+[Settings(0, 2052, 0)]
+public partial class BAT367 : IObjectControl {
+
+    private ushort DD_0000A5EA;
+
+    private byte dn;
+
+    private byte dp;
+
+    private byte dq;
+
+    private byte dr;
+
+    private byte ds;
+
+    private byte dt;
+
+    private ushort du;
+
+    private ushort dv;
+
+    private ushort dw;
+
+    private ushort dx;
+
+    private byte dy;
+
+    private byte dz;
+
+    private byte ea;
+
+    private ushort eb;
+
+    private ushort ec;
+
+    private byte ed;
+
+    private ushort ee;
+
+    private ushort ef;
+
+    private ushort eg;
+
+    private ushort eh;
+
+    private ushort ei;
+
+    private uint ej;
+
+    private uint ek;
+
+    private byte el;
+
+    private byte em;
+
+    private uint en;
+
+    private uint eo;
+
+    private uint ep;
+
+    private byte eq;
+
+    private ushort er;
+
+    private ushort es;
+    internal int et = 0;
+
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+    private ObjectControl _MF_control;
+
+    private IObjectControl _MF_CIPTR_1;
+
+    private IObjectControl _MF_CIPTR_2;
+
+    private IObjectControl _MF_CIPTR_3;
+
+    private IObjectControl _MF_CIPTR_4;
+
+    private IObjectControl _MF_CIPTR_5;
+
+    private IObjectControl _MF_CIPTR_6;
+
+    private IObjectControl _MF_CIPTR_7;
+
+    private IObjectControl _MF_CIPTR_8;
+
+    private IObjectControl _MF_CIPTR_9;
+
+    private IObjectControl _MF_CIPTR_10;
+
+    private IObjectControl _MF_CIPTR_11;
+
+    private IObjectControl _MF_CIPTR_12;
+
+    private IObjectControl _MF_CIPTR_13;
+
+    private IObjectControl _MF_CIPTR_14;
+
+    private IObjectControl _MF_CIPTR_15;
+
+    private IObjectControl _MF_CIPTR_16;
+
+    private IObjectControl _MF_CIPTR_17;
+
+    private IObjectControl _MF_CIPTR_18;
+
+    private IObjectControl _MF_CIPTR_19;
+
+    private IObjectControl _MF_CIPTR_20;
+
+    private IObjectControl _MF_CIPTR_21;
+
+    private int _MF_FIRST_TIME_1;
+
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+    private byte[] _MF_WSBLOCK;
+
+    private static readonly byte[] _MF_LITBLOCK = new byte[] {
+            32, 32, 74, 79, 66, 32, 78, 79, 46, 32, 67, 49, 50, 70, 79, 72, 
+            37, 71, 0, 0, 65, 80, 0, 2, 9, 0, 154, 33, 177, 0, 225, 48, 
+            49, 48, 49, 57, 0, 72, 209, 0, 34, 82, 169, 1, 111, 32, 46, 32, 
+            32, 32, 32, 32, 32, 32, 40, 65, 80, 99, 41, 32, 32, 32, 32, 32, 
+            109, 102, 99, 111, 98, 110, 116, 1, 0, 130, 168, 1, 65, 1, 63, 77, 
+            111, 110, 32, 64, 32, 64, 32, 72, 72, 58, 56, 56, 160, 4, 5, 10, 
+            10, 5, 10, 1, 16, 93, 93, 10, 1, 7, 110, 109, 101, 110, 116, 79, 
+            112, 101, 114, 175, 2, 102, 99, 111, 98, 105, 110, 0, 1, 21, 134, 82, 
+            3, 66, 65, 84, 51, 54, 55, 123, 80, 103, 109, 73, 100, 124, 125, 0, 
+            0, 126, 136, 1, 28, 75, 152, 0, 11, 23, 154, 33, 156, 1, 0, 154, 
+            34, 164, 6, 0, 233, 48, 52, 64, 4, 116, 4, 99, 108, 105, 101, 51, 
+            103, 40, 234, 5, 59, 41, 17, 50, 107, 71, 2, 48, 48, 17, 108, 0, 
+            67, 84, 249, 8, 248, 7, 124, 34, 125, 5, 59, 17, 180, 13, 3, 10, 
+            0, 14, 0, 8, 93, 10, 0, 0, 1, 0, 5, 10, 10, 5, 10, 1, 16, 0, 
+            0, 93, 10, 0, 0, 10, 1, 0, 4, 1, 1, 1, 1, 10, 18, 47, 0, 0, 
+            0, 10, 18, 0, 2, 0, 27, 48, 0, 0, 10, 8, 4, 8, 111, 2, 105, 3, 
+            109, 4, 107, 45, 0, 10, 0, 25, 0, 0, 8, 109, 10, 18, 0, 1, 10, 18, 
+            0, 0, 166, 33, 178, 7, 114, 58, 79, 80, 69, 78, 45, 82, 69, 65, 
+            68, 32, 46, 99, 109, 102, 116, 102, 110, 111, 109, 102, 100, 97, 116, 141, 
+            4, 166, 33, 161, 3, 108, 100, 32, 0, 72, 79, 87, 45, 79, 67, 50, 
+            49, 0, 4, 0, 10, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 
+            32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 
+            32, 32, 32, 32, 32, 32, 0, 0, 10, 32, 32, 32, 32, 32, 32, 32, 
+            32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 
+            32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 
+            32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 
+            32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 
+            32, 32, 32, 32, 37, 0, 32, 32, 32, 32, 32, 32, 32, 10, 32, 32, 
+            32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 82, 
+            69, 76, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 
+            97, 102, 1, 28, 34, 23, 104, 39, 174, 66, 169, 1, 107, 111, 62, 32, 
+            32, 32, 32, 100, 32, 32, 32, 32, 109, 102, 109, 102, 100, 97, 116, 99, 
+            102, 104, 0, 1, 113, 99, 28, 90, 107, 153, 71, 97, 142, 27, 79, 155, 
+            4, 100, 1, 28, 97, 25, 163, 9, 107, 110, 0, 0, 109, 102, 9, 0, 
+            2, 102, 100, 110, 1, 28, 110, 42, 237, 68, 104, 98, 30, 116, 62, 254, 
+            136, 53, 109, 109, 99, 104, 100, 1, 28, 80, 115, 17, 109, 98, 10, 124, 
+            64, 130, 75, 117, 0, 116, 104, 108, 27, 84, 79, 80, 37, 0, 150, 118, 
+            1, 28, 174, 66, 169, 1, 130, 89, 150, 150, 24, 116, 1, 106, 197, 76, 
+            78, 234, 69, 1
+        };
+
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+    public virtual ObjectControl _MF_CONTROL {
+        get {
+            return _MF_control;
+        }
+        set {
+            _MF_control = value;
+        }
+    }
+
+    /// <summary>
+    /// Each of these helpers sends one file operation to the file handler. Byte 68 of the control
+    /// block is set to 250 and byte 69 to the requested operation, and the first two status bytes
+    /// are then copied to the shared status field at 19696. The handler object is loaded once and
+    /// cached per file.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void eu(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_1;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_1 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[721232 + 68] = ((byte)(250));
+        _MF_WSBLOCK[721232 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 721232 + 68, 2), new Reference(_MF_WSBLOCK, 721232, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 721232, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void ev(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_2;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_2 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[729232 + 68] = ((byte)(250));
+        _MF_WSBLOCK[729232 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 729232 + 68, 2), new Reference(_MF_WSBLOCK, 729232, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 729232, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void ew(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_3;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_3 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[729496 + 68] = ((byte)(250));
+        _MF_WSBLOCK[729496 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 729496 + 68, 2), new Reference(_MF_WSBLOCK, 729496, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 729496, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void ex(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_4;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_4 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[730008 + 68] = ((byte)(250));
+        _MF_WSBLOCK[730008 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 730008 + 68, 2), new Reference(_MF_WSBLOCK, 730008, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 730008, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void ey(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_5;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_5 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[731416 + 68] = ((byte)(250));
+        _MF_WSBLOCK[731416 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 731416 + 68, 2), new Reference(_MF_WSBLOCK, 731416, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 731416, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void ez(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_6;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_6 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[731632 + 68] = ((byte)(250));
+        _MF_WSBLOCK[731632 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 731632 + 68, 2), new Reference(_MF_WSBLOCK, 731632, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 731632, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void fa(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_7;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_7 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[731848 + 68] = ((byte)(250));
+        _MF_WSBLOCK[731848 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 731848 + 68, 2), new Reference(_MF_WSBLOCK, 731848, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 731848, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void fb(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        IObjectControl _MF_LOCALOBJ = _MF_CIPTR_8;
+        if (_MF_LOCALOBJ == null) {
+            _MF_CIPTR_8 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+        }
+        MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+        _MF_WSBLOCK[732488 + 68] = ((byte)(250));
+        _MF_WSBLOCK[732488 + 69] = ((byte)(_MF_FHPARAM));
+        _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 732488 + 68, 2), new Reference(_MF_WSBLOCK, 732488, 216));
+        System.Buffer.BlockCopy(_MF_WSBLOCK, 732488, _MF_WSBLOCK, 19696, 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private bool fc() {
+        // True when the byte at 19992 is '6' (54).
+        return (_MF_WSBLOCK[19992] == 54);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        {
+            byte[] LC1 = _MF_LC1;
+            int LC2 = 49048;
+            // The row index comes from the 4-digit display counter at 19576, taken as 1-based; a
+            // counter of 0 or above 2000 throws before anything is written. After both rows are
+            // reset the counter is advanced by one, so repeated calls walk forward through the
+            // table.
+            int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
+            if (_MF_T1 >= 2000 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+            // Each report row is 168 bytes: 22 bytes of '0', 66 bytes copied from the literal
+            // block, 55 spaces, then 25 literal bytes starting at offset 143 (22 + 66 + 55 = 143,
+            // 143 + 25 = 168).
+            int aa = (LC2 + _MF_T1 * 168);
+            byte[] LC3 = LC1;
+            Alphanumeric.InitBlock(LC3, aa, ((byte)(48)), 22);
+            Alphanumeric.CopyBlock(LC3, aa + 22, _MF_LITBLOCK, 387, 66);
+            Alphanumeric.InitBlock(LC3, aa + (22 + 66), ((byte)(32)), 55);
+            Alphanumeric.CopyBlock(LC3, aa + 143, _MF_LITBLOCK, 453, 25);
+        }
+        {
+            byte[] LC1 = _MF_LC1;
+            int LC2 = 35048;
+            int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
+            if (_MF_T1 >= 2000 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+            // The code table row for the same index is 7 bytes wide and is filled with '0'
+            // characters only.
+            int aa = (LC2 + _MF_T1 * 7);
+            byte[] LC3 = LC1;
+            Alphanumeric.InitBlock(LC3, aa, ((byte)(48)), 7);
+        }
+        // The counter is stored back as display digits. Because it is incremented only after both
+        // resets, a subscript failure leaves the counter unchanged.
+        Display.Store32bitUU((uint)(Display.Load32bitU(_MF_LC1, 19576, 4) + 1), _MF_LC1, 19576, 4);
+    }
+
+    /// <summary>
+    /// Updates the two count bytes from the 14-byte entry at index ea (1-based, 1 to 30) of the
+    /// table at 34244. Only the first byte of the entry is examined.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_17(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        {
+            byte[] LC1 = _MF_LC1;
+            int LC2 = 34244;
+            int _MF_T1 = ea - 1;
+            if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+            // A first byte of 72 changes neither count.
+            if (LC1[LC2 + (_MF_T1 * 14)] == 72) {
+            } else {
+                byte[] LC3 = _MF_LC1;
+                int aa = 34244;
+                int _MF_T2 = ea - 1;
+                if (_MF_T2 >= 30 || _MF_T2 < 0) { throw new COBOLSubscriptOverflowException(); }
+                if (LC3[aa + (_MF_T2 * 14)] == 66) {
+                    
+                    // A first byte of 66 advances dy. The "% 10" makes the value roll over from 9
+                    // back to 0 rather than climb past one digit.
+                    dy = ((byte)((((dy + 1) % 10))));
+                } else {
+                    bool _MF_SKIP = false;
+                    // When dz is already 2, a first byte of 70 leaves dz at 2. Any other byte is
+                    // then checked against the list below.
+                    if (2 == dz) {
+                        byte[] _MF_LC4 = _MF_LC1;
+                        int _MF_LC5 = 34244;
+                        int _MF_T3 = ea - 1;
+                        if (_MF_T3 >= 30 || _MF_T3 < 0) { throw new COBOLSubscriptOverflowException(); }
+                        if (_MF_LC4[_MF_LC5 + (_MF_T3 * 14)] == 70) {
+                            _MF_SKIP = true;
+                        }
+                    }
+                    if (!_MF_SKIP) {
+                        byte[] _MF_LC6 = _MF_LC1;
+                        int _MF_LC7 = 34244;
+                        int _MF_T4 = ea - 1;
+                        if (_MF_T4 >= 30 || _MF_T4 < 0) { throw new COBOLSubscriptOverflowException(); }
+                        if (_MF_LC6[_MF_LC7 + (_MF_T4 * 14)] != 84) {
+                            byte[] _MF_LC8 = _MF_LC1;
+                            int _MF_LC9 = 34244;
+                            int _MF_T5 = ea - 1;
+                            if (_MF_T5 >= 30 || _MF_T5 < 0) { throw new COBOLSubscriptOverflowException(); }
+                            if (_MF_LC8[_MF_LC9 + (_MF_T5 * 14)] != 83) {
+                                byte[] _MF_LC10 = _MF_LC1;
+                                int _MF_LC11 = 34244;
+                                int _MF_T6 = ea - 1;
+                                if (_MF_T6 >= 30 || _MF_T6 < 0) { throw new COBOLSubscriptOverflowException(); }
+                                // Only the bytes 84, 83 and 70 advance dz; every other byte sets
+                                // the skip flag. dz also wraps from 9 to 0.
+                                if (_MF_LC10[_MF_LC11 + (_MF_T6 * 14)] != 70) {
+                                    _MF_SKIP = true;
+                                }
+                            }
+                        }
+                    }
+                    if (!_MF_SKIP) {
+                        
+                        dz = ((byte)((((dz + 1) % 10))));
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Looks for a free cell next to the starting cell (dq, dr). The start cell is tried first,
+    /// then column dr+1 and dr-1, then row dq+1 and dq-1, with each candidate placed in ds/dt. A
+    /// cell counts as free when the probe leaves 78 at offset 33384. If no candidate is free, the
+    /// start cell is kept.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_19(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        {
+            
+            ds = dq;
+            
+            dt = dr;
+            
+            _MF_PERFORM_4_20(ref _MF_LCDATA);
+            if (_MF_LC1[33384] == 78) {
+            } else {
+                bool _MF_FOUND = false;
+                // dr+1 is tried only while dr < 49, so the probe never goes past column 49. The "%
+                // 100" keeps the result to two digits for the byte.
+                if (dr < 49) {
+                    
+                    dt = ((byte)((((1 + dr) % 100))));
+                    
+                    _MF_PERFORM_4_20(ref _MF_LCDATA);
+                    if (_MF_LC1[33384] == 78) {
+                        _MF_FOUND = true;
+                    }
+                }
+                byte[] _MF_LC2 = _MF_LC1;
+                int _MF_LC3 = 33384;
+                // dr-1 is tried only when dr > 1, so column 0 is never probed. Math.Abs has no
+                // effect here because dr - 1 is at least 1.
+                if (!_MF_FOUND && dr > 1) {
+                    dt = ((byte)((((Math.Abs(dr - 1)) % 100))));
+                    _MF_PERFORM_4_20(ref _MF_LCDATA);
+                    if (_MF_LC2[_MF_LC3] == 78) {
+                        _MF_FOUND = true;
+                    }
+                }
+                if (!_MF_FOUND) {
+                    
+                    // Before probing rows, the column is reset to the original, so row neighbours
+                    // share the start column and are never diagonal.
+                    dt = dr;
+                    byte[] _MF_LC4 = _MF_LC1;
+                    int _MF_LC5 = 33384;
+                    // dq+1 is tried only while dq < 15, which caps rows at 15. dq-1 below requires
+                    // dq > 1.
+                    if (dq < 15) {
+                        
+                        ds = ((byte)((((1 + dq) % 100))));
+                        _MF_PERFORM_4_20(ref _MF_LCDATA);
+                        if (_MF_LC4[_MF_LC5] == 78) {
+                            _MF_FOUND = true;
+                        }
+                    }
+                }
+                byte[] _MF_LC6 = _MF_LC1;
+                int _MF_LC7 = 33384;
+                if (!_MF_FOUND && dq > 1) {
+                    ds = ((byte)((((Math.Abs(dq - 1)) % 100))));
+                    _MF_PERFORM_4_20(ref _MF_LCDATA);
+                    if (_MF_LC6[_MF_LC7] == 78) {
+                        _MF_FOUND = true;
+                    }
+                }
+                // With no free neighbour, the result falls back to the original cell, which may
+                // already be taken.
+                if (!_MF_FOUND) {
+                    
+                    ds = dq;
+                    
+                    dt = dr;
+                }
+            }
+        }
+        
+        // The chosen cell becomes the new current cell. Its row and column are stored as 2-digit
+        // display values in a 4-byte slot per pitch; here the index is bounded to 30 entries, not
+        // the 2000 used by the row reset.
+        dq = ds;
+        {
+            byte LC1 = ds;
+            byte[] _MF_LC2 = _MF_LC1;
+            int _MF_LC3 = 34928;
+            int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
+            if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+            Display.Store32bitUU((uint)LC1, _MF_LC2, _MF_LC3 + _MF_T1 * 4, 2);
+        }
+        
+        dr = dt;
+        {
+            byte LC1 = dt;
+            byte[] _MF_LC2 = _MF_LC1;
+            int _MF_LC3 = 34930;
+            int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
+            if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+            Display.Store32bitUU((uint)LC1, _MF_LC2, _MF_LC3 + _MF_T1 * 4, 2);
+        }
+        // Runs after the cell is stored, so both steps that follow see the final position. The
+        // count update uses ea, not the pitch counter.
+        _MF_PERFORM_4_21(ref _MF_LCDATA);
+        _MF_PERFORM_4_17(ref _MF_LCDATA);
+    }
+
+    /// <summary>
+    /// Turns the coordinates into 1-based grid cells by dividing by 8 and adding 1, then
+    /// truncating. For example, es = 20 gives 20/8 + 1 = 3.5, so dq = 3; er = 7 gives dr = 1.
+    /// Coordinates below 8 map to cell 1.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_18(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        {
+            BigDecimal _MF_DM1 = BigDecimal.Add(BigDecimal.Divide(BigDecimal.LoadUInt(es), BigDecimal.LoadUInt(8)), BigDecimal.LoadUInt(1));
+            // The value is truncated to two integer digits, so a result of 100 or more keeps only
+            // its last two digits.
+            dq = (BigDecimal.GetTruncUByte(_MF_DM1, 2, 0));
+        }
+        {
+            BigDecimal _MF_DM1 = BigDecimal.Add(BigDecimal.Divide(BigDecimal.LoadUInt(er), BigDecimal.LoadUInt(8)), BigDecimal.LoadUInt(1));
+            dr = (BigDecimal.GetTruncUByte(_MF_DM1, 2, 0));
+        }
+    }
+
+    /// <summary>
+    /// Closes each data file only if the module has run since its last cancel. A byte below 128 at
+    /// offset 7 of a file's 216-byte control block is taken as "open", and only those files get the
+    /// close opcode 128. The first-time flag is cleared afterwards, so a second cancel does
+    /// nothing.
+    /// </summary>
+    public void _MF_CANCEL() {
+        if ((_MF_FIRST_TIME_1 != 0)) {
+            if ((128 > _MF_WSBLOCK[729232 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_15;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_15 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[729232 + 68] = ((byte)(250));
+                _MF_WSBLOCK[729232 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 729232 + 68, 2), new Reference(_MF_WSBLOCK, 729232, 216));
+            }
+            if ((128 > _MF_WSBLOCK[729496 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_16;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_16 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[729496 + 68] = ((byte)(250));
+                _MF_WSBLOCK[729496 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 729496 + 68, 2), new Reference(_MF_WSBLOCK, 729496, 216));
+            }
+            if ((128 > _MF_WSBLOCK[730008 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_17;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_17 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[730008 + 68] = ((byte)(250));
+                _MF_WSBLOCK[730008 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 730008 + 68, 2), new Reference(_MF_WSBLOCK, 730008, 216));
+            }
+            if ((128 > _MF_WSBLOCK[731416 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_18;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_18 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[731416 + 68] = ((byte)(250));
+                _MF_WSBLOCK[731416 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 731416 + 68, 2), new Reference(_MF_WSBLOCK, 731416, 216));
+            }
+            if ((128 > _MF_WSBLOCK[731632 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_19;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_19 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[731632 + 68] = ((byte)(250));
+                _MF_WSBLOCK[731632 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 731632 + 68, 2), new Reference(_MF_WSBLOCK, 731632, 216));
+            }
+            if ((128 > _MF_WSBLOCK[731848 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_20;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_20 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[731848 + 68] = ((byte)(250));
+                _MF_WSBLOCK[731848 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 731848 + 68, 2), new Reference(_MF_WSBLOCK, 731848, 216));
+            }
+            if ((128 > _MF_WSBLOCK[732488 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_21;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_21 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[732488 + 68] = ((byte)(250));
+                _MF_WSBLOCK[732488 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 732488 + 68, 2), new Reference(_MF_WSBLOCK, 732488, 216));
+            }
+            _MF_FIRST_TIME_1 = 0;
+        }
+    }
+
+    /// <summary>
+    /// The working block is allocated zeroed, and the first-time flag starts at 0, so a cancel made
+    /// before any run does not touch the files.
+    /// </summary>
+    public BAT367() {
+        _MF_FIRST_TIME_1 = 0;
+        _MF_WSBLOCK = new byte[732768];
+    }
+
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
+    private struct _MF_LCTYPE_1 {
+        public byte[] _MF_LC1;
+
+        public int _MF_LS1;
+
+        public byte[] _MF_LC2;
+
+        public int _MF_LS2;
+
+        public byte[] _MF_LC3;
+
+        public int _MF_LS3;
+
+        public RunUnitThread _MF_THREAD_ID;
+    }
+}
