@@ -6,39 +6,10 @@ namespace cylarex
     using System.Web.UI.WebControls;
     using System.Web.Security;
 
-    using BatsSharedModules;
     using MicroFocus.COBOL.RuntimeServices;
 
     using static global::MicroFocus.COBOL.RuntimeServices.RuntimeHelper;
 
-    using _cstmt = global::BatsSharedModules.CSSTYTMT;
-    using cscstx = global::BatsSharedModules.CSCSTX;
-    using cssmstr = global::BatsSharedModules.CSSMSTR;
-    using cssmuser = global::BatsSharedModules.CSSMUSER;
-    using cssmusx = global::BatsSharedModules.CSSMUSX;
-    using celmstr_t = global::BatsSharedModules.CELMSTR;
-    using celmstr_t1 = global::BatsSharedModules.CELMSTR.CELMSTR_1;
-    using cttstx = global::BatsSharedModules.CTTSTX;
-    using cfcstx = global::BatsSharedModules.CFCSTX;
-    using ctrnstx = global::BatsSharedModules.CTRNSTX;
-    using cfumstr = global::BatsSharedModules.CFUMSTR;
-    using cfutstx = global::BatsSharedModules.CFUTSTX;
-    using cfuctrst = global::BatsSharedModules.CFUCTRST;
-    using cfuctrstx = global::BatsSharedModules.CFUCTRSTX;
-    using rsltmst = global::BatsSharedModules.RSLTMST;
-    using rsltmstx = global::BatsSharedModules.RSLTMSTX;
-    using ierh = global::BatsSharedModules.IERH;
-    using bsf1 = global::BatsSharedModules.BSF1;
-    using bsf3 = global::BatsSharedModules.BSF3;
-    using bsf4 = global::BatsSharedModules.BSF4;
-    using bsf7 = global::BatsSharedModules.BSF7;
-    using csctr = global::BatsSharedModules.CSCTR;
-    using csctr1 = global::BatsSharedModules.CSCTR.CSCTR_1;
-    using csconstsp = global::BatsSharedModules.CSCONSTSP;
-    using rsply = global::BatsSharedModules.RSPLY;
-    using bsdoi = global::BatsSharedModules.BSDOI;
-    using cstrace = global::BatsSharedModules.CSTRACE;
-    using cstraceset = global::BatsSharedModules.CSTRACESET;
 
     [global::MicroFocus.COBOL.Info.Charset("UTF8")]
     public class SiteMaster : System.Web.UI.MasterPage

@@ -11,6 +11,10 @@ namespace cylarex
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte[] _MF_OSBLOCK = null;
+        public bat300Data()
+        {
+            _MF_OSBLOCK = new byte[96376];
+        }
 
         private static readonly byte[] _MF_LITBLOCK = null;
 

@@ -28,6 +28,10 @@ namespace cylarex
         /// at once, because all of them index this same array.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private byte[] _MF_OSBLOCK;
+        public bat360Data()
+        {
+            _MF_OSBLOCK = new byte[1946333];
+        }
         private static readonly byte[] _MF_LITBLOCK;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL

@@ -48,6 +48,9 @@ public class bat666Data : IObjectControl {
     /// </summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private byte[] _MF_OSBLOCK;
+    public bat666Data() {
+        _MF_OSBLOCK = new byte[1420500];
+    }
     static readonly byte[] _MF_LITBLOCK;
     /// <summary>
     /// The whole record is 1,420,500 bytes, from offset 0 to 1,420,499. The last field, bcu, starts

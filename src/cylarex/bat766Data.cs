@@ -34,6 +34,9 @@ private ObjectControl _MF_control;
 /// </summary>
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 private byte[] _MF_OSBLOCK;
+public bat766Data() {
+    _MF_OSBLOCK = new byte[1152442];
+}
 /// <summary>
 /// The literal block is null, so no constant data accompanies this record.
 /// </summary>

@@ -22,6 +22,10 @@ namespace cylarex
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private byte[] _MF_OSBLOCK;
+		public batsw060Data()
+		{
+			_MF_OSBLOCK = new byte[2228609];
+		}
 
 		
 /* Objectlevel variables are dealt with here */

@@ -14,6 +14,9 @@ public class batsw100Data : IObjectControl {
     private ObjectControl _MF_control;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private byte[] _MF_OSBLOCK;
+    public batsw100Data() {
+        _MF_OSBLOCK = new byte[1660650];
+    }
     static readonly byte[] _MF_LITBLOCK;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public virtual ObjectControl _MF_CONTROL {

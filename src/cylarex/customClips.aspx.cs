@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
-using BatsSharedModules;
 using MicroFocus.COBOL.Program;
 using IOHelper = MicroFocus.COBOL.Program.Helper;
 using MicroFocus.COBOL.RuntimeServices;

@@ -100,6 +100,71 @@ public partial class _Default : System.Web.UI.Page, MicroFocus.COBOL.Program.IOb
         }
     }
 
+    /// <summary>
+    /// The three text boxes and the team make one 51-byte record of the users file (columns 0-14,
+    /// 15-29, 30-35 and 36-50, the layout of the ticket Name); the whole record is the file's key, so
+    /// the entry is accepted only when a read by that key finds it.
+    /// </summary>
+    protected virtual void loginButton_Click(object sender, System.EventArgs e)
+    {
+        if (TextBox1.Text.Trim() == "" || TextBox3.Text.Trim() == "" || TextBox2.Text.Trim() == "")
+        {
+            Msg.Text = "Please fill in all three fields and choose your team.";
+            return;
+        }
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1000, 15, TextBox1.Text.Trim(), this);
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1015, 15, TextBox3.Text.Trim(), this);
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1030, 6, TextBox2.Text.Trim(), this);
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1036, 15, teamDropDownList.SelectedItem.Text, this);
+        // Open input (0), read by the prime key (246), close (128); the status lands at 712.
+        aes(0);
+        if (_MF_OSBLOCK[712] != 48)
+        {
+            Msg.Text = "The users file cannot be opened.";
+            return;
+        }
+        MicroFocus.COBOL.Program.CompX.Store32bitU(0u, _MF_OSBLOCK, 720+60, 2);
+        aes(246);
+        bool found = _MF_OSBLOCK[712] == 48;
+        aes(128);
+        if (!found)
+        {
+            Msg.Text = "That entry is not known. Check the names, the access code and the team.";
+            return;
+        }
+        System.Web.Security.FormsAuthentication.SetAuthCookie(MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1000, 51, this), rememberCheckBox.Checked);
+        Response.Redirect(System.Web.Security.FormsAuthentication.DefaultUrl);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_INITOBJ1()
+    {
+        _MF_OSBLOCK = new byte[1100];
+    }
+
+    /// <summary>
+    /// Sets up the users file's FCD at 720: indexed, closed, 51-byte records at 1000, the file name
+    /// at 936 and a key definition block at 1056 whose one key is the whole record.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_INITOBJ0()
+    {
+        _MF_OSBLOCK[720+5] = 2;
+        _MF_OSBLOCK[720+7] = 128;
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 936, 64, "users.dat", this);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(9u, _MF_OSBLOCK, 720+54, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(51u, _MF_OSBLOCK, 720+92, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(51u, _MF_OSBLOCK, 720+96, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_OSBLOCK, 1000), 0, this), _MF_OSBLOCK, 720+164, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_OSBLOCK, 936), 0, this), _MF_OSBLOCK, 720+172, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_OSBLOCK, 1056), 0, this), _MF_OSBLOCK, 720+188, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(40u, _MF_OSBLOCK, 1056, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(1u, _MF_OSBLOCK, 1056+6, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(1u, _MF_OSBLOCK, 1056+14, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(30u, _MF_OSBLOCK, 1056+16, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(51u, _MF_OSBLOCK, 1056+36, 4);
+    }
+
 //============================ CLASS _Default  Constructor
 public _Default()
 {

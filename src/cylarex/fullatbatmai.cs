@@ -73,7 +73,7 @@ namespace cylarex
 			_MF_INT_EXT.EXTFH(new Reference(_MF_OSBLOCK, 792 + 68, 2), new Reference(_MF_OSBLOCK, 792, 216));
 			// The first two bytes of the parameter block are copied to offset 528, so later code
 			// can read them there after each call.
-			Buffer.BlockCopy((Array)_MF_OSBLOCK, 792, (Array)_MF_OSBLOCK, 528, 2);
+			System.Buffer.BlockCopy((Array)_MF_OSBLOCK, 792, (Array)_MF_OSBLOCK, 528, 2);
 		}
 		public virtual void RaiseCallbackEvent(string eventArgument)
 		{

@@ -5,8 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using com.microfocus.cobol.run;
-using batshared;
 using MicroFocus.COBOL.Program;
 using MicroFocus.COBOL.RuntimeServices;
 using System.Drawing;

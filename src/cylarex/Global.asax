@@ -1,0 +1,1 @@
+<%@ Application Inherits="cylarex.Global" Language="C#" %>
