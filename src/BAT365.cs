@@ -479,6 +479,324 @@ public class BAT365 : IObjectControl {
     }
 
     /// <summary>
+    /// Entry procedure: linkage 1 is the control area (byte 560 is the skip-the-counter flag),
+    /// linkage 2 the bat360 block. Builds the games list (request 01), then counts the use.
+    /// </summary>
+    public int _MF_ENTRY(params object[] _MF_PARAMS) {
+      _MF_LCTYPE_1 _MF_LCDATA = new _MF_LCTYPE_1();
+      _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
+      try {
+        Reference _MF_PARAM_1 = (Reference)_MF_PARAMS[0];
+        _MF_LCDATA.fk = _MF_PARAM_1.Bytes;
+        _MF_LCDATA.fl = _MF_PARAM_1.Index;
+        Reference _MF_PARAM_2 = (Reference)_MF_PARAMS[1];
+        _MF_LCDATA.fm = _MF_PARAM_2.Bytes;
+        _MF_LCDATA.fo = _MF_PARAM_2.Index;
+        if (_MF_FIRST_TIME_1 == 0) {
+          _MF_FIRST_TIME_1 = 1;
+          _MF_PERFORM_4_1(ref _MF_LCDATA);
+        }
+        _MF_PERFORM_4_4(ref _MF_LCDATA);
+        _MF_PERFORM_4_3(ref _MF_LCDATA);
+        return db;
+      }
+      finally {
+        Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+      }
+    }
+
+    /// <summary>
+    /// First call: sets up the FCDs of atbats.dat (17488), teams.dat (19888), games.dat (20232)
+    /// and the sort (20744, record area 4000, key block 4064), opens the three files for input and
+    /// loads the team table. teams.dat is closed again once loaded: the cancel does not close it.
+    /// </summary>
+    [SpecialName]
+    private void _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA) {
+      // The players and clips blocks are not used by this program: marked closed.
+      _MF_WSBLOCK[18896 + 7] = 128;
+      _MF_WSBLOCK[19248 + 7] = 128;
+      // atbats.dat: indexed, 820-byte records, key [0-18].
+      _MF_WSBLOCK[17488 + 5] = 2;
+      _MF_WSBLOCK[17488 + 7] = 128;
+      CompX.Store32bitU(20, _MF_WSBLOCK, 17488 + 54, 2);
+      CompX.Store32bitU(820, _MF_WSBLOCK, 17488 + 92, 4);
+      CompX.Store32bitU(820, _MF_WSBLOCK, 17488 + 96, 4);
+      Helper.MoveStringToAlpha(_MF_WSBLOCK, 17704, 20, "atbats.dat", this);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 160, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 17764), 0, this), _MF_WSBLOCK, 17488 + 164, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 168, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 17704), 0, this), _MF_WSBLOCK, 17488 + 172, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 184, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 17724), 0, this), _MF_WSBLOCK, 17488 + 188, 4);
+      CompX.Store32bitU(40, _MF_WSBLOCK, 17724, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, 17724 + 6, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, 17724 + 14, 2);
+      CompX.Store32bitU(30, _MF_WSBLOCK, 17724 + 16, 2);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 17724 + 32, 4);
+      CompX.Store32bitU(19, _MF_WSBLOCK, 17724 + 36, 4);
+      // teams.dat: indexed, 44-byte records, key [0-14].
+      _MF_WSBLOCK[19888 + 5] = 2;
+      _MF_WSBLOCK[19888 + 7] = 128;
+      CompX.Store32bitU(20, _MF_WSBLOCK, 19888 + 54, 2);
+      CompX.Store32bitU(44, _MF_WSBLOCK, 19888 + 92, 4);
+      CompX.Store32bitU(44, _MF_WSBLOCK, 19888 + 96, 4);
+      Helper.MoveStringToAlpha(_MF_WSBLOCK, 20104, 20, "teams.dat", this);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 19888 + 160, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20164), 0, this), _MF_WSBLOCK, 19888 + 164, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 19888 + 168, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20104), 0, this), _MF_WSBLOCK, 19888 + 172, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 19888 + 184, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20124), 0, this), _MF_WSBLOCK, 19888 + 188, 4);
+      CompX.Store32bitU(40, _MF_WSBLOCK, 20124, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, 20124 + 6, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, 20124 + 14, 2);
+      CompX.Store32bitU(30, _MF_WSBLOCK, 20124 + 16, 2);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20124 + 32, 4);
+      CompX.Store32bitU(15, _MF_WSBLOCK, 20124 + 36, 4);
+      // games.dat: indexed, 60-byte records, key [0-5].
+      _MF_WSBLOCK[20232 + 5] = 2;
+      _MF_WSBLOCK[20232 + 7] = 128;
+      CompX.Store32bitU(20, _MF_WSBLOCK, 20232 + 54, 2);
+      CompX.Store32bitU(60, _MF_WSBLOCK, 20232 + 92, 4);
+      CompX.Store32bitU(60, _MF_WSBLOCK, 20232 + 96, 4);
+      Helper.MoveStringToAlpha(_MF_WSBLOCK, 20448, 20, "games.dat", this);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 160, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20508), 0, this), _MF_WSBLOCK, 20232 + 164, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 168, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20448), 0, this), _MF_WSBLOCK, 20232 + 172, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 184, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20468), 0, this), _MF_WSBLOCK, 20232 + 188, 4);
+      CompX.Store32bitU(40, _MF_WSBLOCK, 20468, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, 20468 + 6, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, 20468 + 14, 2);
+      CompX.Store32bitU(30, _MF_WSBLOCK, 20468 + 16, 2);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20468 + 32, 4);
+      CompX.Store32bitU(6, _MF_WSBLOCK, 20468 + 36, 4);
+      // Sort: 60-byte records (a games record) at 4000; key block at 4064 with one key of two
+      // components, the date [6-13] (descending flag set by _MF_PERFORM_4_4) and the game id [0-5].
+      _MF_WSBLOCK[20744 + 7] = 128;
+      CompX.Store32bitU(60, _MF_WSBLOCK, 20744 + 92, 4);
+      CompX.Store32bitU(60, _MF_WSBLOCK, 20744 + 96, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20744 + 160, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 4000), 0, this), _MF_WSBLOCK, 20744 + 164, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20744 + 184, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 4064), 0, this), _MF_WSBLOCK, 20744 + 188, 4);
+      CompX.Store32bitU(50, _MF_WSBLOCK, 4064, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, 4064 + 6, 2);
+      CompX.Store32bitU(2, _MF_WSBLOCK, 4064 + 14, 2);
+      CompX.Store32bitU(30, _MF_WSBLOCK, 4064 + 16, 2);
+      CompX.Store32bitU(6, _MF_WSBLOCK, 4064 + 32, 4);
+      CompX.Store32bitU(8, _MF_WSBLOCK, 4064 + 36, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 4064 + 42, 4);
+      CompX.Store32bitU(6, _MF_WSBLOCK, 4064 + 46, 4);
+      dc(0, ref _MF_LCDATA);
+      df(0, ref _MF_LCDATA);
+      dg(0, ref _MF_LCDATA);
+      _MF_PERFORM_4_2(ref _MF_LCDATA);
+      df(128, ref _MF_LCDATA);
+    }
+
+    /// <summary>
+    /// Loads the team table from teams.dat in key order: team n (from 1) goes to the block's
+    /// 816646 + 15(n-1) with its number n at 831634 + 3(n-1), the count to 831631, and its full
+    /// name to the working copy at 4200 + 27(n-1) (480 entries) for the games list.
+    /// </summary>
+    [SpecialName]
+    private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA) {
+      BB_00006CBD = 0;
+      while (true) {
+        df(245, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[19888] != (byte)48) {
+          break;
+        }
+        BB_00006CBD = ((ushort)((BB_00006CBD + 1) % 10000));
+        if ((BB_00006CBD - 1) < 0 || (BB_00006CBD - 1) >= 999) {
+          throw new COBOLSubscriptOverflowException();
+        }
+        Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_LCDATA.fo + 816646 + (BB_00006CBD - 1) * 15, _MF_WSBLOCK, 20164, 15);
+        Display.Store32bitUU(BB_00006CBD, _MF_LCDATA.fm, _MF_LCDATA.fo + 831634 + (BB_00006CBD - 1) * 3, 3);
+        if ((BB_00006CBD - 1) < 0 || (BB_00006CBD - 1) >= 480) {
+          throw new COBOLSubscriptOverflowException();
+        }
+        Alphanumeric.CopyBlock(_MF_WSBLOCK, 4200 + (BB_00006CBD - 1) * 27, _MF_WSBLOCK, 20164 + 17, 27);
+      }
+      Display.Store32bitUU(BB_00006CBD, _MF_LCDATA.fm, _MF_LCDATA.fo + 831631, 3);
+    }
+
+    /// <summary>
+    /// Request 01: reads games.dat from the first key, releases the games chosen by
+    /// _MF_PERFORM_4_5 to the sort, then returns them newest first into the list rows
+    /// (_MF_PERFORM_4_7). Sets the count at 790064 and the status at 2 ('1' and a message when
+    /// no game matches).
+    /// </summary>
+    [SpecialName]
+    private void _MF_PERFORM_4_4(ref _MF_LCTYPE_1 _MF_LCDATA) {
+      // Descending order: the date component of the sort key gets the descending flag.
+      _MF_WSBLOCK[2561] = (byte)68;
+      if (dh()) {
+        _MF_WSBLOCK[4064 + 30] = (byte)64;
+      }
+      else {
+        _MF_WSBLOCK[4064 + 30] = (byte)0;
+      }
+      _MF_CALLSM_SORTWORK_00000B8B(1, ref _MF_LCDATA);
+      Alphanumeric.InitBlock(_MF_WSBLOCK, 20508, (byte)48, 6);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 60, 2);
+      dg(235, ref _MF_LCDATA);
+      if (_MF_WSBLOCK[20232] == (byte)48) {
+        while (true) {
+          dg(245, ref _MF_LCDATA);
+          if (_MF_WSBLOCK[20232] != (byte)48) {
+            break;
+          }
+          _MF_PERFORM_4_5(ref _MF_LCDATA);
+          if (_MF_WSBLOCK[4120] == (byte)89) {
+            Alphanumeric.CopyBlock(_MF_WSBLOCK, 4000, _MF_WSBLOCK, 20508, 60);
+            _MF_CALLSM_SORTWORK_00000B8B(243, ref _MF_LCDATA);
+          }
+        }
+      }
+      AA_00006C6F = 0;
+      while (true) {
+        _MF_CALLSM_SORTWORK_00000B8B(245, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[20744] != (byte)48) {
+          break;
+        }
+        AA_00006C6F = ((ushort)((AA_00006C6F + 1) % 10000));
+        _MF_PERFORM_4_7(ref _MF_LCDATA);
+      }
+      _MF_CALLSM_SORTWORK_00000B8B(128, ref _MF_LCDATA);
+      Display.Store32bitUU(AA_00006C6F, _MF_LCDATA.fm, _MF_LCDATA.fo + 790064, 4);
+      if (AA_00006C6F == 0) {
+        _MF_LCDATA.fm[_MF_LCDATA.fo + 2] = (byte)49;
+        Helper.MoveStringToAlpha(_MF_LCDATA.fm, _MF_LCDATA.fo + 3, 100, "No games match your choice.", this);
+      }
+      else {
+        _MF_LCDATA.fm[_MF_LCDATA.fo + 2] = (byte)48;
+        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_LCDATA.fo + 3, (byte)32, 100);
+      }
+    }
+
+    /// <summary>
+    /// Tests the games record at 20508 against the request: year 816623 (0 = all), selector
+    /// 816627 ('A' all, 'T' team 816631 visiting or home, 'N' di/dk, 'L' dj/dl) and the pitchers
+    /// flag 816630. Leaves 'Y' at 4120 when the game is chosen, else 'N'.
+    /// </summary>
+    [SpecialName]
+    private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA) {
+      _MF_WSBLOCK[4120] = (byte)78;
+      // The year is the first four digits of the YYYYMMDD date.
+      if (Display.Load32bitU(_MF_LCDATA.fm, _MF_LCDATA.fo + 816623, 4) != 0) {
+        if (Display.Load32bitU(_MF_LCDATA.fm, _MF_LCDATA.fo + 816623, 4) != Display.Load32bitU(_MF_WSBLOCK, 20508 + 6, 4)) {
+          return;
+        }
+      }
+      Alphanumeric.CopyBlock(_MF_WSBLOCK, 17456, _MF_WSBLOCK, 20508 + 14, 15);
+      Alphanumeric.CopyBlock(_MF_WSBLOCK, 17472, _MF_WSBLOCK, 20508 + 29, 15);
+      if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)65) {
+        _MF_WSBLOCK[4120] = (byte)89;
+      }
+      else {
+        if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)84) {
+          if ((Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.fm, _MF_LCDATA.fo + 816631, _MF_WSBLOCK, 17456, 15) == 0) || (Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.fm, _MF_LCDATA.fo + 816631, _MF_WSBLOCK, 17472, 15) == 0)) {
+            _MF_WSBLOCK[4120] = (byte)89;
+          }
+        }
+        else {
+          if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)78) {
+            if (di() || dk()) {
+              _MF_WSBLOCK[4120] = (byte)89;
+            }
+          }
+          else {
+            if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)76) {
+              if (dj() || dl()) {
+                _MF_WSBLOCK[4120] = (byte)89;
+              }
+            }
+          }
+        }
+      }
+      if (_MF_WSBLOCK[4120] == (byte)89 && _MF_LCDATA.fm[_MF_LCDATA.fo + 816630] == (byte)89) {
+        _MF_PERFORM_4_8(ref _MF_LCDATA);
+      }
+    }
+
+    /// <summary>
+    /// Fills list row AA (143 + 79(AA-1)) from the sort record at 4000: date MMDDYY, full team
+    /// names, time, "Video", game of the day, game id and the two team numbers (_MF_PERFORM_4_6).
+    /// </summary>
+    [SpecialName]
+    private void _MF_PERFORM_4_7(ref _MF_LCTYPE_1 _MF_LCDATA) {
+      if ((AA_00006C6F - 1) < 0 || (AA_00006C6F - 1) >= 9999) {
+        throw new COBOLSubscriptOverflowException();
+      }
+      int _MF_ROW = _MF_LCDATA.fo + 143 + (AA_00006C6F - 1) * 79;
+      // YYYYMMDD at 4006 becomes MMDDYY.
+      Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW, _MF_WSBLOCK, 4000 + 10, 4);
+      Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 4, _MF_WSBLOCK, 4000 + 8, 2);
+      // Visiting team: number from the team table, full name from the copy at 4200. cz is cleared
+      // first because _MF_PERFORM_4_6 leaves it as it was when the team is missing.
+      Alphanumeric.CopyBlock(_MF_WSBLOCK, 17424, _MF_WSBLOCK, 4000 + 14, 15);
+      cz = 0;
+      _MF_PERFORM_4_6(ref _MF_LCDATA);
+      Display.Store32bitUU(cz, _MF_LCDATA.fm, _MF_ROW + 73, 3);
+      if (cz == 0) {
+        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_ROW + 6, (byte)32, 27);
+      }
+      else {
+        if ((cz - 1) < 0 || (cz - 1) >= 480) {
+          throw new COBOLSubscriptOverflowException();
+        }
+        Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 6, _MF_WSBLOCK, 4200 + (cz - 1) * 27, 27);
+      }
+      // Home team likewise.
+      Alphanumeric.CopyBlock(_MF_WSBLOCK, 17424, _MF_WSBLOCK, 4000 + 29, 15);
+      cz = 0;
+      _MF_PERFORM_4_6(ref _MF_LCDATA);
+      Display.Store32bitUU(cz, _MF_LCDATA.fm, _MF_ROW + 76, 3);
+      if (cz == 0) {
+        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_ROW + 33, (byte)32, 27);
+      }
+      else {
+        if ((cz - 1) < 0 || (cz - 1) >= 480) {
+          throw new COBOLSubscriptOverflowException();
+        }
+        Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 33, _MF_WSBLOCK, 4200 + (cz - 1) * 27, 27);
+      }
+      _MF_LCDATA.fm[_MF_ROW + 60] = _MF_WSBLOCK[4000 + 48];
+      if (_MF_WSBLOCK[4000 + 50] == (byte)89) {
+        Helper.MoveStringToAlpha(_MF_LCDATA.fm, _MF_ROW + 61, 5, "Video", this);
+      }
+      else {
+        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_ROW + 61, (byte)32, 5);
+      }
+      _MF_LCDATA.fm[_MF_ROW + 66] = _MF_WSBLOCK[4000 + 49];
+      Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 67, _MF_WSBLOCK, 4000, 6);
+    }
+
+    /// <summary>
+    /// Pitchers: keeps the game at 20508 ('Y' at 4120) only when atbats.dat holds an at-bat whose
+    /// key starts with its game id: start >= on the game id followed by zeros, then read next.
+    /// </summary>
+    [SpecialName]
+    private void _MF_PERFORM_4_8(ref _MF_LCTYPE_1 _MF_LCDATA) {
+      _MF_WSBLOCK[4120] = (byte)78;
+      Alphanumeric.CopyBlock(_MF_WSBLOCK, 17764, _MF_WSBLOCK, 20508, 6);
+      Alphanumeric.InitBlock(_MF_WSBLOCK, 17764 + 6, (byte)48, 13);
+      CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 60, 2);
+      dc(235, ref _MF_LCDATA);
+      if (_MF_WSBLOCK[17488] == (byte)48) {
+        dc(245, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[17488] == (byte)48) {
+          if (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, 17764, _MF_WSBLOCK, 20508, 6) == 0) {
+            _MF_WSBLOCK[4120] = (byte)89;
+          }
+        }
+      }
+    }
+
+    /// <summary>
     /// Closes only the four data files. The sort work block at 20744 and the file at 19888 are not
     /// part of this step.
     /// </summary>
@@ -550,7 +868,7 @@ public class BAT365 : IObjectControl {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
 
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = new byte[220];
     public BAT365() {
       _MF_FIRST_TIME_1 = 0;
       // All record areas, control blocks and status fields share this single 20960-byte block, so

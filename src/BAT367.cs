@@ -289,6 +289,45 @@ public partial class BAT367 : IObjectControl {
         return (_MF_WSBLOCK[19992] == 54);
     }
 
+    /// <summary>
+    /// Entry procedure. Linkage 1 is the control area, linkage 2 the bat360 block, linkage 3 the
+    /// caller's working storage. The files are set up and opened on the first call only and stay
+    /// open until _MF_CANCEL. Request 03 fills the at-bat detail, request 04 the clip tables.
+    /// </summary>
+    public int _MF_ENTRY(params object[] _MF_PARAMS) {
+        _MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+        try {
+            _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
+            {
+                Reference _MF_LR1 = ((Reference)(_MF_PARAMS[0]));
+                _MF_LCDATA._MF_LC1 = _MF_LR1.Bytes;
+                _MF_LCDATA._MF_LS1 = _MF_LR1.Index;
+                Reference _MF_LR2 = ((Reference)(_MF_PARAMS[1]));
+                _MF_LCDATA._MF_LC2 = _MF_LR2.Bytes;
+                _MF_LCDATA._MF_LS2 = _MF_LR2.Index;
+                Reference _MF_LR3 = ((Reference)(_MF_PARAMS[2]));
+                _MF_LCDATA._MF_LC3 = _MF_LR3.Bytes;
+                _MF_LCDATA._MF_LS3 = _MF_LR3.Index;
+            }
+            if ((_MF_FIRST_TIME_1 == 0)) {
+                _MF_FIRST_TIME_1 = 1;
+                _MF_PERFORM_4_22(ref _MF_LCDATA);
+            }
+            et = 0;
+            // Request code: the 2-digit field at the start of the block.
+            if (Display.Load32bitU(_MF_LCDATA._MF_LC2, _MF_LCDATA._MF_LS2, 2) == 3) {
+                _MF_PERFORM_4_23(ref _MF_LCDATA);
+            } else {
+                if (Display.Load32bitU(_MF_LCDATA._MF_LC2, _MF_LCDATA._MF_LS2, 2) == 4) {
+                    _MF_PERFORM_4_25(ref _MF_LCDATA);
+                }
+            }
+        } finally {
+            Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+        }
+        return et;
+    }
+
     [System.Runtime.CompilerServices.SpecialName]
     private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA) {
         byte[] _MF_LC1 = _MF_WSBLOCK;
@@ -520,6 +559,365 @@ public partial class BAT367 : IObjectControl {
         {
             BigDecimal _MF_DM1 = BigDecimal.Add(BigDecimal.Divide(BigDecimal.LoadUInt(er), BigDecimal.LoadUInt(8)), BigDecimal.LoadUInt(1));
             dr = (BigDecimal.GetTruncUByte(_MF_DM1, 2, 0));
+        }
+    }
+
+    /// <summary>
+    /// Probes the candidate cell (ds, dt) against the cells stored for the earlier pitches 1 to n-1
+    /// of this at-bat (n = counter at 19576). Leaves 78 ('N') at 33384 when the cell is free, 89
+    /// ('Y') when an earlier pitch holds it. The probe index is the 2-digit display item at 33386.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_20(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        _MF_LC1[33384] = ((byte)(78));
+        Display.Store32bitUU((uint)1, _MF_LC1, 33386, 2);
+        while (true) {
+            if (Display.Load32bitU(_MF_LC1, 33386, 2) >= Display.Load32bitU(_MF_LC1, 19576, 4) || _MF_LC1[33384] != 78) {
+                break;
+            }
+            {
+                byte[] LC1 = _MF_LC1;
+                int _MF_T1 = Display.Load32bitU(_MF_LC1, 33386, 2) - 1;
+                if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+                if (Display.Load32bitU(LC1, 34928 + _MF_T1 * 4, 2) == ds) {
+                    if (Display.Load32bitU(LC1, 34930 + _MF_T1 * 4, 2) == dt) {
+                        _MF_LC1[33384] = ((byte)(89));
+                    }
+                }
+            }
+            Display.Store32bitUU((uint)((Display.Load32bitU(_MF_LC1, 33386, 2) + 1) % 100), _MF_LC1, 33386, 2);
+        }
+    }
+
+    /// <summary>
+    /// Writes the mark of pitch n (counter at 19576) into the 9-byte entry 816218 + 9(n-1) of the
+    /// bat360 block: the mark character ('1'..'9', then 'A'..'U'), x = (dr-1)*8 and y = (dq-1)*8 as
+    /// 4-digit display items, the top-left pixel of the chosen cell.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_21(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        {
+            byte[] LC1 = _MF_LCDATA._MF_LC2;
+            int LC2 = _MF_LCDATA._MF_LS2 + 816218;
+            int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
+            if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+            int aa = (LC2 + _MF_T1 * 9);
+            // Pitches 1-9 are marked with their digit (49 = '1'), pitch 10 on with a letter (65 = 'A').
+            if (_MF_T1 < 9) {
+                LC1[aa] = ((byte)(49 + _MF_T1));
+            } else {
+                LC1[aa] = ((byte)(56 + _MF_T1));
+            }
+            Display.Store32bitUU((uint)((dr - 1) * 8), LC1, aa + 1, 4);
+            Display.Store32bitUU((uint)((dq - 1) * 8), LC1, aa + 5, 4);
+        }
+    }
+
+    /// <summary>
+    /// First-call set-up: the FCDs of games (729496), atbats (730008) and clips (731848), each
+    /// followed by its file name (+216, 20), key definition block (+236, 40) and record area (+276);
+    /// indexed, one key of one component at record position 0. Then each file is opened input.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_22(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        // games.dat: 60-byte records, key = game id (6).
+        {
+            Alphanumeric.InitBlock(_MF_LC1, 729496, ((byte)(0)), 216);
+            _MF_LC1[729496 + 5] = ((byte)(2));
+            _MF_LC1[729496 + 7] = ((byte)(128));
+            CompX.Store32bitU((uint)20, _MF_LC1, 729496 + 54, 2);
+            CompX.Store32bitU((uint)60, _MF_LC1, 729496 + 92, 4);
+            CompX.Store32bitU((uint)60, _MF_LC1, 729496 + 96, 4);
+            Helper.MoveStringToAlpha(_MF_LC1, 729496 + 216, 20, "games.dat", this);
+            Alphanumeric.InitBlock(_MF_LC1, 729496 + 236, ((byte)(0)), 40);
+            CompX.Store32bitU((uint)40, _MF_LC1, 729496 + 236, 2);
+            CompX.Store32bitU((uint)1, _MF_LC1, 729496 + 236 + 6, 2);
+            CompX.Store32bitU((uint)1, _MF_LC1, 729496 + 236 + 14, 2);
+            CompX.Store32bitU((uint)30, _MF_LC1, 729496 + 236 + 16, 2);
+            CompX.Store32bitU((uint)0, _MF_LC1, 729496 + 236 + 32, 4);
+            CompX.Store32bitU((uint)6, _MF_LC1, 729496 + 236 + 36, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 729496 + 276), 0, this), _MF_WSBLOCK, 729496 + 164, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 729496 + 216), 0, this), _MF_WSBLOCK, 729496 + 172, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 729496 + 236), 0, this), _MF_WSBLOCK, 729496 + 188, 4);
+            ew(0, ref _MF_LCDATA);
+        }
+        // atbats.dat: 820-byte records, key = at-bat key (19).
+        {
+            Alphanumeric.InitBlock(_MF_LC1, 730008, ((byte)(0)), 216);
+            _MF_LC1[730008 + 5] = ((byte)(2));
+            _MF_LC1[730008 + 7] = ((byte)(128));
+            CompX.Store32bitU((uint)20, _MF_LC1, 730008 + 54, 2);
+            CompX.Store32bitU((uint)820, _MF_LC1, 730008 + 92, 4);
+            CompX.Store32bitU((uint)820, _MF_LC1, 730008 + 96, 4);
+            Helper.MoveStringToAlpha(_MF_LC1, 730008 + 216, 20, "atbats.dat", this);
+            Alphanumeric.InitBlock(_MF_LC1, 730008 + 236, ((byte)(0)), 40);
+            CompX.Store32bitU((uint)40, _MF_LC1, 730008 + 236, 2);
+            CompX.Store32bitU((uint)1, _MF_LC1, 730008 + 236 + 6, 2);
+            CompX.Store32bitU((uint)1, _MF_LC1, 730008 + 236 + 14, 2);
+            CompX.Store32bitU((uint)30, _MF_LC1, 730008 + 236 + 16, 2);
+            CompX.Store32bitU((uint)0, _MF_LC1, 730008 + 236 + 32, 4);
+            CompX.Store32bitU((uint)19, _MF_LC1, 730008 + 236 + 36, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 730008 + 276), 0, this), _MF_WSBLOCK, 730008 + 164, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 730008 + 216), 0, this), _MF_WSBLOCK, 730008 + 172, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 730008 + 236), 0, this), _MF_WSBLOCK, 730008 + 188, 4);
+            ex(0, ref _MF_LCDATA);
+        }
+        // clips.dat: 210-byte records, key = at-bat key (19).
+        {
+            Alphanumeric.InitBlock(_MF_LC1, 731848, ((byte)(0)), 216);
+            _MF_LC1[731848 + 5] = ((byte)(2));
+            _MF_LC1[731848 + 7] = ((byte)(128));
+            CompX.Store32bitU((uint)20, _MF_LC1, 731848 + 54, 2);
+            CompX.Store32bitU((uint)210, _MF_LC1, 731848 + 92, 4);
+            CompX.Store32bitU((uint)210, _MF_LC1, 731848 + 96, 4);
+            Helper.MoveStringToAlpha(_MF_LC1, 731848 + 216, 20, "clips.dat", this);
+            Alphanumeric.InitBlock(_MF_LC1, 731848 + 236, ((byte)(0)), 40);
+            CompX.Store32bitU((uint)40, _MF_LC1, 731848 + 236, 2);
+            CompX.Store32bitU((uint)1, _MF_LC1, 731848 + 236 + 6, 2);
+            CompX.Store32bitU((uint)1, _MF_LC1, 731848 + 236 + 14, 2);
+            CompX.Store32bitU((uint)30, _MF_LC1, 731848 + 236 + 16, 2);
+            CompX.Store32bitU((uint)0, _MF_LC1, 731848 + 236 + 32, 4);
+            CompX.Store32bitU((uint)19, _MF_LC1, 731848 + 236 + 36, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 731848 + 276), 0, this), _MF_WSBLOCK, 731848 + 164, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 731848 + 216), 0, this), _MF_WSBLOCK, 731848 + 172, 4);
+            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 731848 + 236), 0, this), _MF_WSBLOCK, 731848 + 188, 4);
+            fa(0, ref _MF_LCDATA);
+        }
+    }
+
+    /// <summary>
+    /// Request 03: reads the at-bat whose key is at 790133 of the block (record area 730284) and the
+    /// game of its first 6 digits (record area 729772), then fills the at-bat detail fields, one
+    /// pitch row per pitch (4_24) and the count after the last pitch. Status '1' with a message
+    /// when the at-bat is not on file.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_23(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        byte[] LC2 = _MF_LCDATA._MF_LC2;
+        int LS2 = _MF_LCDATA._MF_LS2;
+        Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, LS2 + 790133, 19);
+        ex(246, ref _MF_LCDATA);
+        if (_MF_LC1[19696] != 48) {
+            LC2[LS2 + 2] = ((byte)(49));
+            Helper.MoveStringToAlpha(LC2, LS2 + 3, 100, "At-bat not found.", this);
+            return;
+        }
+        // The game record gives the date (YYYYMMDD moved as MMDDYY) and both teams.
+        Alphanumeric.CopyBlock(_MF_LC1, 729772, _MF_LC1, 730284, 6);
+        ew(246, ref _MF_LCDATA);
+        if (_MF_LC1[19696] == 48) {
+            Alphanumeric.CopyBlock(LC2, LS2 + 816617, _MF_LC1, 729772 + 10, 4);
+            Alphanumeric.CopyBlock(LC2, LS2 + 816621, _MF_LC1, 729772 + 8, 2);
+            Alphanumeric.CopyBlock(LC2, LS2 + 790076, _MF_LC1, 729772 + 14, 15);
+            Alphanumeric.CopyBlock(LC2, LS2 + 790091, _MF_LC1, 729772 + 29, 15);
+        } else {
+            Alphanumeric.InitBlock(LC2, LS2 + 816617, ((byte)(48)), 6);
+            Alphanumeric.InitBlock(LC2, LS2 + 790076, ((byte)(32)), 30);
+        }
+        Alphanumeric.CopyBlock(LC2, LS2 + 790106, _MF_LC1, 730284 + 78, 15);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815411, _MF_LC1, 730284 + 43, 17);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815428, _MF_LC1, 730284 + 60, 1);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815429, _MF_LC1, 730284 + 61, 17);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815446, _MF_LC1, 730284 + 19, 17);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815463, _MF_LC1, 730284 + 36, 1);
+        // Runners on 1st, 2nd and 3rd (3 x 17).
+        Alphanumeric.CopyBlock(LC2, LS2 + 815464, _MF_LC1, 730284 + 98, 51);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815515, _MF_LC1, 730284 + 93, 1);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815516, _MF_LC1, 730284 + 6, 2);
+        Alphanumeric.CopyBlock(LC2, LS2 + 815518, _MF_LC1, 730284 + 94, 4);
+        // Hit, result, RBI and both fielders (name, position, flag) follow one another in both.
+        Alphanumeric.CopyBlock(LC2, LS2 + 815522, _MF_LC1, 730284 + 149, 67);
+        Alphanumeric.CopyBlock(LC2, LS2 + 816159, _MF_LC1, 730284 + 216, 2);
+        Alphanumeric.InitBlock(LC2, LS2 + 815589, ((byte)(32)), 570);
+        Alphanumeric.InitBlock(LC2, LS2 + 816218, ((byte)(32)), 270);
+        dy = 0;
+        dz = 0;
+        Display.Store32bitUU((uint)1, _MF_LC1, 33388, 2);
+        while (true) {
+            if (Display.Load32bitU(_MF_LC1, 33388, 2) > Display.Load32bitU(_MF_LC1, 730284 + 216, 2)) {
+                break;
+            }
+            _MF_PERFORM_4_24(ref _MF_LCDATA);
+            Display.Store32bitUU((uint)((Display.Load32bitU(_MF_LC1, 33388, 2) + 1) % 100), _MF_LC1, 33388, 2);
+        }
+        // Count after the last pitch, "b-s".
+        Display.Store32bitUU((uint)dy, LC2, LS2 + 816161, 1);
+        LC2[LS2 + 816162] = ((byte)(45));
+        Display.Store32bitUU((uint)dz, LC2, LS2 + 816163, 1);
+        LC2[LS2 + 2] = ((byte)(48));
+        Alphanumeric.InitBlock(LC2, LS2 + 3, ((byte)(32)), 100);
+    }
+
+    /// <summary>
+    /// One pitch n (the 2-digit item at 33388): copies result, type, description and speed into the
+    /// 14-byte entry 34244 + 14(n-1), writes the pitch row 815589 + 19(n-1) with the balls and
+    /// strikes before the pitch, then places the mark: x/y give the cell (4_18), 4_19 moves it to a
+    /// free cell, writes the mark (4_21) and advances the count with the pitch (4_17).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_24(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        byte[] LC2 = _MF_LCDATA._MF_LC2;
+        int LS2 = _MF_LCDATA._MF_LS2;
+        int _MF_T1 = Display.Load32bitU(_MF_LC1, 33388, 2) - 1;
+        if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+        // Pitch entry of the at-bat record: type (2) | description (8) | result (1) | speed (3) | x (3) | y (3).
+        int pa = (730284 + 218 + _MF_T1 * 20);
+        int wa = (34244 + _MF_T1 * 14);
+        _MF_LC1[wa] = _MF_LC1[pa + 10];
+        Alphanumeric.CopyBlock(_MF_LC1, wa + 1, _MF_LC1, pa, 10);
+        Alphanumeric.CopyBlock(_MF_LC1, wa + 11, _MF_LC1, pa + 11, 3);
+        int ra = (LS2 + 815589 + _MF_T1 * 19);
+        Display.Store32bitUU((uint)(_MF_T1 + 1), LC2, ra, 2);
+        Alphanumeric.CopyBlock(LC2, ra + 2, _MF_LC1, wa + 1, 10);
+        LC2[ra + 12] = _MF_LC1[wa];
+        Alphanumeric.CopyBlock(LC2, ra + 13, _MF_LC1, wa + 11, 3);
+        Display.Store32bitUU((uint)dy, LC2, ra + 16, 1);
+        Display.Store32bitUU((uint)dz, LC2, ra + 17, 1);
+        er = ((ushort)(Display.Load32bitU(_MF_LC1, pa + 14, 3)));
+        es = ((ushort)(Display.Load32bitU(_MF_LC1, pa + 17, 3)));
+        _MF_PERFORM_4_18(ref _MF_LCDATA);
+        Display.Store32bitUU((uint)(_MF_T1 + 1), _MF_LC1, 19576, 4);
+        ea = ((byte)(_MF_T1 + 1));
+        _MF_PERFORM_4_19(ref _MF_LCDATA);
+        // The row shows the mark 4_21 wrote for this pitch.
+        LC2[ra + 18] = LC2[LS2 + 816218 + _MF_T1 * 9];
+    }
+
+    /// <summary>
+    /// Request 04: chooses the at-bats by the clip code at 117 and performs 4_26 for each (the
+    /// counter at 19576 starts at 1 and 4_2 advances it once a clip). Game from 790121.
+    /// VA the at-bat at 790133; VS the inning-summary rows flagged 'Y' (index at 33390); VH, VV,
+    /// VX and VP read the game's at-bats in key order, keeping half '2', half '1', all, or those
+    /// whose batter id (last 6 of the key) equals 119 (6).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_25(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        byte[] LC2 = _MF_LCDATA._MF_LC2;
+        int LS2 = _MF_LCDATA._MF_LS2;
+        Display.Store32bitUU((uint)1, _MF_LC1, 19576, 4);
+        if (LC2[LS2 + 117] == 86 && LC2[LS2 + 118] == 65) {
+            Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, LS2 + 790133, 19);
+            ex(246, ref _MF_LCDATA);
+            if (_MF_LC1[19696] == 48) {
+                _MF_PERFORM_4_26(ref _MF_LCDATA);
+            }
+        } else {
+            if (LC2[LS2 + 117] == 86 && LC2[LS2 + 118] == 83) {
+                Display.Store32bitUU((uint)0, _MF_LC1, 33390, 4);
+                while (true) {
+                    if (Display.Load32bitU(_MF_LC1, 33390, 4) >= Display.Load32bitU(LC2, LS2 + 815402, 3)) {
+                        break;
+                    }
+                    int _MF_T1 = Display.Load32bitU(_MF_LC1, 33390, 4);
+                    if (_MF_T1 >= 250 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
+                    int aa = (LS2 + 790152 + _MF_T1 * 101);
+                    if (LC2[aa + 81] == 89) {
+                        Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, aa + 82, 19);
+                        ex(246, ref _MF_LCDATA);
+                        if (_MF_LC1[19696] == 48) {
+                            _MF_PERFORM_4_26(ref _MF_LCDATA);
+                        }
+                    }
+                    Display.Store32bitUU((uint)((_MF_T1 + 1) % 10000), _MF_LC1, 33390, 4);
+                }
+            } else {
+                // START >= game id + zeros, then READ NEXT while the key stays in the game.
+                Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, LS2 + 790121, 6);
+                Alphanumeric.InitBlock(_MF_LC1, 730284 + 6, ((byte)(48)), 13);
+                ex(235, ref _MF_LCDATA);
+                while (true) {
+                    if (_MF_LC1[19696] != 48) {
+                        break;
+                    }
+                    ex(245, ref _MF_LCDATA);
+                    if (_MF_LC1[19696] != 48) {
+                        break;
+                    }
+                    if (Alphanumeric.CompareAlphaToAlpha(_MF_LC1, 730284, LC2, LS2 + 790121, 6) != 0) {
+                        break;
+                    }
+                    if (LC2[LS2 + 117] == 86 && LC2[LS2 + 118] == 88) {
+                        _MF_PERFORM_4_26(ref _MF_LCDATA);
+                    } else {
+                        if (LC2[LS2 + 117] == 86 && LC2[LS2 + 118] == 72 && _MF_LC1[730284 + 8] == 50) {
+                            _MF_PERFORM_4_26(ref _MF_LCDATA);
+                        } else {
+                            if (LC2[LS2 + 117] == 86 && LC2[LS2 + 118] == 86 && _MF_LC1[730284 + 8] == 49) {
+                                _MF_PERFORM_4_26(ref _MF_LCDATA);
+                            } else {
+                                if (LC2[LS2 + 117] == 86 && LC2[LS2 + 118] == 80 && Alphanumeric.CompareAlphaToAlpha(_MF_LC1, 730284 + 13, LC2, LS2 + 119, 6) == 0) {
+                                    _MF_PERFORM_4_26(ref _MF_LCDATA);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        Display.Store32bitUU((uint)(Display.Load32bitU(_MF_LC1, 19576, 4) - 1), LC2, LS2 + 937768, 4);
+        if (Display.Load32bitU(LC2, LS2 + 937768, 4) == 0) {
+            LC2[LS2 + 2] = ((byte)(49));
+            Helper.MoveStringToAlpha(LC2, LS2 + 3, 100, "No clips for this choice.", this);
+        } else {
+            LC2[LS2 + 2] = ((byte)(48));
+            Alphanumeric.InitBlock(LC2, LS2 + 3, ((byte)(32)), 100);
+        }
+    }
+
+    /// <summary>
+    /// The clip of the at-bat in the record area 730284, when clips.dat has one: row i = counter - 1
+    /// is initialised by 4_2 (which advances the counter), the WS row gets the at-bat key (+0, 19)
+    /// and the title (+22, 66), and the block's clip tables get title, folder, file and the three
+    /// angle files (16 zero bytes when the clip has none).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_26(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        byte[] LC2 = _MF_LCDATA._MF_LC2;
+        int LS2 = _MF_LCDATA._MF_LS2;
+        Alphanumeric.CopyBlock(_MF_LC1, 732124, _MF_LC1, 730284, 19);
+        fa(246, ref _MF_LCDATA);
+        if (_MF_LC1[19696] != 48) {
+            return;
+        }
+        int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
+        _MF_PERFORM_4_2(ref _MF_LCDATA);
+        int aa = (49048 + _MF_T1 * 168);
+        Alphanumeric.CopyBlock(_MF_LC1, aa, _MF_LC1, 730284, 19);
+        // Title "T1 batter vs pitcher - result": half T (top, '1') or B, inning without leading zero.
+        string _MF_S1 = string.Concat(new object[] {
+            ((_MF_LC1[730284 + 8] == 49) ? "T" : "B"),
+            ((byte)Display.Load32bitU(_MF_LC1, 730284 + 6, 2)).ToString(),
+            " ", Helper.MoveAlphaToString(_MF_LC1, 730284 + 19, 17, this).Trim(),
+            " vs ", Helper.MoveAlphaToString(_MF_LC1, 730284 + 43, 17, this).Trim(),
+            " - ", Helper.MoveAlphaToString(_MF_LC1, 730284 + 162, 13, this).Trim() });
+        Helper.MoveStringToAlpha(_MF_LC1, aa + 22, 66, _MF_S1, this);
+        Alphanumeric.CopyBlock(LC2, LS2 + 937772 + _MF_T1 * 120, _MF_LC1, aa + 22, 66);
+        Alphanumeric.InitBlock(LC2, LS2 + 937772 + _MF_T1 * 120 + 66, ((byte)(32)), 54);
+        Alphanumeric.CopyBlock(LC2, LS2 + 1177772 + _MF_T1 * 256, _MF_LC1, 732124 + 19, 60);
+        Alphanumeric.InitBlock(LC2, LS2 + 1177772 + _MF_T1 * 256 + 60, ((byte)(32)), 196);
+        Alphanumeric.CopyBlock(LC2, LS2 + 1689772 + _MF_T1 * 80, _MF_LC1, 732124 + 79, 80);
+        // Angle files B, C, D: compared with SPACES (a zero-length operand is space-filled).
+        if (Alphanumeric.CompareAlphaToAlpha(_MF_LC1, 732124 + 159, _MF_LC1, 732124 + 159, 16, 0) != 0) {
+            Alphanumeric.CopyBlock(LC2, LS2 + 1849772 + _MF_T1 * 16, _MF_LC1, 732124 + 159, 16);
+        } else {
+            Alphanumeric.InitBlock(LC2, LS2 + 1849772 + _MF_T1 * 16, ((byte)(0)), 16);
+        }
+        if (Alphanumeric.CompareAlphaToAlpha(_MF_LC1, 732124 + 175, _MF_LC1, 732124 + 175, 16, 0) != 0) {
+            Alphanumeric.CopyBlock(LC2, LS2 + 1881772 + _MF_T1 * 16, _MF_LC1, 732124 + 175, 16);
+        } else {
+            Alphanumeric.InitBlock(LC2, LS2 + 1881772 + _MF_T1 * 16, ((byte)(0)), 16);
+        }
+        if (Alphanumeric.CompareAlphaToAlpha(_MF_LC1, 732124 + 191, _MF_LC1, 732124 + 191, 16, 0) != 0) {
+            Alphanumeric.CopyBlock(LC2, LS2 + 1913772 + _MF_T1 * 16, _MF_LC1, 732124 + 191, 16);
+        } else {
+            Alphanumeric.InitBlock(LC2, LS2 + 1913772 + _MF_T1 * 16, ((byte)(0)), 16);
         }
     }
 

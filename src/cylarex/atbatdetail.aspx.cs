@@ -600,6 +600,58 @@ namespace cylarex
 
         #endregion
 
+        #region playButton_Click
+
+        /// <summary>
+        /// Asks for the clips of this at-bat (request 04, clip code "VA", key at 790133), lists the
+        /// pitch rows again (a postback loses them) and opens the player.
+        /// </summary>
+        protected virtual void playButton_Click(object sender, EventArgs e)
+        {
+            #region Declarations
+
+            byte[] prefixedDataAddress = null;
+            int indexedDataAddress = 0;
+
+            #endregion
+
+            #region Main
+
+            mydata = (bat360Data)Session["bat360data"];
+            Reference reference_1 = Reference.GetReference(Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            prefixedDataAddress = reference_1.Bytes;
+            indexedDataAddress = reference_1.Index;
+            Display.Store32bitU(4, prefixedDataAddress, indexedDataAddress + 0, 2);
+            Helper.MoveStringToAlpha(prefixedDataAddress, indexedDataAddress + 117, 2, "VA", this);
+            bat360rununit = (RunUnit)Session["360rununit"];
+            bat360rununit.Call("BAT360WEBF");
+            printPitchList();
+            batstube();
+
+            #endregion
+
+        }
+
+        #endregion
+
+        #region Mousetrap
+
+        /// <summary>
+        /// Opens the compiler's bracket around a performed paragraph; nothing to do here.
+        /// </summary>
+        private void _MF_TRY()
+        {
+        }
+
+        /// <summary>
+        /// Closes the bracket _MF_TRY opened; nothing to do here.
+        /// </summary>
+        private void _MF_FINALLY(int n)
+        {
+        }
+
+        #endregion
+
         #region Functions
 
         /// <summary>

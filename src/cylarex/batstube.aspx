@@ -12,17 +12,20 @@
         <div id="clipCount"></div>
     </div>
     <script type="text/javascript">
-        // Each path is a 256-character folder followed by the file name, both padded with spaces.
-        var paths = [<%
-            foreach (string p in ((string)Session["video-paths"] ?? "").Split(';')) {
-                if (p.Trim().Length == 0) continue;
-                string url = p.Length > 256 ? p.Substring(0, 256).TrimEnd() + p.Substring(256).Trim() : p.Trim();
-                Response.Write("\"" + HttpUtility.JavaScriptStringEncode(url) + "\",");
-            } %>];
-        var titles = [<%
-            foreach (string t in ((string)Session["video-titles"] ?? "").Split(';')) {
-                Response.Write("\"" + HttpUtility.JavaScriptStringEncode(t.Trim()) + "\",");
-            } %>];
+        // Each path is a 256-character folder followed by the file name, both padded; an entry with no
+        // file name (an empty angle) is no clip, and its title goes with it.
+        var paths = [], titles = [];
+<%
+            string[] videoPaths = ((string)Session["video-paths"] ?? "").Split(';');
+            string[] videoTitles = ((string)Session["video-titles"] ?? "").Split(';');
+            for (int i = 0; i < videoPaths.Length; i++) {
+                string p = videoPaths[i];
+                string file = p.Length > 256 ? p.Substring(256).Trim(' ', '\0') : p.Trim();
+                if (file.Length == 0) continue;
+                string url = p.Length > 256 ? p.Substring(0, 256).TrimEnd() + file : file;
+                string title = i < videoTitles.Length ? videoTitles[i].Trim() : "";
+                Response.Write("        paths.push(\"" + HttpUtility.JavaScriptStringEncode(url) + "\"); titles.push(\"" + HttpUtility.JavaScriptStringEncode(title) + "\");\n");
+            } %>
         var current = 0;
         var player = document.getElementById('player');
         function playClip(i) {

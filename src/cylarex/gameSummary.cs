@@ -48,7 +48,7 @@ namespace cylarex
 		private System.IO.SearchOption searchOption;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private MicroFocus.COBOL.Program.ObjectControl _MF_control;
-		private static byte[] _MF_LITBLOCK;
+		private static byte[] _MF_LITBLOCK = new byte[3];
 		protected System.Web.UI.HtmlControls.HtmlForm form1;
 		protected System.Web.UI.ScriptManager ScriptManager1;
 		protected System.Web.UI.WebControls.Table gamesTable;
@@ -435,6 +435,546 @@ namespace cylarex
 		{
 		}
 
+		/// <summary>
+		/// The first visit keeps a run unit holding BAT360WEBF for the session (Global.Session_OnEnd
+		/// makes its last call and stops it), asks for the games list of every team and year and
+		/// fills the team list from the team table. A request that finds no "bat360data" (the
+		/// session ended) starts over the same way. Table rows are not kept across postbacks, so a
+		/// postback builds them again; every request registers the callback script.
+		/// </summary>
+		protected virtual void Page_Load(object sender, System.EventArgs e)
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			if (!IsPostBack || Session["bat360data"] == null)
+			{
+				bat360rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["360rununit"];
+				if (bat360rununit == null)
+				{
+					bat360rununit = new MicroFocus.COBOL.RuntimeServices.RunUnit();
+					this.BAT360WEBF = new BAT360WEBF();
+					bat360rununit.Add(this.BAT360WEBF);
+					Session["360rununit"] = bat360rununit;
+				}
+				// The page writes its request into the block before the first call, so the block
+				// is made here when the session has none; BAT360WEBF finds it under "bat360data".
+				mydata = (bat360Data)Session["bat360data"];
+				if (mydata == null)
+				{
+					mydata = new bat360Data();
+					Session["bat360data"] = mydata;
+				}
+				MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+				tableBytes = tableReference.Bytes;
+				tableOffset = tableReference.Index;
+				// Request 01, the games list: selector 'A' (every team), year 0 (every year), not
+				// only games with pitches, no team. No game is chosen yet (game id 0).
+				MicroFocus.COBOL.Program.Display.Store32bitU(1, tableBytes, tableOffset + 0, 2);
+				tableBytes[tableOffset + 816627] = (byte)65;
+				MicroFocus.COBOL.Program.Display.Store32bitU(0, tableBytes, tableOffset + 816623, 4);
+				tableBytes[tableOffset + 816630] = (byte)78;
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 816631, 15, "", ((MicroFocus.COBOL.Program.IObjectControl)this));
+				MicroFocus.COBOL.Program.Display.Store32bitU(0, tableBytes, tableOffset + 790121, 6);
+				bat360rununit.Call("BAT360WEBF");
+				teamDropDownList.Items.Clear();
+				rowIndex = 1;
+				while (true)
+				{
+					// The team table: 15-byte names from 816646, count at 831631 (3 digits).
+					if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 831631, 3)) {
+						break;
+					}
+					
+					int index = rowIndex - 1;
+					if (index >= 999 || index < 0)
+						throw new COBOLSubscriptOverflowException();
+					
+					teamDropDownList.Items.Add(MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 816646 + index * 15, 15, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim());
+					rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+				}
+				loadGames();
+			}
+			else if (!IsCallback)
+			{
+				loadGames();
+				mydata = (bat360Data)Session["bat360data"];
+				MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+				tableBytes = tableReference.Bytes;
+				tableOffset = tableReference.Index;
+				// A game has been chosen when its id is in 790121; its summary is still in the block.
+				if (MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 790121, 6) != 0) {
+					loadInnings();
+				}
+			}
+			
+			// callServer(arg, context) sends a callback; receiveServerData gets the reply.
+			string callbackReference = ClientScript.GetCallbackEventReference(this, "arg", "receiveServerData", "context");
+			string callServer = "function callServer(arg, context) { " + callbackReference + "; }";
+			ClientScript.RegisterClientScriptBlock(this.GetType(), "callServer", callServer, true);
+		}
+		
+		/// <summary>
+		/// Writes the filter the controls show (selector, team, year, pitchers) into the block, asks
+		/// for the games list (request 01) and lists it again.
+		/// </summary>
+		protected virtual void filterGames()
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			MicroFocus.COBOL.Program.Display.Store32bitU(1, tableBytes, tableOffset + 0, 2);
+			// Selector at 816627: 'T' one team, 'N' National League, 'L' American League, 'A' all.
+			if (teamRadioButton.Checked)
+			{
+				tableBytes[tableOffset + 816627] = (byte)84;
+			}
+			else if (nlRadioButton.Checked)
+			{
+				tableBytes[tableOffset + 816627] = (byte)78;
+			}
+			else if (alRadioButton.Checked)
+			{
+				tableBytes[tableOffset + 816627] = (byte)76;
+			}
+			else
+			{
+				tableBytes[tableOffset + 816627] = (byte)65;
+			}
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 816631, 15, teamDropDownList.SelectedValue, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			// The year list's values are 0 (all years) or the year.
+			MicroFocus.COBOL.Program.Display.Store32bitU(int.Parse(yearDropDownList.SelectedValue), tableBytes, tableOffset + 816623, 4);
+			if (pitchersCheckBox.Checked)
+			{
+				tableBytes[tableOffset + 816630] = (byte)89;
+			}
+			else
+			{
+				tableBytes[tableOffset + 816630] = (byte)78;
+			}
+			bat360rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["360rununit"];
+			bat360rununit.Call("BAT360WEBF");
+			loadGames();
+		}
+		
+		protected virtual void allRadioButton_CheckedChanged(object sender, System.EventArgs e)
+		{
+			filterGames();
+		}
+		
+		protected virtual void teamRadioButton_CheckedChanged(object sender, System.EventArgs e)
+		{
+			filterGames();
+		}
+		
+		protected virtual void nlRadioButton_CheckedChanged(object sender, System.EventArgs e)
+		{
+			filterGames();
+		}
+		
+		protected virtual void alRadioButton_CheckedChanged(object sender, System.EventArgs e)
+		{
+			filterGames();
+		}
+		
+		protected virtual void teamDropDownList_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			filterGames();
+		}
+		
+		protected virtual void yearDropDownList_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			filterGames();
+		}
+		
+		protected virtual void pitchersCheckBox_CheckedChanged(object sender, System.EventArgs e)
+		{
+			filterGames();
+		}
+		
+		/// <summary>
+		/// Copies the game id of the chosen games row (gamesIndexField, from 0) to 790121, asks for
+		/// that game (request 02) and shows its inning summary and stats. The previous game's row
+		/// choice no longer applies.
+		/// </summary>
+		protected virtual void inningsButton_Click(object sender, System.EventArgs e)
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			int index = getSelectedIndex(gamesIndexField.Value);
+			if (index >= 9999 || index < 0)
+				throw new COBOLSubscriptOverflowException();
+			
+			// The game id is 6 bytes at +67 of the 79-byte games row.
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 790121, 6, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 210 + index * 79, 6, ((MicroFocus.COBOL.Program.IObjectControl)this)), ((MicroFocus.COBOL.Program.IObjectControl)this));
+			MicroFocus.COBOL.Program.Display.Store32bitU(2, tableBytes, tableOffset + 0, 2);
+			bat360rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["360rununit"];
+			bat360rununit.Call("BAT360WEBF");
+			inningSummaryIndexField.Value = "";
+			inningSummaryValueField.Value = "";
+			loadInnings();
+		}
+		
+		/// <summary>
+		/// Rebuilds the inning summary (101-byte rows from 790152, text 81, count 815402) and the
+		/// stats lines (123 bytes from 841251, count 841243) of the game in the block, and puts
+		/// "visiting at home, date" in label1.
+		/// </summary>
+		protected virtual void loadInnings()
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			string line;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			uint gameDate = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 816617, 6);
+			label1.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 790076, 15, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + " at " + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 790091, 15, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + ", " + gameDate.ToString("0#/##/##");
+			inningSummaryTable.Rows.Clear();
+			addTableRow(inningSummaryTable, " Inn Batter            Pitcher           Result        Score Pit".Replace(" ", "&nbsp;"), "h");
+			rowIndex = 1;
+			while (true)
+			{
+				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 815402, 3)) {
+					break;
+				}
+				
+				int index = rowIndex - 1;
+				if (index >= 250 || index < 0)
+					throw new COBOLSubscriptOverflowException();
+				
+				line = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 790152 + index * 101, 81, ((MicroFocus.COBOL.Program.IObjectControl)this));
+				// Non-breaking spaces keep the fixed-width columns, as in loadGames.
+				line = line.Replace(' ', '\u00A0');
+				addTableRow(inningSummaryTable, " " + line, "b");
+				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+			}
+			
+			statsTable.Rows.Clear();
+			addTableRow(statsTable, "                     AB  H   RBI BB  K".Replace(" ", "&nbsp;"), "h");
+			rowIndex = 1;
+			while (true)
+			{
+				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 841243, 4)) {
+					break;
+				}
+				
+				int index = rowIndex - 1;
+				if (index >= 150 || index < 0)
+					throw new COBOLSubscriptOverflowException();
+				
+				line = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 841251 + index * 123, 123, ((MicroFocus.COBOL.Program.IObjectControl)this));
+				line = line.Replace(' ', '\u00A0');
+				addTableRow(statsTable, " " + line, "b");
+				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+			}
+		}
+		
+		/// <summary>
+		/// The clicked inning-summary row (value = its index from 0): its at-bat key (+82, 19) goes
+		/// to 790133 for the at-bat detail, and the row is flagged ('Y' at +81).
+		/// </summary>
+		protected virtual string inningSelected(string value)
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			int index = int.Parse(value);
+			if (index >= 250 || index < 0)
+				throw new COBOLSubscriptOverflowException();
+			
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 790133, 19, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 790234 + index * 101, 19, ((MicroFocus.COBOL.Program.IObjectControl)this)), ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes[tableOffset + 790233 + index * 101] = (byte)89;
+			string result = value;
+			return result;
+		}
+		
+		/// <summary>
+		/// Asks for the at-bat whose key is in 790133 (request 03) and names the page that shows it.
+		/// </summary>
+		protected virtual string showDetail()
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			MicroFocus.COBOL.Program.Display.Store32bitU(3, tableBytes, tableOffset + 0, 2);
+			bat360rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["360rununit"];
+			bat360rununit.Call("BAT360WEBF");
+			string result = "atbatdetail.aspx";
+			return result;
+		}
+		
+		/// <summary>
+		/// Asks for the clips of the game in 790121 (request 04) with the clip code at 117 ("VH"
+		/// home, "VV" visiting, "VX" whole game, "VS" flagged rows, "VP" the player at 119), builds
+		/// the player's lists and returns the clip count, or the message at 3 when there are none.
+		/// </summary>
+		protected virtual string playVids(string clipCode)
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			string result;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			MicroFocus.COBOL.Program.Display.Store32bitU(4, tableBytes, tableOffset + 0, 2);
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 117, 2, clipCode, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			bat360rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["360rununit"];
+			bat360rununit.Call("BAT360WEBF");
+			batstube();
+			// The client opens the player for a count and shows anything else as a message.
+			if (MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 937768, 4) > 0)
+			{
+				result = MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 937768, 4).ToString();
+			}
+			else
+			{
+				result = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 3, 100, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim();
+			}
+			return result;
+		}
+		
+		/// <summary>
+		/// Flags ('Y' at +81) the inning-summary rows chosen in inningSummaryIndexField, a space on
+		/// the others, and plays them ("VS").
+		/// </summary>
+		protected virtual string playSelected()
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			int[] selected = getSelectedIndeces(inningSummaryIndexField.Value);
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			rowIndex = 1;
+			while (true)
+			{
+				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 815402, 3)) {
+					break;
+				}
+				
+				int index = rowIndex - 1;
+				if (index >= 250 || index < 0)
+					throw new COBOLSubscriptOverflowException();
+				
+				if (System.Array.IndexOf(selected, index) >= 0)
+				{
+					tableBytes[tableOffset + 790233 + index * 101] = (byte)89;
+				}
+				else
+				{
+					tableBytes[tableOffset + 790233 + index * 101] = (byte)32;
+				}
+				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+			}
+			return playVids("VS");
+		}
+		
+		/// <summary>
+		/// Flags the first chosen inning-summary row and every row after it, a space on those before,
+		/// and plays them ("VS").
+		/// </summary>
+		protected virtual string fromSelectd()
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			int first = getSelectedIndex(inningSummaryIndexField.Value);
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			rowIndex = 1;
+			while (true)
+			{
+				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 815402, 3)) {
+					break;
+				}
+				
+				int index = rowIndex - 1;
+				if (index >= 250 || index < 0)
+					throw new COBOLSubscriptOverflowException();
+				
+				if (index >= first)
+				{
+					tableBytes[tableOffset + 790233 + index * 101] = (byte)89;
+				}
+				else
+				{
+					tableBytes[tableOffset + 790233 + index * 101] = (byte)32;
+				}
+				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+			}
+			return playVids("VS");
+		}
+		
+		/// <summary>
+		/// The home team's players who batted (33-byte entries from 834635: name 25, id 6, position
+		/// 2; count 834633, 2 digits) as "name (position)" entries separated by ';'.
+		/// </summary>
+		protected virtual string selectHomePlayer()
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			string players = "";
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			rowIndex = 1;
+			while (true)
+			{
+				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 834633, 2)) {
+					break;
+				}
+				
+				int index = rowIndex - 1;
+				if (index >= 100 || index < 0)
+					throw new COBOLSubscriptOverflowException();
+				
+				if (rowIndex > 1) {
+					players = players + ";";
+				}
+				players = players + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 834635 + index * 33, 25, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + " (" + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 834666 + index * 33, 2, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + ")";
+				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+			}
+			return players;
+		}
+		
+		/// <summary>
+		/// The visiting team's players who batted (entries from 837943, count 837935, 4 digits), in
+		/// the same form as selectHomePlayer.
+		/// </summary>
+		protected virtual string selectVisitingPlayer()
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			string players = "";
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			rowIndex = 1;
+			while (true)
+			{
+				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 837935, 4)) {
+					break;
+				}
+				
+				int index = rowIndex - 1;
+				if (index >= 100 || index < 0)
+					throw new COBOLSubscriptOverflowException();
+				
+				if (rowIndex > 1) {
+					players = players + ";";
+				}
+				players = players + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 837943 + index * 33, 25, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + " (" + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 837974 + index * 33, 2, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + ")";
+				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+			}
+			return players;
+		}
+		
+		/// <summary>
+		/// Plays the clips of home player n (from 1): his id (+25, 6) goes to 119, clip code "VP".
+		/// </summary>
+		protected virtual string homePlayer(int playerNumber)
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			int index = playerNumber - 1;
+			if (index >= 100 || index < 0)
+				throw new COBOLSubscriptOverflowException();
+			
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 119, 6, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 834660 + index * 33, 6, ((MicroFocus.COBOL.Program.IObjectControl)this)), ((MicroFocus.COBOL.Program.IObjectControl)this));
+			return playVids("VP");
+		}
+		
+		/// <summary>
+		/// Plays the clips of visiting player n (from 1), as homePlayer does.
+		/// </summary>
+		protected virtual string visitingPlayer(int playerNumber)
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			int index = playerNumber - 1;
+			if (index >= 100 || index < 0)
+				throw new COBOLSubscriptOverflowException();
+			
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 119, 6, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 837968 + index * 33, 6, ((MicroFocus.COBOL.Program.IObjectControl)this)), ((MicroFocus.COBOL.Program.IObjectControl)this));
+			return playVids("VP");
+		}
+		
+		/// <summary>
+		/// Lists the .mp4 files in the chosen game's folder (videos/game id under the web root) for
+		/// the player: each path a 256-character folder then the file name, the title the file name.
+		/// </summary>
+		protected virtual void replaysButton_Click(object sender, System.EventArgs e)
+		{
+			byte[] tableBytes;
+			int tableOffset;
+			string gameId;
+			string videoPaths = "";
+			string videoTitles = "";
+			mydata = (bat360Data)Session["bat360data"];
+			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			tableBytes = tableReference.Bytes;
+			tableOffset = tableReference.Index;
+			int index = getSelectedIndex(gamesIndexField.Value);
+			if (index >= 9999 || index < 0)
+				throw new COBOLSubscriptOverflowException();
+			
+			gameId = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 210 + index * 79, 6, ((MicroFocus.COBOL.Program.IObjectControl)this));
+			dir = new System.IO.DirectoryInfo(Server.MapPath("videos/" + gameId));
+			searchPattern = "*.mp4";
+			searchOption = System.IO.SearchOption.TopDirectoryOnly;
+			files = null;
+			if (dir.Exists)
+			{
+				files = dir.GetFiles(searchPattern, searchOption);
+			}
+			if (files == null || files.Length == 0)
+			{
+				label1.Text = "No replays for game " + gameId + ".";
+				return;
+			}
+			rowIndex = 1;
+			while (true)
+			{
+				if (rowIndex > files.Length) {
+					break;
+				}
+				
+				videoPaths = string.Concat(videoPaths, ("videos/" + gameId + "/").PadRight(256), files[rowIndex - 1].Name, ";");
+				videoTitles = string.Concat(videoTitles, files[rowIndex - 1].Name, ";");
+				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
+			}
+			Session["video-paths"] = (object)videoPaths;
+			Session["video-titles"] = (object)videoTitles;
+			ClientScript.RegisterStartupScript(this.GetType(), "callcallBatstube", "callBatstube();", true);
+		}
+		
 		[System.Runtime.CompilerServices.SpecialName]
 		private void _MF_INITOBJ0()
 		{

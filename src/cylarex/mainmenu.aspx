@@ -12,6 +12,7 @@
             <h2>Main menu</h2>
             <asp:Button ID="Button9" runat="server" Text="About" PostBackUrl="~/About.aspx" />
             <asp:Button ID="Button12" runat="server" Text="Run the report" OnClick="Button12_Click" />
+            <asp:Button ID="Button10" runat="server" Text="Game summary" PostBackUrl="~/gameSummary.aspx" />
         </div>
     </form>
 </body>

@@ -82,6 +82,12 @@ namespace MicroFocus.COBOL.FileHandler
         Key[] keys;
         List<byte[]> records = new List<byte[]>();   // indexed: in prime-key order
         List<(byte[] Key, byte[] Rec)> view;         // records in key-of-reference order, rebuilt after changes
+        Shared file; int viewVersion;                // indexed: the records every FCD open on this path shares
+
+        // One copy of an indexed file for all FCDs that have it open, so that a change made through one is seen
+        // through the others; a file changed on disk since it was loaded is loaded again at the next open.
+        sealed class Shared { public List<byte[]> Records; public DateTime Stamp; public int Version; }
+        static readonly Dictionary<string, Shared> files = new Dictionary<string, Shared>();
         int keyNo;                                   // key of reference (indexed)
         byte[] cursor; bool inclusive, positioned;   // indexed: next read returns the first record > (>=) cursor
         int next, lastRead = -1;                     // sequential: next record index, index of the last record read
@@ -153,6 +159,13 @@ namespace MicroFocus.COBOL.FileHandler
                 }
                 if (st.org == 2) st.records = st.records.OrderBy(r => st.keys[0].Of(r), Bytes.Comparer).ToList();
             }
+            if (st.org == 2)
+            {
+                var stamp = File.GetLastWriteTimeUtc(file);
+                if (mode == 1 || !files.TryGetValue(file, out st.file) || st.file.Stamp != stamp || st.file.Records.Count > 0 && st.file.Records[0].Length != st.recLen)
+                    files[file] = st.file = new Shared { Records = st.records, Stamp = stamp };
+                st.records = st.file.Records;
+            }
             f[F + 7] = (byte)mode;
             return (st, "00");
         }
@@ -221,7 +234,14 @@ namespace MicroFocus.COBOL.FileHandler
         byte[] Order(byte[] rec) => keyNo == 0 ? keys[0].Of(rec) : keys[keyNo].Of(rec).Concat(keys[0].Of(rec)).ToArray();
 
         List<(byte[] Key, byte[] Rec)> View()
-            => view ?? (view = records.Select(r => (Order(r), r)).OrderBy(e => e.Item1, Bytes.Comparer).ToList());
+        {
+            if (view == null || viewVersion != file.Version)
+            {
+                view = records.Select(r => (Order(r), r)).OrderBy(e => e.Item1, Bytes.Comparer).ToList();
+                viewVersion = file.Version;
+            }
+            return view;
+        }
 
         // First view index whose order key is > (or >=) the given one.
         int After(byte[] order, bool orEqual)
@@ -336,6 +356,7 @@ namespace MicroFocus.COBOL.FileHandler
         {
             view = null;
             File.WriteAllBytes(path, records.SelectMany(Line).ToArray());
+            if (file != null) { file.Stamp = File.GetLastWriteTimeUtc(path); file.Version++; }
         }
     }
 

@@ -65,6 +65,9 @@ namespace MicroFocus.COBOL.Program
         public static int Call(uint function, string program, object[] args, IObjectControl caller)
             => RunUnit.Find(caller).Call(program, args ?? new object[0]);
 
+        /// <summary>CANCEL program: the caller's run unit cancels it (its _MF_CANCEL) and forgets it.</summary>
+        public static void Cancel(string program, IObjectControl caller) => RunUnit.Find(caller).Cancel(program);
+
         public static RunUnitThread ProgramEnter(IObjectControl caller) => new RunUnitThread();
         public static byte[] AllocateLocalStorage(RunUnitThread thread, int size) => new byte[size];
         public static void ProgramExit(RunUnitThread thread) { }

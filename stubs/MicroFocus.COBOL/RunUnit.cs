@@ -51,6 +51,19 @@ namespace MicroFocus.COBOL.RuntimeServices
             finally { current = outer; }
         }
 
+        internal void Cancel(string name)
+        {
+            object program;
+            lock (programs)
+            {
+                if (!programs.TryGetValue(name.Trim(), out program)) return;
+                programs.Remove(name.Trim());
+            }
+            lock (owners) owners.Remove(program);
+            try { program.GetType().GetMethod("_MF_CANCEL", Type.EmptyTypes)?.Invoke(program, null); }
+            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+        }
+
         public void StopRun() => StopRun(0);
 
         public void StopRun(int returnCode)

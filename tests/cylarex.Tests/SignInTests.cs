@@ -11,6 +11,10 @@ namespace cylarex.Tests
         public SignInTests(SiteFixture site) { this.site = site; }
 
         Browser SignIn(string first, string last, string code, string team, bool remember = false)
+            => SignIn(site, first, last, code, team, remember);
+
+        /// <summary>Signs in through the login page, starting from a protected page.</summary>
+        public static Browser SignIn(SiteFixture site, string first, string last, string code, string team, bool remember = false)
         {
             var b = new Browser(site);
             b.Get("/mainmenu.aspx");

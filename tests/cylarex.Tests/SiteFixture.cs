@@ -66,15 +66,45 @@ namespace cylarex.Tests
 
         public string Get(string path) => Read(client.GetAsync(path).Result);
 
-        /// <summary>Posts the current page's form with its hidden fields and the given values.</summary>
-        public string Post(IDictionary<string, string> values)
+        /// <summary>
+        /// Posts the current page's form as a browser would (hidden fields, checked radio buttons, selected
+        /// options) with the given values on top.
+        /// </summary>
+        public string Post(IDictionary<string, string> values) => Read(client.PostAsync(Url, Form(values)).Result);
+
+        /// <summary>Sends a client callback ("action|value") with the page's form; returns the page's result.</summary>
+        public string Callback(string argument, IDictionary<string, string> fields = null)
+        {
+            var values = new Dictionary<string, string>(fields ?? new Dictionary<string, string>()) { ["__CALLBACKID"] = "__Page", ["__CALLBACKPARAM"] = argument };
+            string reply = client.PostAsync(Url, Form(values)).Result.Content.ReadAsStringAsync().Result;
+            reply = reply.Substring(reply.IndexOf('|') + 1);      // the callback's own prefix
+            return reply.Substring(reply.IndexOf('|') + 1);      // the page echoes the action first
+        }
+
+        FormUrlEncodedContent Form(IDictionary<string, string> values)
         {
             var form = new Dictionary<string, string>();
             foreach (Match m in Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]+\" value=\"([^\"]*)\""))
                 form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (Match m in Regex.Matches(Html, "<input [^>]*type=\"radio\"[^>]*checked[^>]*>"))
+                form[Regex.Match(m.Value, "name=\"([^\"]+)\"").Groups[1].Value] = Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value;
+            foreach (Match m in Regex.Matches(Html, "<select name=\"([^\"]+)\".*?</select>", RegexOptions.Singleline))
+            {
+                var option = Regex.Match(m.Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                if (option.Success) form[m.Groups[1].Value] = WebUtility.HtmlDecode(option.Groups[1].Value);
+            }
             foreach (var kv in values) form[kv.Key] = kv.Value;
-            return Read(client.PostAsync(Url, new FormUrlEncodedContent(form)).Result);
+            return new FormUrlEncodedContent(form);
         }
+
+        /// <summary>The body rows of a table rendered with the given id.</summary>
+        public int Rows(string tableId)
+        {
+            var table = Regex.Match(Html, "<table id=\"" + tableId + "\".*?</table>", RegexOptions.Singleline).Value;
+            return Regex.Matches(Regex.Match(table, "<tbody>.*?</tbody>", RegexOptions.Singleline).Value, "<tr").Count;
+        }
+
+        public string ContentType(string path) => client.GetAsync(path).Result.Content.Headers.ContentType.MediaType;
 
         string Read(HttpResponseMessage response)
         {
