@@ -324,6 +324,135 @@ public class BATSW150WEBF : MicroFocus.COBOL.Program.IObjectControl {
 		}
 		return _MF_EXITFLAG;
 	}
+	/// <summary>
+	/// Entry procedure, called with no arguments by the main menu's report button: sets up the two
+	/// files on the first call, then writes the report (4_2). Both files are closed again before the
+	/// return.
+	/// </summary>
+	public int _MF_ENTRY(params object[] _MF_PARAMS) {
+		_MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+		try {
+			_MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			if (this._MF_FIRST_TIME_1 == 0) {
+				this._MF_FIRST_TIME_1 = 1;
+				this._MF_PERFORM_4_1(ref _MF_LCDATA);
+			}
+			this._MF_PERFORM_4_2(ref _MF_LCDATA);
+		}
+		finally {
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+		}
+		return this.internalState;
+	}
+
+	/// <summary>
+	/// First call: the first file is games.dat (17864: indexed, 60-byte records, key = game id
+	/// [0-5]), the second the report ../reports/sw150.txt, resolved from App_Data (18216: line
+	/// sequential, 76-byte lines). Each FCD has its file name at +216, key definition block at +236
+	/// and record area at +276.
+	/// </summary>
+	private void _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA) {
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 17864, (byte)0, 216);
+		_MF_WSBLOCK[17864 + 5] = 2;
+		_MF_WSBLOCK[17864 + 7] = 128;
+		MicroFocus.COBOL.Program.CompX.Store32bitU(20, _MF_WSBLOCK, 17864 + 54, 2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(60, _MF_WSBLOCK, 17864 + 92, 4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(60, _MF_WSBLOCK, 17864 + 96, 4);
+		MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WSBLOCK, 18080, 20, "games.dat", this);
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 18100, (byte)0, 40);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(40, _MF_WSBLOCK, 18100, 2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(1, _MF_WSBLOCK, 18100 + 6, 2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(1, _MF_WSBLOCK, 18100 + 14, 2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(30, _MF_WSBLOCK, 18100 + 16, 2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(0, _MF_WSBLOCK, 18100 + 32, 4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(6, _MF_WSBLOCK, 18100 + 36, 4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 18140), 0, this), _MF_WSBLOCK, 17864 + 164, 4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 18080), 0, this), _MF_WSBLOCK, 17864 + 172, 4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 18100), 0, this), _MF_WSBLOCK, 17864 + 188, 4);
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 18216, (byte)0, 216);
+		_MF_WSBLOCK[18216 + 5] = 0;
+		_MF_WSBLOCK[18216 + 7] = 128;
+		MicroFocus.COBOL.Program.CompX.Store32bitU(20, _MF_WSBLOCK, 18216 + 54, 2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(76, _MF_WSBLOCK, 18216 + 92, 4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(76, _MF_WSBLOCK, 18216 + 96, 4);
+		MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WSBLOCK, 18432, 20, "../reports/sw150.txt", this);
+		MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 18492), 0, this), _MF_WSBLOCK, 18216 + 164, 4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 18432), 0, this), _MF_WSBLOCK, 18216 + 172, 4);
+	}
+
+	/// <summary>
+	/// The report: two heading lines, one line a game of games.dat in key order (4_3), a blank line
+	/// and the totals (14352 first list, 14356 second list, 14360 one team in each, 14364 neither,
+	/// 14368 games; 4 digits each).
+	/// </summary>
+	private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA) {
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 14352, (byte)48, 20);
+		this.CallFirstFileHandler(0, ref _MF_LCDATA);
+		this.CallSecondFileHandler(1, ref _MF_LCDATA);
+		this._MF_PERFORM_4_4("GAMES BY LEAGUE", ref _MF_LCDATA);
+		this._MF_PERFORM_4_4("GAME   DATE     VISITING        HOME            LEAGUE", ref _MF_LCDATA);
+		while (true) {
+			this.CallFirstFileHandler(245, ref _MF_LCDATA);
+			if (_MF_WSBLOCK[17864] != 48) {
+				break;
+			}
+			this._MF_PERFORM_4_3(ref _MF_LCDATA);
+		}
+		this._MF_PERFORM_4_4("", ref _MF_LCDATA);
+		this._MF_PERFORM_4_4(string.Concat(new string[] {
+			"National ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 14352, 4, this),
+			"  American ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 14356, 4, this),
+			"  Interleague ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 14360, 4, this),
+			"  Other ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 14364, 4, this),
+			"  Games ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 14368, 4, this) }), ref _MF_LCDATA);
+		this.CallFirstFileHandler(128, ref _MF_LCDATA);
+		this.CallSecondFileHandler(128, ref _MF_LCDATA);
+		this.internalState = 0;
+	}
+
+	/// <summary>
+	/// One game (record at 18140): the visiting team (+14) goes to 14320, the home team (+29) to
+	/// 14336; both in the first list is "National", both in the second "American", one in each
+	/// "Interleague", else "Other". Line: game id, date MM/DD/YY, the two teams, the class.
+	/// </summary>
+	private void _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA) {
+		string league;
+		int total;
+		MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 14320, _MF_WSBLOCK, 18140 + 14, 15);
+		MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 14336, _MF_WSBLOCK, 18140 + 29, 15);
+		if (this.FirstCodeInFirstList() && this.SecondCodeInFirstList()) {
+			league = "National";
+			total = 14352;
+		}
+		else if (this.FirstCodeInSecondList() && this.SecondCodeInSecondList()) {
+			league = "American";
+			total = 14356;
+		}
+		else if ((this.FirstCodeInFirstList() && this.SecondCodeInSecondList()) || (this.FirstCodeInSecondList() && this.SecondCodeInFirstList())) {
+			league = "Interleague";
+			total = 14360;
+		}
+		else {
+			league = "Other";
+			total = 14364;
+		}
+		MicroFocus.COBOL.Program.Display.Store32bitUU((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(_MF_WSBLOCK, total, 4) + 1), _MF_WSBLOCK, total, 4);
+		MicroFocus.COBOL.Program.Display.Store32bitUU((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(_MF_WSBLOCK, 14368, 4) + 1), _MF_WSBLOCK, 14368, 4);
+		this._MF_PERFORM_4_4(string.Concat(new string[] {
+			MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 18140, 6, this), " ",
+			MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 18140 + 10, 2, this), "/",
+			MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 18140 + 12, 2, this), "/",
+			MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 18140 + 8, 2, this), " ",
+			MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 14320, 15, this), " ",
+			MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 14336, 15, this), " ", league }), ref _MF_LCDATA);
+	}
+
+	/// <summary>WRITE one report line: the text moved to the record area (18492, 76).</summary>
+	private void _MF_PERFORM_4_4(string line, ref _MF_LCTYPE_1 _MF_LCDATA) {
+		MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WSBLOCK, 18492, 76, line, this);
+		this.CallSecondFileHandler(243, ref _MF_LCDATA);
+	}
+
 	public void _MF_CANCEL() {
 		// Cancel acts only while this flag is nonzero; the constructor sets it to 0, and it is
 		// reset to 0 at the end, so a second cancel makes no handler calls.
@@ -370,7 +499,7 @@ public class BATSW150WEBF : MicroFocus.COBOL.Program.IObjectControl {
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 	private byte[] _MF_WSBLOCK;
 	
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = new byte[220];
 	/// <summary>
 	/// The flag starts at 0, so a cancel before any other work on this object does nothing. The
 	/// working block is 18568 bytes and starts zeroed; both file blocks, their code slots and the

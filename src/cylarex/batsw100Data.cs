@@ -17,7 +17,7 @@ public class batsw100Data : IObjectControl {
     public batsw100Data() {
         _MF_OSBLOCK = new byte[1660650];
     }
-    static readonly byte[] _MF_LITBLOCK;
+    static readonly byte[] _MF_LITBLOCK = new byte[137];
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public virtual ObjectControl _MF_CONTROL {
         get {

@@ -210,6 +210,112 @@ namespace cylarex
         }
 
         /// <summary>
+        /// Every request runs BATSW100WEBF through a run unit of its own (Global knows no key for
+        /// it, and the program keeps no file open between calls). The first visit, or a request
+        /// that finds no "batsw100data" (the session ended), sets up the block and asks for the
+        /// whole clip list (request 01, find text blank). Table rows are not kept across postbacks,
+        /// so each request but a callback lists them again; every request registers the callback
+        /// script.
+        /// </summary>
+        protected virtual void Page_Load(object sender, EventArgs e) {
+            byte[] BATSW100WEBF_xfd_area = null;
+            int BATSW100WEBF_xfd_area_ptr = 0;
+            this.BATSW100rununit = new RunUnit();
+            this.BATSW100WEBF = new BATSW100WEBF();
+            this.BATSW100rununit.Add(this.BATSW100WEBF);
+            if (!this.IsPostBack || Session["batsw100data"] == null) {
+                this.mydata = (batsw100Data)Session["batsw100data"];
+                if (this.mydata == null) {
+                    this.mydata = new batsw100Data();
+                    this.mydata.populateData();
+                    Session["batsw100data"] = this.mydata;
+                }
+                Reference o = Reference.GetReference(Reference.Value32(this.mydata.tablePointer, 0, this), 0, this);BATSW100WEBF_xfd_area = o.Bytes;BATSW100WEBF_xfd_area_ptr = o.Index;
+                Display.Store32bitU(1, BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 0, 2);
+                IOHelper.MoveStringToAlpha(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 652172, 60, "", this);
+                this.BATSW100rununit.Call("BATSW100WEBF");
+            }
+            if (!this.IsCallback) {
+                this.populate_listbox();
+            }
+            // callServer(arg, context) sends a callback; receiveServerData gets the reply.
+            string callbackReference = ClientScript.GetCallbackEventReference(this, "arg", "receiveServerData", "context");
+            ClientScript.RegisterClientScriptBlock(this.GetType(), "callServer", "function callServer(arg, context) { " + callbackReference + "; }", true);
+        }
+
+        /// <summary>
+        /// Lists the clips whose name holds the find text (request 01, text at 652172).
+        /// </summary>
+        protected virtual void goButton_Click(object sender, EventArgs e) {
+            this.findClips(this.findTextBox.Text);
+        }
+
+        /// <summary>
+        /// Clears the find text and the chosen row and lists every clip again.
+        /// </summary>
+        protected virtual void clearButton_Click(object sender, EventArgs e) {
+            this.findTextBox.Text = "";
+            this.videoIndexField.Value = "";
+            this.videoValueField.Value = "";
+            this.findClips("");
+        }
+
+        private void findClips(string findText) {
+            byte[] BATSW100WEBF_xfd_area = null;
+            int BATSW100WEBF_xfd_area_ptr = 0;
+            this.mydata = (batsw100Data)Session["batsw100data"];
+            Reference o = Reference.GetReference(Reference.Value32(this.mydata.tablePointer, 0, this), 0, this);BATSW100WEBF_xfd_area = o.Bytes;BATSW100WEBF_xfd_area_ptr = o.Index;
+            Display.Store32bitU(1, BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 0, 2);
+            IOHelper.MoveStringToAlpha(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 652172, 60, findText.Trim(), this);
+            this.BATSW100rununit.Call("BATSW100WEBF");
+            this.videoTable.Rows.Clear();
+            this.populate_listbox();
+        }
+
+        /// <summary>
+        /// The picked rows (value: their indexes from 0, ';'-separated) are flagged 'Y' (648156 +
+        /// row), the others a space; BATSW100WEBF gives their clips (request 02), which go to the
+        /// player's lists. Returns the clip count, or the message at 3 when there is none.
+        /// </summary>
+        protected virtual string video_Selected(string value) {
+            byte[] BATSW100WEBF_xfd_area = null;
+            int BATSW100WEBF_xfd_area_ptr = 0;
+            int[] selected = this.getSelectedIndeces(value);
+            string videoPaths = "";
+            string videoTitles = "";
+            this.mydata = (batsw100Data)Session["batsw100data"];
+            Reference o = Reference.GetReference(Reference.Value32(this.mydata.tablePointer, 0, this), 0, this);BATSW100WEBF_xfd_area = o.Bytes;BATSW100WEBF_xfd_area_ptr = o.Index;
+            for (this.AA_000002B9 = (ushort)1; !(this.AA_000002B9 > Display.Load32bitU(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 648143, 4)); this.AA_000002B9 = (ushort)((this.AA_000002B9 + (ushort)1) % (ushort)10000))
+            {
+                int entry = this.AA_000002B9 - 1;
+                if (entry >= 4000 || entry < 0)
+                {
+                    throw new COBOLSubscriptOverflowException();
+                }
+                BATSW100WEBF_xfd_area[BATSW100WEBF_xfd_area_ptr + 648156 + entry] = (byte)(Array.IndexOf(selected, entry) >= 0 ? 89 : 32);
+            }
+            Display.Store32bitU(2, BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 0, 2);
+            this.BATSW100rununit.Call("BATSW100WEBF");
+            // Each path is a 256-byte folder followed by the 80-byte file name, as the player reads it.
+            for (this.AA_000002B9 = (ushort)1; !(this.AA_000002B9 > Display.Load32bitU(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 652403, 4)); this.AA_000002B9 = (ushort)((this.AA_000002B9 + (ushort)1) % (ushort)10000))
+            {
+                int entry = this.AA_000002B9 - 1;
+                if (entry >= 2000 || entry < 0)
+                {
+                    throw new COBOLSubscriptOverflowException();
+                }
+                videoPaths = videoPaths + IOHelper.MoveAlphaToString(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 892407 + entry * 256, 256, this) + IOHelper.MoveAlphaToString(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 1404407 + entry * 80, 80, this) + ";";
+                videoTitles = videoTitles + IOHelper.MoveAlphaToString(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 652407 + entry * 120, 120, this) + ";";
+            }
+            Session["video-paths"] = videoPaths;
+            Session["video-titles"] = videoTitles;
+            if (Display.Load32bitU(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 652403, 4) > 0) {
+                return Display.Load32bitU(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 652403, 4).ToString();
+            }
+            return IOHelper.MoveAlphaToString(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 3, 100, this).Trim();
+        }
+
+        /// <summary>
         /// Runs after _MF_INITOBJ1 in the constructor. It resets the working fields for each new
         /// page instance. workCode starts at 26, not 0.
         /// </summary>

@@ -229,6 +229,193 @@ public partial class EZvideo : System.Web.UI.Page, System.Web.UI.ICallbackEventH
     protected System.Web.UI.WebControls.RadioButton RadioButtonDate;
     protected System.Web.UI.WebControls.Button Button3;
 
+    /// <summary>
+    /// The first visit keeps a run unit holding BATSW060WEBF for the session in "w060rununit"
+    /// (Global.Session_OnEnd stops it) and asks for every clip by team (request 01: date mode 'A',
+    /// order 1). A request that finds no "batsw060data" (the session ended) starts over the same
+    /// way. Table rows are not kept across postbacks, so each request but a callback lists them
+    /// again; every request registers the callback script.
+    /// </summary>
+    protected virtual void Page_Load(object sender, System.EventArgs e)
+    {
+        if (!IsPostBack || Session["batsw060data"] == null)
+        {
+            batsw060rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["w060rununit"];
+            if (batsw060rununit == null)
+            {
+                batsw060rununit = new MicroFocus.COBOL.RuntimeServices.RunUnit();
+                this.BATSW060WEBF = new BATSW060WEBF();
+                batsw060rununit.Add(this.BATSW060WEBF);
+                Session["w060rununit"] = batsw060rununit;
+            }
+            mydata = (batsw060Data)Session["batsw060data"];
+            if (mydata == null)
+            {
+                mydata = new batsw060Data();
+                Session["batsw060data"] = mydata;
+            }
+            MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, (MicroFocus.COBOL.Program.IObjectControl)this), 0, (MicroFocus.COBOL.Program.IObjectControl)this);
+            tableReference.Bytes[tableReference.Index + 1220151] = (byte)65;
+            MicroFocus.COBOL.Program.Display.Store32bitU(1, tableReference.Bytes, tableReference.Index + 1220356, 1);
+            showClips();
+        }
+        else if (!IsCallback)
+        {
+            populate_listbox();
+            showHeading();
+        }
+        // callServer(arg, context) sends a callback; receiveServerData gets the reply.
+        string callbackReference = ClientScript.GetCallbackEventReference(this, "arg", "receiveServerData", "context");
+        ClientScript.RegisterClientScriptBlock(this.GetType(), "callServer", "function callServer(arg, context) { " + callbackReference + "; }", true);
+    }
+
+    /// <summary>
+    /// Asks for the clip list (request 01) with the dates and order in the block and lists it
+    /// again under its heading.
+    /// </summary>
+    protected virtual void showClips()
+    {
+        mydata = (batsw060Data)Session["batsw060data"];
+        MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, (MicroFocus.COBOL.Program.IObjectControl)this), 0, (MicroFocus.COBOL.Program.IObjectControl)this);
+        MicroFocus.COBOL.Program.Display.Store32bitU(1, tableReference.Bytes, tableReference.Index + 0, 2);
+        batsw060rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["w060rununit"];
+        batsw060rununit.Call("BATSW060WEBF");
+        videoTable.Rows.Clear();
+        populate_listbox();
+        showHeading();
+    }
+
+    private void showHeading()
+    {
+        mydata = (batsw060Data)Session["batsw060data"];
+        MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, (MicroFocus.COBOL.Program.IObjectControl)this), 0, (MicroFocus.COBOL.Program.IObjectControl)this);
+        headerLabel.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableReference.Bytes, tableReference.Index + 1220153, 60, (MicroFocus.COBOL.Program.IObjectControl)this).Trim();
+    }
+
+    /// <summary>
+    /// Date mode 'D' (1220151) with the range from 1220344 to 1220350 (YYMMDD), then the list.
+    /// </summary>
+    protected virtual void selectDates(System.DateTime fromDate, System.DateTime toDate)
+    {
+        mydata = (batsw060Data)Session["batsw060data"];
+        MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, (MicroFocus.COBOL.Program.IObjectControl)this), 0, (MicroFocus.COBOL.Program.IObjectControl)this);
+        tableReference.Bytes[tableReference.Index + 1220151] = (byte)68;
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableReference.Bytes, tableReference.Index + 1220344, 6, fromDate.ToString("yyMMdd", System.Globalization.CultureInfo.InvariantCulture), (MicroFocus.COBOL.Program.IObjectControl)this);
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableReference.Bytes, tableReference.Index + 1220350, 6, toDate.ToString("yyMMdd", System.Globalization.CultureInfo.InvariantCulture), (MicroFocus.COBOL.Program.IObjectControl)this);
+        showClips();
+    }
+
+    protected virtual void allGamesButton_Click(object sender, System.EventArgs e)
+    {
+        mydata = (batsw060Data)Session["batsw060data"];
+        MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, (MicroFocus.COBOL.Program.IObjectControl)this), 0, (MicroFocus.COBOL.Program.IObjectControl)this);
+        tableReference.Bytes[tableReference.Index + 1220151] = (byte)65;
+        showClips();
+    }
+
+    // The presets run up to today: from January 1st, one year back, two weeks back, the 1st of
+    // the month, two and three months back.
+    protected virtual void currentYearButton_Click(object sender, System.EventArgs e)
+    {
+        selectDates(new System.DateTime(System.DateTime.Today.Year, 1, 1), System.DateTime.Today);
+    }
+
+    protected virtual void pastYearButton_Click(object sender, System.EventArgs e)
+    {
+        selectDates(System.DateTime.Today.AddYears(-1), System.DateTime.Today);
+    }
+
+    protected virtual void twoWeeksButton_Click(object sender, System.EventArgs e)
+    {
+        selectDates(System.DateTime.Today.AddDays(-14), System.DateTime.Today);
+    }
+
+    protected virtual void currentMonthButton_Click(object sender, System.EventArgs e)
+    {
+        selectDates(new System.DateTime(System.DateTime.Today.Year, System.DateTime.Today.Month, 1), System.DateTime.Today);
+    }
+
+    protected virtual void twoMonthsButton_Click(object sender, System.EventArgs e)
+    {
+        selectDates(System.DateTime.Today.AddMonths(-2), System.DateTime.Today);
+    }
+
+    protected virtual void threeMonthsButton_Click(object sender, System.EventArgs e)
+    {
+        selectDates(System.DateTime.Today.AddMonths(-3), System.DateTime.Today);
+    }
+
+    /// <summary>
+    /// The range in TextBox1 and TextBox2 (MM/DD/YYYY, as their mask and calendar write it).
+    /// </summary>
+    protected virtual void Button2_Click(object sender, System.EventArgs e)
+    {
+        System.DateTime fromDate;
+        System.DateTime toDate;
+        if (!System.DateTime.TryParseExact(TextBox1.Text.Trim(), "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out fromDate)
+            || !System.DateTime.TryParseExact(TextBox2.Text.Trim(), "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out toDate))
+        {
+            headerLabel.Text = "Enter both dates as MM/DD/YYYY.";
+            return;
+        }
+        selectDates(fromDate, toDate);
+    }
+
+    /// <summary>
+    /// The order (1220356) the radio buttons show: 1 team, 2 name, 3 date.
+    /// </summary>
+    protected virtual void Button3_Click(object sender, System.EventArgs e)
+    {
+        mydata = (batsw060Data)Session["batsw060data"];
+        MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, (MicroFocus.COBOL.Program.IObjectControl)this), 0, (MicroFocus.COBOL.Program.IObjectControl)this);
+        MicroFocus.COBOL.Program.Display.Store32bitU(RadioButtonName.Checked ? 2 : (RadioButtonDate.Checked ? 3 : 1), tableReference.Bytes, tableReference.Index + 1220356, 1);
+        showClips();
+    }
+
+    /// <summary>
+    /// The picked rows (id: their indexes from 0, ';'-separated) are flagged 'Y' (1216131 + row),
+    /// the others a space; BATSW060WEBF gives their clips (request 02), which go to the player's
+    /// lists. Returns the clip count, or the message at 3 when there is none.
+    /// </summary>
+    protected virtual string video_Selected(string id)
+    {
+        int[] selected = getSelectedIndeces(id);
+        string videoPaths = "";
+        string videoTitles = "";
+        mydata = (batsw060Data)Session["batsw060data"];
+        MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, (MicroFocus.COBOL.Program.IObjectControl)this), 0, (MicroFocus.COBOL.Program.IObjectControl)this);
+        byte[] tableBytes = tableReference.Bytes;
+        int tableOffset = tableReference.Index;
+        for (AA_000002B1 = 1; AA_000002B1 <= MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 1220147, 4); AA_000002B1 = (ushort)((AA_000002B1 + 1) % 10000))
+        {
+            if (AA_000002B1 - 1 >= 4000 || AA_000002B1 - 1 < 0)
+            {
+                throw new MicroFocus.COBOL.Program.COBOLSubscriptOverflowException();
+            }
+            tableBytes[tableOffset + 1216131 + (AA_000002B1 - 1)] = (byte)(System.Array.IndexOf(selected, AA_000002B1 - 1) >= 0 ? 89 : 32);
+        }
+        MicroFocus.COBOL.Program.Display.Store32bitU(2, tableBytes, tableOffset + 0, 2);
+        batsw060rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["w060rununit"];
+        batsw060rununit.Call("BATSW060WEBF");
+        // Each path is a 256-byte folder followed by the 80-byte file name, as the player reads it.
+        for (AA_000002B1 = 1; AA_000002B1 <= MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 1220361, 4); AA_000002B1 = (ushort)((AA_000002B1 + 1) % 10000))
+        {
+            if (AA_000002B1 - 1 >= 2000 || AA_000002B1 - 1 < 0)
+            {
+                throw new MicroFocus.COBOL.Program.COBOLSubscriptOverflowException();
+            }
+            videoPaths = string.Concat(videoPaths, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 1460366 + (AA_000002B1 - 1) * 256, 256, (MicroFocus.COBOL.Program.IObjectControl)this), MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 1972366 + (AA_000002B1 - 1) * 80, 80, (MicroFocus.COBOL.Program.IObjectControl)this), ";");
+            videoTitles = string.Concat(videoTitles, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 1220366 + (AA_000002B1 - 1) * 120, 120, (MicroFocus.COBOL.Program.IObjectControl)this), ";");
+        }
+        Session["video-paths"] = videoPaths;
+        Session["video-titles"] = videoTitles;
+        if (MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 1220361, 4) > 0)
+        {
+            return MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 1220361, 4).ToString();
+        }
+        return MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 3, 100, (MicroFocus.COBOL.Program.IObjectControl)this).Trim();
+    }
+
     //============================ CLASS EZvideo Constructor
     public EZvideo()
     {
