@@ -51,7 +51,7 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 			int _MF_FIRST_TIME_1;
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			private byte[] _MF_WSBLOCK;
-			private static readonly byte[] _MF_LITBLOCK;
+			private static readonly byte[] _MF_LITBLOCK = new byte[220];
 			private static readonly int[] CodeListALengths = { 9, 7, 3, 7, 6, 7, 7, 6, 6, 9, 6, 5, 8, 7, 10, 4 };
 			private static readonly int[] CodeListBLengths = { 8, 5, 9, 6, 5, 4, 7, 7, 4, 7, 6, 4, 7, 12, 6, 7, 9 };
 			public BAT668()
@@ -287,6 +287,359 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 			private Boolean IsSecondSideB()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[22848]) == 66);
+			}
+			/// <summary>
+			/// Entry procedure: USING the caller's test area (+0 function, +1 answer, +2 home team,
+			/// +17 visiting team, +32 game date, +40 the at-bat record) and the bat666 block. The
+			/// first call opens players.dat (4_1). 'L' loads the id lists and the hand and mode
+			/// flags from the choices (4_2), 'T' tests the at-bat and answers 'Y' or 'N' (4_5), 'R'
+			/// lists the players of the team at 312937 (4_4).
+			/// </summary>
+			public int _MF_ENTRY(params object[] _MF_PARAMS)
+			{
+				_MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+				try
+				{
+					_MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+					MicroFocus.COBOL.Program.Reference _MF_PARAM1 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[0];
+					_MF_LCDATA.linkageBuffer1 = _MF_PARAM1.Bytes;
+					_MF_LCDATA.linkageOffset1 = _MF_PARAM1.Index;
+					MicroFocus.COBOL.Program.Reference _MF_PARAM2 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[1];
+					_MF_LCDATA.linkageBuffer2 = _MF_PARAM2.Bytes;
+					_MF_LCDATA.linkageOffset2 = _MF_PARAM2.Index;
+					if (_MF_FIRST_TIME_1 == 0)
+					{
+						_MF_FIRST_TIME_1 = 1;
+						_MF_PERFORM_4_1(ref _MF_LCDATA);
+					}
+					sharedWork = 0;
+					if (_MF_LCDATA.linkageBuffer1[_MF_LCDATA.linkageOffset1] == 76)
+					{
+						_MF_PERFORM_4_2(ref _MF_LCDATA);
+					}
+					else if (_MF_LCDATA.linkageBuffer1[_MF_LCDATA.linkageOffset1] == 84)
+					{
+						_MF_PERFORM_4_5(ref _MF_LCDATA);
+					}
+					else if (_MF_LCDATA.linkageBuffer1[_MF_LCDATA.linkageOffset1] == 82)
+					{
+						_MF_PERFORM_4_4(ref _MF_LCDATA);
+					}
+				}
+				finally
+				{
+					MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+				}
+				return sharedWork;
+			}
+			/// <summary>
+			/// First call: only players.dat (FCD 42376, record area 42652, key the player id) is
+			/// used; every other file block is marked closed.
+			/// </summary>
+			private void _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] _MF_WS = this._MF_WSBLOCK;
+				_MF_WS[41408 + 7] = (byte)128;
+				_MF_WS[41672 + 7] = (byte)128;
+				_MF_WS[42728 + 7] = (byte)128;
+				_MF_WS[42992 + 7] = (byte)128;
+				_MF_WS[43336 + 7] = (byte)128;
+				_MF_WS[43848 + 7] = (byte)128;
+				_MF_WS[45256 + 7] = (byte)128;
+				_MF_WS[45616 + 7] = (byte)128;
+				_MF_WS[45896 + 7] = (byte)128;
+				_MF_WS[42376 + 5] = (byte)2;
+				_MF_WS[42376 + 7] = (byte)128;
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WS, 42376 + 216, 20, "players.dat", this);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(11, _MF_WS, 42376 + 54, 2);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(50, _MF_WS, 42376 + 92, 4);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(50, _MF_WS, 42376 + 96, 4);
+				MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WS, 42376 + 276), 0, this), _MF_WS, 42376 + 164, 4);
+				MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WS, 42376 + 216), 0, this), _MF_WS, 42376 + 172, 4);
+				MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_WS, 42376 + 236), 0, this), _MF_WS, 42376 + 188, 4);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(40, _MF_WS, 42376 + 236, 2);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(1, _MF_WS, 42376 + 236 + 6, 2);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(1, _MF_WS, 42376 + 236 + 14, 2);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(30, _MF_WS, 42376 + 236 + 16, 2);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(6, _MF_WS, 42376 + 236 + 36, 4);
+				ExecuteFileOperation3(0, ref _MF_LCDATA);
+			}
+			/// <summary>
+			/// 'L': the pitcher choice at 312424 (mode 'A' all, 'T' team, 'P' player; hand 'L', 'R'
+			/// or space) goes to 22784/22840, the batter choice at 312426 to 22792/22848. The id
+			/// lists: a team's players (4_3; pitchers' team 312857, batters' 312872) or the one
+			/// player (408418, 408424); empty for all.
+			/// </summary>
+			private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] _MF_WS = this._MF_WSBLOCK;
+				byte[] l2 = _MF_LCDATA.linkageBuffer2;
+				int o2 = _MF_LCDATA.linkageOffset2;
+				_MF_WS[22784] = l2[o2 + 312424];
+				_MF_WS[22840] = l2[o2 + 312425];
+				_MF_WS[22792] = l2[o2 + 312426];
+				_MF_WS[22848] = l2[o2 + 312427];
+				MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WS, 22184, (byte)0, 600);
+				if (_MF_WS[22784] == 84)
+				{
+					_MF_PERFORM_4_3(o2 + 312857, 22184, ref _MF_LCDATA);
+				}
+				else if (_MF_WS[22784] == 80)
+				{
+					MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 408418, 6), _MF_WS, 22184, 3);
+				}
+				if (_MF_WS[22792] == 84)
+				{
+					_MF_PERFORM_4_3(o2 + 312872, 22484, ref _MF_LCDATA);
+				}
+				else if (_MF_WS[22792] == 80)
+				{
+					MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 408424, 6), _MF_WS, 22484, 3);
+				}
+			}
+			/// <summary>
+			/// The ids of the players whose team (+33) equals the 15 bytes at team of the block, in
+			/// players' key order, into the 100 three-byte entries at list.
+			/// </summary>
+			private void _MF_PERFORM_4_3(int team, int list, ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] _MF_WS = this._MF_WSBLOCK;
+				BB_0000F764 = 0;
+				MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WS, 42652, (byte)0, 6);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(0, _MF_WS, 42376 + 60, 2);
+				ExecuteFileOperation3(235, ref _MF_LCDATA);
+				while (_MF_WS[21232] == 48)
+				{
+					ExecuteFileOperation3(245, ref _MF_LCDATA);
+					if (_MF_WS[21232] != 48)
+					{
+						break;
+					}
+					if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_WS, 42652 + 33, _MF_LCDATA.linkageBuffer2, team, 15) == 0)
+					{
+						BB_0000F764 = (ushort)((BB_0000F764 + 1) % 10000);
+						if ((BB_0000F764 - 1) >= 100)
+						{
+							throw new MicroFocus.COBOL.Program.COBOLSubscriptOverflowException();
+						}
+						MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_WS, 42652, 6), _MF_WS, list + (BB_0000F764 - 1) * 3, 3);
+					}
+				}
+			}
+			/// <summary>
+			/// 'R': the players of the team at 312937 into the block's list at 312977 (name 25, id
+			/// 6, position 2 an entry), the count to 378977.
+			/// </summary>
+			private void _MF_PERFORM_4_4(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] _MF_WS = this._MF_WSBLOCK;
+				byte[] l2 = _MF_LCDATA.linkageBuffer2;
+				int o2 = _MF_LCDATA.linkageOffset2;
+				CC_0000F7B2 = 0;
+				MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WS, 42652, (byte)0, 6);
+				MicroFocus.COBOL.Program.CompX.Store32bitU(0, _MF_WS, 42376 + 60, 2);
+				ExecuteFileOperation3(235, ref _MF_LCDATA);
+				while (_MF_WS[21232] == 48)
+				{
+					ExecuteFileOperation3(245, ref _MF_LCDATA);
+					if (_MF_WS[21232] != 48)
+					{
+						break;
+					}
+					if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_WS, 42652 + 33, l2, o2 + 312937, 15) == 0)
+					{
+						CC_0000F7B2 = (ushort)((CC_0000F7B2 + 1) % 10000);
+						if ((CC_0000F7B2 - 1) >= 2000)
+						{
+							throw new MicroFocus.COBOL.Program.COBOLSubscriptOverflowException();
+						}
+						int entry = o2 + 312977 + (CC_0000F7B2 - 1) * 33;
+						MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, entry, _MF_WS, 42652 + 6, 25);
+						MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, entry + 25, _MF_WS, 42652, 6);
+						MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, entry + 31, _MF_WS, 42652 + 31, 2);
+					}
+				}
+				MicroFocus.COBOL.Program.Display.Store32bitUU(CC_0000F7B2, l2, o2 + 378977, 4);
+			}
+			/// <summary>
+			/// 'T': the pitcher's id (at-bat +37) to 3859, the batter's (+13) to 3871, the pitching
+			/// team (the home team in the top half, '1' at +8) to 7704 and the batting team (+78) to
+			/// 7720; the answer at +1 is 'Y' when the pitcher (4_6), the batter (4_7) and the filters
+			/// (4_8) all pass.
+			/// </summary>
+			private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] _MF_WS = this._MF_WSBLOCK;
+				byte[] l1 = _MF_LCDATA.linkageBuffer1;
+				int o1 = _MF_LCDATA.linkageOffset1;
+				MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WS, 3859, l1, o1 + 40 + 37, 6);
+				MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WS, 3871, l1, o1 + 40 + 13, 6);
+				if (l1[o1 + 40 + 8] == 49)
+				{
+					MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WS, 7704, l1, o1 + 2, 15);
+				}
+				else
+				{
+					MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WS, 7704, l1, o1 + 17, 15);
+				}
+				MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WS, 7720, l1, o1 + 40 + 78, 15);
+				l1[o1 + 1] = (byte)89;
+				_MF_PERFORM_4_6(ref _MF_LCDATA);
+				if (l1[o1 + 1] == 89)
+				{
+					_MF_PERFORM_4_7(ref _MF_LCDATA);
+				}
+				if (l1[o1 + 1] == 89)
+				{
+					_MF_PERFORM_4_8(ref _MF_LCDATA);
+				}
+			}
+			/// <summary>
+			/// The pitcher: in the id list unless all pitchers are chosen (4_17 from entry 1), of
+			/// the chosen hand (throws, +60), and of the option at 312428 moved to 5360: 'H' the home
+			/// team pitches (top half), 'N' the pitching team is in list A, 'L' in list B.
+			/// </summary>
+			private void _MF_PERFORM_4_6(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] _MF_WS = this._MF_WSBLOCK;
+				byte[] l1 = _MF_LCDATA.linkageBuffer1;
+				int o1 = _MF_LCDATA.linkageOffset1;
+				if (!IsFirstFlagA())
+				{
+					AA_0000F716 = 1;
+					_MF_WS[21600] = (byte)32;
+					_MF_PERFORM_4_17(ref _MF_LCDATA);
+					if (_MF_WS[21600] == 89)
+					{
+						l1[o1 + 1] = (byte)78;
+						return;
+					}
+				}
+				if ((IsFirstSideL() && l1[o1 + 40 + 60] != 76) || (IsFirstSideR() && l1[o1 + 40 + 60] != 82))
+				{
+					l1[o1 + 1] = (byte)78;
+					return;
+				}
+				_MF_WS[5360] = _MF_LCDATA.linkageBuffer2[_MF_LCDATA.linkageOffset2 + 312428];
+				if ((IsModeH() && l1[o1 + 40 + 8] != 49) || (_MF_WS[5360] == 78 && !IsFirstCodeInListA()) || (_MF_WS[5360] == 76 && !IsFirstCodeInListB()))
+				{
+					l1[o1 + 1] = (byte)78;
+				}
+			}
+			/// <summary>
+			/// The batter, as 4_6 does the pitcher: the id list (4_16), the hand (bats, +36), the
+			/// option at 312429: 'H' the home team bats (bottom half), 'N' list A, 'L' list B.
+			/// </summary>
+			private void _MF_PERFORM_4_7(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] _MF_WS = this._MF_WSBLOCK;
+				byte[] l1 = _MF_LCDATA.linkageBuffer1;
+				int o1 = _MF_LCDATA.linkageOffset1;
+				if (!IsSecondFlagA())
+				{
+					AA_0000F716 = 1;
+					_MF_WS[21600] = (byte)32;
+					_MF_PERFORM_4_16(ref _MF_LCDATA);
+					if (_MF_WS[21600] == 89)
+					{
+						l1[o1 + 1] = (byte)78;
+						return;
+					}
+				}
+				if ((IsSecondSideL() && l1[o1 + 40 + 36] != 76) || (IsSecondSideR() && l1[o1 + 40 + 36] != 82))
+				{
+					l1[o1 + 1] = (byte)78;
+					return;
+				}
+				_MF_WS[5360] = _MF_LCDATA.linkageBuffer2[_MF_LCDATA.linkageOffset2 + 312429];
+				if ((IsModeH() && l1[o1 + 40 + 8] != 50) || (_MF_WS[5360] == 78 && !IsSecondCodeInListA()) || (_MF_WS[5360] == 76 && !IsSecondCodeInListB()))
+				{
+					l1[o1 + 1] = (byte)78;
+				}
+			}
+			/// <summary>
+			/// The five filters, each on its 1-based entry (1 = all). Result 408691: 2 a hit (text in
+			/// the hit field and a last pitch in play), 3 an out, 4 a walk (last pitch 'B'), 5 a
+			/// strikeout ('S' or 'T'). Results 408941: the result (+162) begins with the entry's text
+			/// (408943). Runners 409191: 4_9. Innings 409624: 2-10 the inning 1-9, 11 the tenth on.
+			/// Outs 409557: 2-4 no, one or two outs before the at-bat (+93).
+			/// </summary>
+			private void _MF_PERFORM_4_8(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] l1 = _MF_LCDATA.linkageBuffer1;
+				int o1 = _MF_LCDATA.linkageOffset1;
+				byte[] l2 = _MF_LCDATA.linkageBuffer2;
+				int o2 = _MF_LCDATA.linkageOffset2;
+				int rec = o1 + 40;
+				// The last pitch's result code.
+				unsignedWorkA = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(l1, rec + 216, 2);
+				byte lastPitch = unsignedWorkA == 0 ? (byte)32 : l1[rec + 218 + (int)(unsignedWorkA - 1) * 20 + 10];
+				bool walk = lastPitch == 66;
+				bool strikeout = lastPitch == 83 || lastPitch == 84;
+				bool hit = !walk && !strikeout && l1[rec + 149] != 32;
+				switch (MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 408691, 2))
+				{
+					case 2: if (!hit) l1[o1 + 1] = (byte)78; break;
+					case 3: if (hit || walk || strikeout) l1[o1 + 1] = (byte)78; break;
+					case 4: if (!walk) l1[o1 + 1] = (byte)78; break;
+					case 5: if (!strikeout) l1[o1 + 1] = (byte)78; break;
+				}
+				if (MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 408941, 2) > 1)
+				{
+					unsignedWorkB = 6;
+					while (unsignedWorkB > 0 && l2[o2 + 408943 + unsignedWorkB - 1] == 32)
+					{
+						unsignedWorkB = unsignedWorkB - 1;
+					}
+					if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(l1, rec + 162, l2, o2 + 408943, (int)unsignedWorkB) != 0)
+					{
+						l1[o1 + 1] = (byte)78;
+					}
+				}
+				_MF_PERFORM_4_9(ref _MF_LCDATA);
+				signedWork = MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 409624, 2);
+				if ((signedWork >= 2 && signedWork <= 10 && MicroFocus.COBOL.Program.Display.Load32bitU(l1, rec + 6, 2) != signedWork - 1)
+					|| (signedWork == 11 && MicroFocus.COBOL.Program.Display.Load32bitU(l1, rec + 6, 2) < 10))
+				{
+					l1[o1 + 1] = (byte)78;
+				}
+				signedWork = MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 409557, 2);
+				if (signedWork >= 2 && signedWork <= 4 && MicroFocus.COBOL.Program.Display.Load32bitU(l1, rec + 93, 1) != signedWork - 2)
+				{
+					l1[o1 + 1] = (byte)78;
+				}
+			}
+			/// <summary>
+			/// Runners (409191) by the bases taken before the at-bat, first +98, second +115, third
+			/// +132 (a name): 2 none, 3 first only, 4 second only, 5 third only, 6 first and second,
+			/// 7 first and third, 8 second and third, 9 all three, 10 any, 11 second or third.
+			/// </summary>
+			private void _MF_PERFORM_4_9(ref _MF_LCTYPE_1 _MF_LCDATA)
+			{
+				byte[] l1 = _MF_LCDATA.linkageBuffer1;
+				int rec = _MF_LCDATA.linkageOffset1 + 40;
+				unsignedWorkA = 0;
+				if (l1[rec + 98] != 32) unsignedWorkA = unsignedWorkA + 1;
+				if (l1[rec + 115] != 32) unsignedWorkA = unsignedWorkA + 2;
+				if (l1[rec + 132] != 32) unsignedWorkA = unsignedWorkA + 4;
+				bool pass = true;
+				switch (MicroFocus.COBOL.Program.Display.Load32bitU(_MF_LCDATA.linkageBuffer2, _MF_LCDATA.linkageOffset2 + 409191, 2))
+				{
+					case 2: pass = unsignedWorkA == 0; break;
+					case 3: pass = unsignedWorkA == 1; break;
+					case 4: pass = unsignedWorkA == 2; break;
+					case 5: pass = unsignedWorkA == 4; break;
+					case 6: pass = unsignedWorkA == 3; break;
+					case 7: pass = unsignedWorkA == 5; break;
+					case 8: pass = unsignedWorkA == 6; break;
+					case 9: pass = unsignedWorkA == 7; break;
+					case 10: pass = unsignedWorkA != 0; break;
+					case 11: pass = (unsignedWorkA & 6) != 0; break;
+				}
+				if (!pass)
+				{
+					l1[_MF_LCDATA.linkageOffset1 + 1] = (byte)78;
+				}
 			}
 			private void _MF_PERFORM_4_10(ref _MF_LCTYPE_1 _MF_LCDATA)
 			{

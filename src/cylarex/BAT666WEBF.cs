@@ -57,6 +57,51 @@ namespace cylarex
 			public HttpContext mycontext_0000B4E3;
 			public RunUnitThread _MF_THREAD_ID;
 		}
+		/// <summary>
+		/// Entry procedure. A call with a request context gets the session's bat666Data (creating and
+		/// storing it in Session["bat666data"] when there is none), addresses a control area and the
+		/// bat666 block and calls BAT666 with them. The last call, made at session end, has no
+		/// context: it cancels the programs it called, so that their files close.
+		/// </summary>
+		public int _MF_ENTRY(params object[] _MF_PARAMS)
+		{
+			_MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+			_MF_LCDATA.mycontext_0000B4E3 = HttpContext.Current;
+			if (_MF_LCDATA.mycontext_0000B4E3 == null)
+			{
+				MicroFocus.COBOL.Program.Control.Cancel("BAT666", this);
+				MicroFocus.COBOL.Program.Control.Cancel("BAT667", this);
+				MicroFocus.COBOL.Program.Control.Cancel("BAT668", this);
+				_MF_CANCEL();
+				return kc;
+			}
+			_MF_FIRST_TIME_1 = 1;
+			mybat666Data_00005E88 = (bat666Data)_MF_LCDATA.mycontext_0000B4E3.Session["bat666data"];
+			if (mybat666Data_00005E88 == null)
+			{
+				mybat666Data_00005E88 = new bat666Data();
+				_MF_LCDATA.mycontext_0000B4E3.Session["bat666data"] = mybat666Data_00005E88;
+			}
+			try
+			{
+				_MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				// The control area is local storage, 600 bytes as for the other families.
+				_MF_LCDATA.ke = MicroFocus.COBOL.Program.Control.AllocateLocalStorage(_MF_LCDATA._MF_THREAD_ID, 600);
+				_MF_LCDATA.kf = 0;
+				Reference _MF_TEMP_REF = Reference.GetReference(Reference.Value32(mybat666Data_00005E88.tablePointer, 0, this), 0, this);
+				_MF_LCDATA.kg = _MF_TEMP_REF.Bytes;
+				_MF_LCDATA.kh = _MF_TEMP_REF.Index;
+				object[] _MF_ARGS = new object[2];
+				_MF_ARGS[0] = new Reference(_MF_LCDATA.ke, _MF_LCDATA.kf, 600, -1744830464);
+				_MF_ARGS[1] = new Reference(_MF_LCDATA.kg, _MF_LCDATA.kh, 1420500, -1744830464);
+				kc = MicroFocus.COBOL.Program.Control.Call(0, "BAT666", _MF_ARGS, this);
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+			}
+			return kc;
+		}
 		private IObjectControl _MF_CIPTR_1;
 		private IObjectControl _MF_CIPTR_2;
 		private IObjectControl _MF_CIPTR_3;
