@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -97,18 +96,9 @@ namespace cylarex.Tests
         public void Replays_list_the_video_files_of_the_chosen_game()
         {
             var b = ChooseFirstGame(Open());
-            var page = b.Html;
-            string folder = Path.Combine(SiteFixture.Root, "src", "cylarex", "videos", "000101");
-            Directory.CreateDirectory(folder);
-            try
-            {
-                File.WriteAllText(Path.Combine(folder, "replay1.mp4"), "");
-                File.WriteAllText(Path.Combine(folder, "notes.txt"), "");
-                b.Post(new Dictionary<string, string> { ["gamesIndexField"] = "7", ["replaysButton"] = "Replays" });
-                Assert.Contains("callBatstube();", b.Html);
-                Assert.Equal(1, Clips(b));
-            }
-            finally { Directory.Delete(Path.Combine(SiteFixture.Root, "src", "cylarex", "videos"), true); }
+            b.Post(new Dictionary<string, string> { ["gamesIndexField"] = "7", ["replaysButton"] = "Replays" });
+            Assert.Contains("callBatstube();", b.Html);
+            Assert.Equal(28, Clips(b));               // the sample game's video folder: 21 clips and 7 second angles
         }
     }
 }
