@@ -21,6 +21,8 @@ public class BAT300 : MicroFocus.COBOL.Program.IObjectControl {
         public int linkageOffset1;
         public byte[] linkageData2;
         public int linkageOffset2;
+        public byte[] linkageData3;
+        public int linkageOffset3;
 #pragma warning disable 0169
         public MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD_ID;
 #pragma warning restore 0169
@@ -708,6 +710,496 @@ public class BAT300 : MicroFocus.COBOL.Program.IObjectControl {
             returnCode = MicroFocus.COBOL.Program.Control.Call(0, "BAT300COUNTER", new object[] {new MicroFocus.COBOL.Program.Reference(_MF_RESIDUE, 22936, 1, -1744830464)}, this);
         }
     }
+    /// <summary>
+    /// Entry procedure: USING the control area (byte 560 'Y' skips the usage counter), the bat300
+    /// block and the bat310 block. The request code at 0 of the bat300 block chooses the work: 01 the
+    /// team list, 02 the players of a team, 03 the players found by name, 04 the at-bats of the
+    /// choices (Go), written to the bat310 block for BAT310. Status at 2, message at 12.
+    /// </summary>
+    public int _MF_ENTRY(params object[] _MF_PARAMS) {
+        _MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+        _MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+        try {
+            MicroFocus.COBOL.Program.Reference _MF_PARAM1 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[0];
+            MicroFocus.COBOL.Program.Reference _MF_PARAM2 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[1];
+            MicroFocus.COBOL.Program.Reference _MF_PARAM3 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[2];
+            _MF_LCDATA.linkageData1 = _MF_PARAM1.Bytes;
+            _MF_LCDATA.linkageOffset1 = _MF_PARAM1.Index;
+            _MF_LCDATA.linkageData2 = _MF_PARAM2.Bytes;
+            _MF_LCDATA.linkageOffset2 = _MF_PARAM2.Index;
+            _MF_LCDATA.linkageData3 = _MF_PARAM3.Bytes;
+            _MF_LCDATA.linkageOffset3 = _MF_PARAM3.Index;
+            returnCode = 0;
+            if (_MF_FIRST_TIME_1 == 0) {
+                _MF_FIRST_TIME_1 = 1;
+                _MF_PERFORM_4_27(ref _MF_LCDATA);
+            }
+            byte[] l2 = _MF_LCDATA.linkageData2;
+            int o2 = _MF_LCDATA.linkageOffset2;
+            l2[o2 + 2] = 48;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 12, (byte)32, 100);
+            workShort = (ushort)MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 0, 2);
+            if (workShort == 1) {
+                _MF_PERFORM_4_28(ref _MF_LCDATA);
+            } else if (workShort == 2 || workShort == 3) {
+                _MF_PERFORM_4_29(ref _MF_LCDATA);
+            } else if (workShort == 4) {
+                _MF_PERFORM_4_31(ref _MF_LCDATA);
+                _MF_PERFORM_4_18(ref _MF_LCDATA);
+            }
+            return returnCode;
+        } finally {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+        }
+    }
+
+    /// <summary>
+    /// Fills an indexed file's FCD: name at +216, key definition block at +236 (one key at the
+    /// start of the record), record area at +276.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_26(int fcd, string name, uint recordLength, uint keyLength) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        _MF_RESIDUE[fcd + 5] = 2;
+        _MF_RESIDUE[fcd + 7] = 128;
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_RESIDUE, fcd + 216, 20, name, this);
+        MicroFocus.COBOL.Program.CompX.Store32bitU((uint)name.Length, _MF_RESIDUE, fcd + 54, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(recordLength, _MF_RESIDUE, fcd + 92, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(recordLength, _MF_RESIDUE, fcd + 96, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_RESIDUE, fcd + 276), 0, this), _MF_RESIDUE, fcd + 164, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_RESIDUE, fcd + 216), 0, this), _MF_RESIDUE, fcd + 172, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(_MF_RESIDUE, fcd + 236), 0, this), _MF_RESIDUE, fcd + 188, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(40, _MF_RESIDUE, fcd + 236, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(1, _MF_RESIDUE, fcd + 236 + 6, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(1, _MF_RESIDUE, fcd + 236 + 14, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(30, _MF_RESIDUE, fcd + 236 + 16, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(keyLength, _MF_RESIDUE, fcd + 236 + 36, 4);
+    }
+
+    /// <summary>
+    /// First call: sets up and opens input the at-bats (43384, read game by game), games (44920),
+    /// teams (45888), players (46232), the at-bats again (46744, for the starting pitchers) and the
+    /// player types (48152); and the sort block (48792): 27-byte records, date and at-bat key, one
+    /// descending key over the whole record, so the newest at-bats come first.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_27(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        _MF_PERFORM_4_26(43384, "atbats.dat", 830, 19);
+        FileOp3(0, ref _MF_LCDATA);
+        _MF_PERFORM_4_26(44920, "games.dat", 60, 6);
+        FileOp5(0, ref _MF_LCDATA);
+        _MF_PERFORM_4_26(45888, "teams.dat", 44, 15);
+        FileOp7(0, ref _MF_LCDATA);
+        _MF_PERFORM_4_26(46232, "players.dat", 50, 6);
+        FileOp8(0, ref _MF_LCDATA);
+        _MF_PERFORM_4_26(46744, "atbats.dat", 830, 19);
+        FileOp9(0, ref _MF_LCDATA);
+        _MF_PERFORM_4_26(48152, "ptypes.dat", 10, 6);
+        FileOp10(0, ref _MF_LCDATA);
+        _MF_PERFORM_4_26(48792, "", 27, 27);
+        _MF_RESIDUE[48792 + 236 + 30] = 64;
+    }
+
+    /// <summary>
+    /// Request 01: the team list (15-byte names at 279, count at 15264) from the teams file, every
+    /// team or the league at 95891 ('N' NL, 'L' AL).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_28(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        byte[] l2 = _MF_LCDATA.linkageData2;
+        int o2 = _MF_LCDATA.linkageOffset2;
+        MicroFocus.COBOL.Program.Display.Store32bitUU(0, l2, o2 + 15264, 3);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 279, (byte)32, 14985);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 46164, (byte)0, 15);
+        FileOp7(235, ref _MF_LCDATA);
+        while (_MF_RESIDUE[8336] == 48) {
+            FileOp7(245, ref _MF_LCDATA);
+            if (_MF_RESIDUE[8336] != 48) {
+                break;
+            }
+            if ((l2[o2 + 95891] == 78 || l2[o2 + 95891] == 76) && (_MF_RESIDUE[46164 + 15] != (l2[o2 + 95891] == 78 ? 78 : 65) || _MF_RESIDUE[46164 + 16] != 76)) {
+                continue;
+            }
+            workValue1 = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 15264, 3);
+            if (workValue1 >= 999) {
+                break;
+            }
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, o2 + 279 + (int)workValue1 * 15, _MF_RESIDUE, 46164, 15);
+            MicroFocus.COBOL.Program.Display.Store32bitUU(workValue1 + 1, l2, o2 + 15264, 3);
+        }
+    }
+
+    /// <summary>
+    /// Requests 02 and 03: the player table (name 25, id 6, position 2 at 15387 + 33 per player,
+    /// count at 81387) with the players of the team at 160 (02) or those whose name holds the text
+    /// at 15267, in capitals or not (03); pitchers only ('P' at 114, position "P ") or the others
+    /// ('B') or everybody.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_29(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        byte[] l2 = _MF_LCDATA.linkageData2;
+        int o2 = _MF_LCDATA.linkageOffset2;
+        MicroFocus.COBOL.Program.Display.Store32bitUU(0, l2, o2 + 81387, 4);
+        // The text looked for, in capitals, and its length without trailing spaces (24860).
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_RESIDUE, 24830, 25, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(l2, o2 + 15267, 25, this).ToUpperInvariant(), this);
+        workValue2 = 25;
+        while (workValue2 > 0 && _MF_RESIDUE[24830 + workValue2 - 1] == 32) {
+            workValue2 = workValue2 - 1;
+        }
+        MicroFocus.COBOL.Program.Display.Store32bitUU(workValue2, _MF_RESIDUE, 24860, 2);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 46508, (byte)0, 6);
+        FileOp8(235, ref _MF_LCDATA);
+        while (_MF_RESIDUE[8336] == 48) {
+            FileOp8(245, ref _MF_LCDATA);
+            if (_MF_RESIDUE[8336] != 48) {
+                break;
+            }
+            if (l2[o2 + 114] == 80 && (_MF_RESIDUE[46508 + 31] != 80 || _MF_RESIDUE[46508 + 32] != 32)) {
+                continue;
+            }
+            if (l2[o2 + 114] == 66 && _MF_RESIDUE[46508 + 31] == 80 && _MF_RESIDUE[46508 + 32] == 32) {
+                continue;
+            }
+            if (workShort == 2) {
+                if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 46508 + 33, l2, o2 + 160, 15) != 0) {
+                    continue;
+                }
+            } else {
+                workValue2 = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_RESIDUE, 24860, 2);
+                if (workValue2 == 0) {
+                    continue;
+                }
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_RESIDUE, 24800, 25, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_RESIDUE, 46508 + 6, 25, this).ToUpperInvariant(), this);
+                for (workValue3 = 0; workValue3 + workValue2 <= 25; workValue3++) {
+                    if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 24800 + (int)workValue3, _MF_RESIDUE, 24830, (int)workValue2) == 0) {
+                        break;
+                    }
+                }
+                if (workValue3 + workValue2 > 25) {
+                    continue;
+                }
+            }
+            workValue1 = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 81387, 4);
+            if (workValue1 >= 2000) {
+                break;
+            }
+            int entry = o2 + 15387 + (int)workValue1 * 33;
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, entry, _MF_RESIDUE, 46508 + 6, 25);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, entry + 25, _MF_RESIDUE, 46508, 6);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, entry + 31, _MF_RESIDUE, 46508 + 31, 2);
+            MicroFocus.COBOL.Program.Display.Store32bitUU(workValue1 + 1, l2, o2 + 81387, 4);
+        }
+        if (MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 81387, 4) == 0) {
+            l2[o2 + 2] = 49;
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(l2, o2 + 12, 100, "No players found.", this);
+        }
+    }
+
+    /// <summary>
+    /// Builds the id lists that 4_25 and 4_24 search (3-byte binary ids, 0 ends a list) from the
+    /// selection list (81391 + 48 per entry, count 95791): code "P " adds the id to the pitchers'
+    /// list at 23632, "B " to the batters' list at 23932, 100 ids at most in each.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_30(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        byte[] l2 = _MF_LCDATA.linkageData2;
+        int o2 = _MF_LCDATA.linkageOffset2;
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 23632, (byte)0, 600);
+        BB_0000D1D1 = 0;
+        CC_0000D21F = 0;
+        for (DD_0000D26D = 0; DD_0000D26D < MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 95791, 3) && DD_0000D26D < 300; DD_0000D26D++) {
+            int entry = o2 + 81391 + DD_0000D26D * 48;
+            workValue1 = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(l2, entry + 25, 6);
+            if (l2[entry + 31] == 80 && BB_0000D1D1 < 100) {
+                MicroFocus.COBOL.Program.CompX.Store32bitU(workValue1, _MF_RESIDUE, 23632 + BB_0000D1D1 * 3, 3);
+                BB_0000D1D1++;
+            }
+            if (l2[entry + 31] == 66 && CC_0000D21F < 100) {
+                MicroFocus.COBOL.Program.CompX.Store32bitU(workValue1, _MF_RESIDUE, 23932 + CC_0000D21F * 3, 3);
+                CC_0000D21F++;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Request 04 (Go): releases to the sort every at-bat of the games that pass the game choices
+    /// (4_32) and the at-bat choices (4_33), then writes the keys of the newest ones, up to the
+    /// maximum at 258 when 257 is 'Y' and never more than 790, to the bat310 block (count 5838,
+    /// keys 5842 + 19 each) and the selection texts (4_35).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_31(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        byte[] l2 = _MF_LCDATA.linkageData2;
+        int o2 = _MF_LCDATA.linkageOffset2;
+        byte[] l3 = _MF_LCDATA.linkageData3;
+        int o3 = _MF_LCDATA.linkageOffset3;
+        _MF_PERFORM_4_30(ref _MF_LCDATA);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 24420, (byte)32, 13);
+        _MF_CALLSM_SORTWORK_000015C1(1, ref _MF_LCDATA);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 45196, (byte)0, 6);
+        FileOp5(235, ref _MF_LCDATA);
+        while (_MF_RESIDUE[8336] == 48) {
+            FileOp5(245, ref _MF_LCDATA);
+            if (_MF_RESIDUE[8336] != 48) {
+                break;
+            }
+            _MF_PERFORM_4_32(ref _MF_LCDATA);
+        }
+        // RETURN the sorted at-bats, newest first.
+        workValue4 = 790;
+        if (l2[o2 + 257] == 89) {
+            workValue4 = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 258, 3);
+            if (workValue4 > 790) {
+                workValue4 = 790;
+            }
+        }
+        workValue5 = 0;
+        workValue6 = 0;
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 24466, (byte)32, 6);
+        while (workValue5 < workValue4) {
+            _MF_CALLSM_SORTWORK_000015C1(245, ref _MF_LCDATA);
+            if (_MF_RESIDUE[48792] != 48) {
+                break;
+            }
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l3, o3 + 5842 + (int)workValue5 * 19, _MF_RESIDUE, 49068 + 8, 19);
+            if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 24466, _MF_RESIDUE, 49068 + 8, 6) != 0) {
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 24466, _MF_RESIDUE, 49068 + 8, 6);
+                workValue6 = workValue6 + 1;
+            }
+            workValue5 = workValue5 + 1;
+        }
+        _MF_CALLSM_SORTWORK_000015C1(128, ref _MF_LCDATA);
+        MicroFocus.COBOL.Program.Display.Store32bitUU(workValue5, l3, o3 + 5838, 4);
+        _MF_PERFORM_4_35(ref _MF_LCDATA);
+        if (workValue5 == 0) {
+            l2[o2 + 2] = 49;
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(l2, o2 + 12, 100, "No at-bats for this choice.", this);
+        }
+    }
+
+    /// <summary>
+    /// One game of the games file (record 45196): skipped when its date is outside the dates (96091
+    /// not 'A': from 245 when 235 is 'D', to 251 when 236 is 'D', both YYMMDD), its time is not the
+    /// one at 96090 ('D' or 'N') or, when 261 is 'Y', the team at 115 does not play. Otherwise each
+    /// of its at-bats that 4_33 keeps goes to the sort as date and key.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_32(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        byte[] l2 = _MF_LCDATA.linkageData2;
+        int o2 = _MF_LCDATA.linkageOffset2;
+        if (l2[o2 + 96091] != 65) {
+            if (l2[o2 + 235] == 68 && MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 45196 + 8, l2, o2 + 245, 6) < 0) {
+                return;
+            }
+            if (l2[o2 + 236] == 68 && MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 45196 + 8, l2, o2 + 251, 6) > 0) {
+                return;
+            }
+        }
+        if ((l2[o2 + 96090] == 68 || l2[o2 + 96090] == 78) && _MF_RESIDUE[45196 + 48] != l2[o2 + 96090]) {
+            return;
+        }
+        if (l2[o2 + 261] == 89 && MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 45196 + 14, l2, o2 + 115, 15) != 0 && MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 45196 + 29, l2, o2 + 115, 15) != 0) {
+            return;
+        }
+        // START at-bats >= game id + zeros, then READ NEXT while the key starts with the game id.
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 43660, _MF_RESIDUE, 45196, 6);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 43660 + 6, (byte)48, 13);
+        FileOp3(235, ref _MF_LCDATA);
+        while (_MF_RESIDUE[8336] == 48) {
+            FileOp3(245, ref _MF_LCDATA);
+            if (_MF_RESIDUE[8336] != 48 || MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 43660, _MF_RESIDUE, 45196, 6) != 0) {
+                break;
+            }
+            _MF_RESIDUE[24440] = 32;
+            _MF_PERFORM_4_33(ref _MF_LCDATA);
+            if (_MF_RESIDUE[24440] != 89) {
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 49068, _MF_RESIDUE, 45196 + 6, 8);
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 49068 + 8, _MF_RESIDUE, 43660, 19);
+                _MF_CALLSM_SORTWORK_000015C1(243, ref _MF_LCDATA);
+            }
+            // The player types and starters reads of 4_33 leave their own status.
+            _MF_RESIDUE[8336] = 48;
+        }
+        // The games loop goes on whatever the last at-bats read gave.
+        _MF_RESIDUE[8336] = 48;
+    }
+
+    /// <summary>
+    /// The at-bat choices for the at-bat in 43660; 'Y' at 24440 drops it. Pitchers (112): 'T' the
+    /// fielding team is the one at 130, 'S' the pitcher is in the pitchers' list. Batters (113):
+    /// 'T' the batting team is the one at 145, 'S' the batter is in the batters' list. Throws (241)
+    /// and bats (242) 'R' or 'L' (a switch hitter bats against the pitcher's hand). Sides: 243 'A'
+    /// the batter is the visitor, 244 'A' the pitcher is. Innings (95829): 'R' only the starting
+    /// pitcher, 'S' only relievers. Types (95823 pitcher, 95824 batter) from the player types file.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_33(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        byte[] l2 = _MF_LCDATA.linkageData2;
+        int o2 = _MF_LCDATA.linkageOffset2;
+        // The fielding team: the home team when the visitors bat.
+        if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 43660 + 78, _MF_RESIDUE, 45196 + 14, 15) == 0) {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 24450, _MF_RESIDUE, 45196 + 29, 15);
+        } else {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 24450, _MF_RESIDUE, 45196 + 14, 15);
+        }
+        if (l2[o2 + 112] == 84 && MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 24450, l2, o2 + 130, 15) != 0) {
+            _MF_RESIDUE[24440] = 89;
+            return;
+        }
+        if (l2[o2 + 112] == 83) {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 4547, _MF_RESIDUE, 43660 + 37, 6);
+            AA_0000D183 = 1;
+            _MF_RESIDUE[23024] = 32;
+            _MF_PERFORM_4_25(ref _MF_LCDATA);
+            if (_MF_RESIDUE[23024] == 89) {
+                _MF_RESIDUE[24440] = 89;
+                return;
+            }
+        }
+        if (l2[o2 + 113] == 84 && MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 43660 + 78, l2, o2 + 145, 15) != 0) {
+            _MF_RESIDUE[24440] = 89;
+            return;
+        }
+        if (l2[o2 + 113] == 83) {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 4559, _MF_RESIDUE, 43660 + 13, 6);
+            AA_0000D183 = 1;
+            _MF_RESIDUE[23024] = 32;
+            _MF_PERFORM_4_24(ref _MF_LCDATA);
+            if (_MF_RESIDUE[23024] == 89) {
+                _MF_RESIDUE[24440] = 89;
+                return;
+            }
+        }
+        _MF_RESIDUE[24304] = _MF_RESIDUE[43660 + 60];
+        _MF_RESIDUE[24312] = _MF_RESIDUE[43660 + 36];
+        if ((l2[o2 + 241] == 82 && !IsRight1()) || (l2[o2 + 241] == 76 && !IsLeft1())) {
+            _MF_RESIDUE[24440] = 89;
+            return;
+        }
+        if ((l2[o2 + 242] == 82 && !IsRight2() && !(IsBoth2() && IsLeft1())) || (l2[o2 + 242] == 76 && !IsLeft2() && !(IsBoth2() && IsRight1()))) {
+            _MF_RESIDUE[24440] = 89;
+            return;
+        }
+        // Half 1: the visitors bat ('A' at 24232) and the home team pitches ('H' at 24240).
+        _MF_RESIDUE[24232] = (byte)(_MF_RESIDUE[43660 + 8] == 49 ? 65 : 72);
+        _MF_RESIDUE[24240] = (byte)(_MF_RESIDUE[43660 + 8] == 49 ? 72 : 65);
+        _MF_RESIDUE[24248] = l2[o2 + 243];
+        _MF_RESIDUE[24256] = l2[o2 + 244];
+        if ((IsAway3() && !IsAway1()) || (IsAway4() && !IsAway2())) {
+            _MF_RESIDUE[24440] = 89;
+            return;
+        }
+        if (l2[o2 + 95829] == 82 || l2[o2 + 95829] == 83) {
+            _MF_PERFORM_4_34(ref _MF_LCDATA);
+            workByte = (byte)(MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 24427, _MF_RESIDUE, 43660 + 37, 6) == 0 ? 82 : 83);
+            if (workByte != l2[o2 + 95829]) {
+                _MF_RESIDUE[24440] = 89;
+                return;
+            }
+        }
+        workByte = l2[o2 + 95823];
+        if (workByte == 80 || workByte == 66 || workByte == 67 || workByte == 85) {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 48428, _MF_RESIDUE, 43660 + 37, 6);
+            FileOp10(246, ref _MF_LCDATA);
+            if (_MF_RESIDUE[8336] != 48 || _MF_RESIDUE[48428 + 6] != workByte) {
+                _MF_RESIDUE[24440] = 89;
+                return;
+            }
+        }
+        workByte = l2[o2 + 95824];
+        if (workByte == 80 || workByte == 83 || workByte == 85) {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 48428, _MF_RESIDUE, 43660 + 13, 6);
+            FileOp10(246, ref _MF_LCDATA);
+            if (_MF_RESIDUE[8336] != 48 || _MF_RESIDUE[48428 + 7] != workByte) {
+                _MF_RESIDUE[24440] = 89;
+                return;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The starting pitcher (24427) of the fielding side of the at-bat in 43660: the pitcher of the
+    /// first at-bat of its half in the first inning, read through the second at-bats block; kept
+    /// for the game and half at 24420 until they change.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_34(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_RESIDUE = _MF_WSBLOCK;
+        if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 24420, _MF_RESIDUE, 43660, 6) == 0 && _MF_RESIDUE[24426] == _MF_RESIDUE[43660 + 8]) {
+            return;
+        }
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 24420, _MF_RESIDUE, 43660, 6);
+        _MF_RESIDUE[24426] = _MF_RESIDUE[43660 + 8];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 24427, (byte)32, 6);
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 47020, _MF_RESIDUE, 43660, 6);
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_RESIDUE, 47020 + 6, 2, "01", this);
+        _MF_RESIDUE[47020 + 8] = _MF_RESIDUE[43660 + 8];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_RESIDUE, 47020 + 9, (byte)48, 10);
+        FileOp9(235, ref _MF_LCDATA);
+        if (_MF_RESIDUE[8336] == 48) {
+            FileOp9(245, ref _MF_LCDATA);
+            if (_MF_RESIDUE[8336] == 48 && MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(_MF_RESIDUE, 47020, _MF_RESIDUE, 43660, 6) == 0 && _MF_RESIDUE[47020 + 8] == _MF_RESIDUE[43660 + 8]) {
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_RESIDUE, 24427, _MF_RESIDUE, 47020 + 37, 6);
+            }
+        }
+        _MF_RESIDUE[8336] = 48;
+    }
+
+    /// <summary>
+    /// The selection texts the page shows: pitchers (95830, 50), batters (95916, 53), games and
+    /// at-bats (96042, 48) and location (96094, 24), from the choices and the counts of 4_31.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_35(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] l2 = _MF_LCDATA.linkageData2;
+        int o2 = _MF_LCDATA.linkageOffset2;
+        for (workInt = 0; workInt < 2; workInt++) {
+            byte choice = l2[o2 + 112 + workInt];
+            string kind = workInt == 0 ? "pitchers" : "batters";
+            string text = "All " + kind;
+            if (choice == 84) {
+                text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(l2, o2 + 130 + workInt * 15, 15, this).Trim() + " " + kind;
+            }
+            if (choice == 83) {
+                text = "";
+                for (DD_0000D26D = 0; DD_0000D26D < MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 95791, 3) && DD_0000D26D < 300; DD_0000D26D++) {
+                    if (l2[o2 + 81391 + DD_0000D26D * 48 + 31] == (workInt == 0 ? 80 : 66)) {
+                        text = text + (text == "" ? "" : ", ") + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(l2, o2 + 81391 + DD_0000D26D * 48, 25, this).Trim();
+                    }
+                }
+            }
+            byte hand = l2[o2 + 241 + workInt];
+            if (hand == 82 || hand == 76) {
+                text = text + (hand == 82 ? ", right" : ", left");
+            }
+            if (workInt == 0) {
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(l2, o2 + 95830, 50, text, this);
+            } else {
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(l2, o2 + 95916, 53, text, this);
+            }
+        }
+        string games = workValue6.ToString() + " games, " + workValue5.ToString() + " at-bats";
+        if (l2[o2 + 96090] == 68 || l2[o2 + 96090] == 78) {
+            games = games + (l2[o2 + 96090] == 68 ? ", day" : ", night");
+        }
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(l2, o2 + 96042, 48, games, this);
+        string location = "Home and away";
+        if (l2[o2 + 243] == 65) {
+            location = "Pitchers at home";
+        }
+        if (l2[o2 + 243] == 72) {
+            location = "Pitchers away";
+        }
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(l2, o2 + 96094, 24, location, this);
+    }
+
     /// <summary>
     /// On cancel, sends operation 128 to every file whose control block has a byte at offset 7
     /// below 128 (for example 42911 = 42904 + 7). Files whose byte is 128 or more are skipped. It

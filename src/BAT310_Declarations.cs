@@ -41,5 +41,5 @@ public partial class BAT310 {
     /// <summary>
     /// Read-only literal pool. Callers copy fixed text from it by offset and length.
     /// </summary>
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = new byte[1273];
 }

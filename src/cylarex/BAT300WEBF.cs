@@ -65,6 +65,48 @@ namespace cylarex
             }
         }
 
+        /// <summary>
+        /// Entry procedure: keeps this instance's bat300Data in Session["bat300data"] (a block the
+        /// page made there first is used instead), gets the session's bat310Data (made when there is
+        /// none) and calls BAT300 with a 600-byte control area (byte 560 blank: the usage counter
+        /// runs), the bat300 block and the bat310 block, which receives the chosen at-bats.
+        /// </summary>
+        public int _MF_ENTRY(params object[] _MF_PARAMS)
+        {
+            _MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+            _MF_LCDATA.mycontext_00007E8B = System.Web.HttpContext.Current;
+            _MF_FIRST_TIME_1 = 1;
+            if (_MF_LCDATA.mycontext_00007E8B.Session["bat300data"] == null)
+            {
+                _MF_LCDATA.mycontext_00007E8B.Session["bat300data"] = mybat300Data_00005E88;
+            }
+            mybat300Data_00005E88 = (cylarex.bat300Data)_MF_LCDATA.mycontext_00007E8B.Session["bat300data"];
+            cylarex.bat310Data _MF_TEMP_310 = (cylarex.bat310Data)_MF_LCDATA.mycontext_00007E8B.Session["bat310data"];
+            if (_MF_TEMP_310 == null)
+            {
+                _MF_TEMP_310 = new cylarex.bat310Data();
+                _MF_LCDATA.mycontext_00007E8B.Session["bat310data"] = _MF_TEMP_310;
+            }
+            try
+            {
+                _MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                _MF_LCDATA.px = MicroFocus.COBOL.Program.Control.AllocateLocalStorage(_MF_LCDATA._MF_THREAD_ID, 600);
+                _MF_LCDATA.py = 0;
+                MicroFocus.COBOL.Program.Reference _MF_TEMP_300 = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mybat300Data_00005E88.tablePointer, 0, this), 0, this);
+                MicroFocus.COBOL.Program.Reference _MF_TEMP_REF = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(_MF_TEMP_310.tablePointer, 0, this), 0, this);
+                object[] _MF_ARGS = new object[3];
+                _MF_ARGS[0] = new MicroFocus.COBOL.Program.Reference(_MF_LCDATA.px, _MF_LCDATA.py, 600, -1744830464);
+                _MF_ARGS[1] = new MicroFocus.COBOL.Program.Reference(_MF_TEMP_300.Bytes, _MF_TEMP_300.Index, 96376, -1744830464);
+                _MF_ARGS[2] = new MicroFocus.COBOL.Program.Reference(_MF_TEMP_REF.Bytes, _MF_TEMP_REF.Index, 1064659, -1744830464);
+                pv = MicroFocus.COBOL.Program.Control.Call(0, "BAT300", _MF_ARGS, this);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+            }
+            return pv;
+        }
+
         // Cobol Working Storage variable initializations
         public BAT300WEBF()
         {

@@ -54,7 +54,7 @@ namespace cylarex
         [global::System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private MicroFocus.COBOL.Program.ObjectControl _MF_control;
         private MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_1_0;
-        private static byte[] _MF_LITBLOCK;
+        private static byte[] _MF_LITBLOCK = new byte[852];
         [global::System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte[] _MF_OSBLOCK;
         [global::System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -559,6 +559,21 @@ namespace cylarex
             allinningsRadioButton.Checked = true;
             batteranyRadioButton.Checked = true;
             pitcheranyRadioButton.Checked = true;
+            // The choices behind the buttons go back to "all" too: setting Checked raises no event.
+            tableRef.Bytes[tableRef.Index + 235] = 65;
+            tableRef.Bytes[tableRef.Index + 236] = 65;
+            tableRef.Bytes[tableRef.Index + 243] = 32;
+            tableRef.Bytes[tableRef.Index + 244] = 32;
+            tableRef.Bytes[tableRef.Index + 96090] = 65;
+            tableRef.Bytes[tableRef.Index + 257] = 78;
+            tableRef.Bytes[tableRef.Index + 261] = 78;
+            tableRef.Bytes[tableRef.Index + 241] = 65;
+            tableRef.Bytes[tableRef.Index + 242] = 65;
+            tableRef.Bytes[tableRef.Index + 95829] = 65;
+            tableRef.Bytes[tableRef.Index + 95823] = 65;
+            tableRef.Bytes[tableRef.Index + 95824] = 65;
+            // Checked set on one button leaves the others of its group checked: all are set again.
+            restoreChoices();
         }
 
         protected virtual void batstube()
@@ -1074,6 +1089,686 @@ namespace cylarex
                 listIndex = (ushort)((listIndex + 1) % 10000);
             }
             return pitchList;
+        }
+
+        /// <summary>
+        /// The first visit keeps a run unit holding BAT310WEBF for the session (Global.Session_OnEnd
+        /// makes its last call and stops it; BAT300WEBF runs in it too). A session without blocks gets
+        /// them with every choice at "all" and its team (from the sign-in) as "my" team; BAT300 then
+        /// lists the teams and chooses every at-bat, and BAT310 breaks them down. Every visit that is no
+        /// postback (the count list redirects) fills the team and catcher lists and the stats and puts
+        /// the choices back on the controls. Every request registers the callback script and the
+        /// pictures' addresses.
+        /// </summary>
+        protected virtual void Page_Load(object sender, global::System.EventArgs e)
+        {
+            if (!IsPostBack || Session["bat310data"] == null)
+            {
+                bat310rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["310rununit"];
+                if (bat310rununit == null)
+                {
+                    bat310rununit = new MicroFocus.COBOL.RuntimeServices.RunUnit();
+                    this.BAT310WEBF = new BAT310WEBF();
+                    bat310rununit.Add(this.BAT310WEBF);
+                    Session["310rununit"] = bat310rununit;
+                }
+                mydata = (bat310Data)Session["bat310data"];
+                if (mydata == null)
+                {
+                    mydata = new bat310Data();
+                    Session["bat310data"] = mydata;
+                    mydata300 = new bat300Data();
+                    Session["bat300data"] = mydata300;
+                    MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+                    byte[] table = tableRef.Bytes;
+                    int offset = tableRef.Index;
+                    // Every filter list at its first item ("All"); results views; range and this team off.
+                    int[] filters = { 2217, 2289, 2456, 2498, 2827, 3077, 3243, 3557, 4219, 5809 };
+                    int[] widths = { 8, 3, 8, 3, 6, 12, 10, 10, 6, 10 };
+                    for (int i = 0; i < filters.Length; i++)
+                    {
+                        MicroFocus.COBOL.Program.Display.Store32bitU(1, table, offset + filters[i], 2);
+                        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, offset + filters[i] + 2, widths[i], "All", this);
+                    }
+                    MicroFocus.COBOL.Program.Display.Store32bitU(1, table, offset + 20882, 1);
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, offset + 20883, 10, "All", this);
+                    table[offset + 4231] = 82;
+                    table[offset + 27068] = 82;
+                    table[offset + 28829] = 82;
+                    table[offset + 5802] = 78;
+                    table[offset + 5821] = 78;
+                    table[offset + 5822] = 80;
+                    table[offset + 1976] = 78;
+                    MicroFocus.COBOL.Program.Alphanumeric.InitBlock(table, offset + 22668, (byte)32, 4400);
+                    tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+                    table = tableRef.Bytes;
+                    offset = tableRef.Index;
+                    // All pitchers, batters, games, sides, times, hands, types and innings; no maximum.
+                    int[] choices = { 112, 113, 235, 236, 241, 242, 257, 261, 95823, 95824, 95829, 96090, 96091, 95891 };
+                    string values = "AAAAAANNAAAAAA";
+                    for (int i = 0; i < choices.Length; i++)
+                    {
+                        table[offset + choices[i]] = (byte)values[i];
+                    }
+                    table[offset + 243] = 32;
+                    table[offset + 244] = 32;
+                    MicroFocus.COBOL.Program.Display.Store32bitU(0, table, offset + 258, 3);
+                    // The signed-in user's team: columns 36-50 of the ticket's Name (the users record).
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, offset + 115, 15, User.Identity.Name.Length >= 51 ? User.Identity.Name.Substring(36, 15) : "", this);
+                    MicroFocus.COBOL.Program.Display.Store32bitU(1, table, offset + 0, 2);
+                    bat310rununit.Call("BAT300WEBF");
+                    MicroFocus.COBOL.Program.Display.Store32bitU(4, table, offset + 0, 2);
+                    bat310rununit.Call("BAT300WEBF");
+                    bat310rununit.Call("BAT310WEBF");
+                }
+                loadTeams();
+                reloadCatchers();
+                restoreChoices();
+                loadStats();
+            }
+
+            // callServer(arg, context) sends a callback; receiveServerData gets the reply.
+            string callbackReference = ClientScript.GetCallbackEventReference(this, "arg", "receiveServerData", "context");
+            string callServer = "function callServer(arg, context) { " + callbackReference + "; }";
+            ClientScript.RegisterClientScriptBlock(this.GetType(), "callServer", callServer, true);
+            // The pictures are drawn from the block at each request; the query keeps them from a cache.
+            string stamp = "?" + System.DateTime.Now.Ticks.ToString();
+            szoneImageButton.ImageUrl = "breakdownszone.aspx" + stamp;
+            nextSzoneImage.ImageUrl = "breakdownnextszone.aspx" + stamp;
+            parkImage.ImageUrl = "breakdownpark.aspx" + stamp;
+        }
+
+        /// <summary>
+        /// Runs BAT310 on the block as the handlers left it, through the session's run unit, then
+        /// lists the catchers again (keeping the chosen one) and shows the stats.
+        /// </summary>
+        protected virtual void Recalc()
+        {
+            bat310rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["310rununit"];
+            bat310rununit.Call("BAT310WEBF");
+            reloadCatchers();
+            if (Session["DIALOG-CAT-IDX"] != null && (int)Session["DIALOG-CAT-IDX"] < catcherdd.Items.Count)
+            {
+                catcherdd.SelectedIndex = (int)Session["DIALOG-CAT-IDX"];
+            }
+            loadStats();
+        }
+
+        /// <summary>
+        /// The 25 stats (4 digits each from 1360; AVG, OBP, SLG and OPS in thousandths) and the
+        /// selection texts BAT300 wrote for the last Go.
+        /// </summary>
+        protected virtual void loadStats()
+        {
+            mydata = (bat310Data)Session["bat310data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            Literal[] stats = { gValue, abValue, hValue, doubleValue, tripleValue, hrValue, rbiValue, bbValue, kValue, sacValue, dpValue, hbpValue, tpaValue,
+                avgValue, obpValue, slgValue, opsValue, fbValue, gbValue, ldValue, puValue, buValue, hardValue, medValue, softValue };
+            for (int i = 0; i < stats.Length; i++)
+            {
+                int value = MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 1360 + i * 4, 4);
+                stats[i].Text = i >= 13 && i <= 16 ? (value / 1000m).ToString(".000") : value.ToString();
+            }
+            mydata300 = (bat300Data)Session["bat300data"];
+            tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            pitcherTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 95830, 50, this).Trim();
+            batterTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 95916, 53, this).Trim();
+            gamesTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 96042, 48, this).Trim();
+            locationTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 96094, 24, this).Trim();
+        }
+
+        /// <summary>
+        /// The team lists (this team, the pitchers' and the batters' team) from BAT300's team table
+        /// (279, 15 bytes a team, count 15264).
+        /// </summary>
+        protected virtual void loadTeams()
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            thisTeamdd.Items.Clear();
+            pTeamDropDownList.Items.Clear();
+            teamDropDownList.Items.Clear();
+            for (listIndex = 1; listIndex <= MicroFocus.COBOL.Program.Display.Load32bitU(tableRef.Bytes, tableRef.Index + 15264, 3); listIndex++)
+            {
+                string team = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 279 + (listIndex - 1) * 15, 15, this).Trim();
+                thisTeamdd.Items.Add(team);
+                pTeamDropDownList.Items.Add(team);
+                teamDropDownList.Items.Add(team);
+            }
+        }
+
+        /// <summary>
+        /// Puts the choices held in the blocks and the DIALOG-* keys back on the controls, for a
+        /// visit that is no postback (the count list's redirect among them).
+        /// </summary>
+        protected virtual void restoreChoices()
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            startDateRadioButton.Checked = table[offset + 235] == 68;
+            allStartRadioButton.Checked = !startDateRadioButton.Checked;
+            endDateRadioButton.Checked = table[offset + 236] == 68;
+            allEndRadioButton.Checked = !endDateRadioButton.Checked;
+            if (startDateRadioButton.Checked)
+            {
+                startDateTextBox.Text = ((uint)MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 247, 4) * 10000 + 2000 + (uint)MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 245, 2)).ToString("00/00/0000");
+            }
+            if (endDateRadioButton.Checked)
+            {
+                endDateTextBox.Text = ((uint)MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 253, 4) * 10000 + 2000 + (uint)MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 251, 2)).ToString("00/00/0000");
+            }
+            pitchHomeRadioButton.Checked = table[offset + 243] == 65;
+            pitchAwayRadioButton.Checked = table[offset + 243] == 72;
+            allLocRadioButton.Checked = !pitchHomeRadioButton.Checked && !pitchAwayRadioButton.Checked;
+            dayRadioButton.Checked = table[offset + 96090] == 68;
+            nightRadioButton.Checked = table[offset + 96090] == 78;
+            allTimeRadioButton.Checked = !dayRadioButton.Checked && !nightRadioButton.Checked;
+            maxAtBatsCheckBox.Checked = table[offset + 257] == 89;
+            myCheckBox.Checked = table[offset + 261] == 89;
+            throwsrightRadioButton.Checked = table[offset + 241] == 82;
+            throwsleftRadioButton.Checked = table[offset + 241] == 76;
+            throwseitherRadioButton.Checked = !throwsrightRadioButton.Checked && !throwsleftRadioButton.Checked;
+            batsrightRadioButton.Checked = table[offset + 242] == 82;
+            batsleftRadioButton.Checked = table[offset + 242] == 76;
+            batseitherRadioButton.Checked = !batsrightRadioButton.Checked && !batsleftRadioButton.Checked;
+            pitcherbreakingRadioButton.Checked = table[offset + 95823] == 66;
+            pitcherpowerRadioButton.Checked = table[offset + 95823] == 80;
+            pitchercustomRadioButton.Checked = table[offset + 95823] == 85;
+            pitchercontrolRadioButton.Checked = table[offset + 95823] == 67;
+            pitcheranyRadioButton.Checked = !pitcherbreakingRadioButton.Checked && !pitcherpowerRadioButton.Checked && !pitchercustomRadioButton.Checked && !pitchercontrolRadioButton.Checked;
+            battercustomRadioButton.Checked = table[offset + 95824] == 85;
+            batterpowerRadioButton.Checked = table[offset + 95824] == 80;
+            battersingleRadioButton.Checked = table[offset + 95824] == 83;
+            batteranyRadioButton.Checked = !battercustomRadioButton.Checked && !batterpowerRadioButton.Checked && !battersingleRadioButton.Checked;
+            reliefRadioButton.Checked = table[offset + 95829] == 83;
+            startinningsRadioButton.Checked = table[offset + 95829] == 82;
+            allinningsRadioButton.Checked = !reliefRadioButton.Checked && !startinningsRadioButton.Checked;
+            pitcherSelectionTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, offset + 95830, 50, this).Trim();
+            batterSelectionTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, offset + 95916, 53, this).Trim();
+
+            mydata = (bat310Data)Session["bat310data"];
+            tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            table = tableRef.Bytes;
+            offset = tableRef.Index;
+            rangeCheckBox.Checked = table[offset + 5802] == 89;
+            lowTextBox.Text = MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 5806, 3).ToString();
+            highTextBox.Text = MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 5803, 3).ToString();
+            thisTeamCheckBox.Checked = table[offset + 5821] == 89;
+            batterRadioButton.Checked = table[offset + 5822] == 66;
+            pitcherRadioButton.Checked = !batterRadioButton.Checked;
+            ListItem team = thisTeamdd.Items.FindByText(MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, offset + 5823, 15, this).Trim());
+            if (team != null)
+            {
+                thisTeamdd.SelectedIndex = thisTeamdd.Items.IndexOf(team);
+            }
+            DropDownList[] lists = { result1dd, result2dd, inndd, outsdd, catcherdd, runnersdd, pitchtypedd, pitchlocdd, countdd };
+            string[] keys = { "DIALOG-RES-IDX", "DIALOG-RES-IDX2", "DIALOG-INN-IDX", "DIALOG-OUT-IDX", "DIALOG-CAT-IDX", "DIALOG-RUN-IDX", "DIALOG-PTY-IDX", "DIALOG-PLO-IDX", "DIALOG-CNT-IDX" };
+            for (int i = 0; i < lists.Length; i++)
+            {
+                if (Session[keys[i]] != null && (int)Session[keys[i]] < lists[i].Items.Count)
+                {
+                    lists[i].SelectedIndex = (int)Session[keys[i]];
+                }
+            }
+            // Score and fielding keep no DIALOG key: their one-based index in the block serves.
+            int index = MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 5809, 2) - 1;
+            if (index >= 0 && index < scoredd.Items.Count)
+            {
+                scoredd.SelectedIndex = index;
+            }
+            index = MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 20882, 1) - 1;
+            if (index >= 0 && index < fieldingdd.Items.Count)
+            {
+                fieldingdd.SelectedIndex = index;
+            }
+        }
+
+        /// <summary>
+        /// Callback "od": the dates typed as "MM/DD/YYYY;MM/DD/YYYY" (either may be empty) go to the
+        /// bat300 block as YYMMDD (245 from, 251 to) with 'D' at 235 and 236 and at 96091, so the
+        /// next Go keeps the games between them; an empty date is 'A' (no limit). Returns the dates.
+        /// </summary>
+        protected virtual string SetGameDates(string dates)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            string[] parts = (dates ?? "").Split(';');
+            for (int i = 0; i < 2; i++)
+            {
+                string text = i < parts.Length ? parts[i].Trim() : "";
+                System.DateTime date;
+                if (text == "")
+                {
+                    table[offset + 235 + i] = 65;
+                }
+                else if (System.DateTime.TryParseExact(text, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+                {
+                    MicroFocus.COBOL.Program.Display.Store32bitU(date.Year % 100 * 10000 + date.Month * 100 + date.Day, table, offset + 245 + i * 6, 6);
+                    table[offset + 235 + i] = 68;
+                    table[offset + 96091] = 68;
+                }
+                else
+                {
+                    return "error|Enter the dates as MM/DD/YYYY!";
+                }
+            }
+            return dates;
+        }
+
+        /// <summary>
+        /// Asks BAT300 (through the run unit) for the players of the team at 160 (request 02) or
+        /// found by the name at 15267 (03), pitchers only ('P' at 114), batters ('B') or all, and
+        /// returns them as "id name position;" rows.
+        /// </summary>
+        protected virtual string loadPlayers(int request, string text, byte role)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, offset + (request == 2 ? 160 : 15267), request == 2 ? 15 : 25, text, this);
+            table[offset + 114] = role;
+            MicroFocus.COBOL.Program.Display.Store32bitU(request, table, offset + 0, 2);
+            bat310rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["310rununit"];
+            bat310rununit.Call("BAT300WEBF");
+            string players = "";
+            for (listIndex = 1; listIndex <= MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 81387, 4); listIndex++)
+            {
+                int entry = offset + 15387 + (listIndex - 1) * 33;
+                players = players + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, entry + 25, 6, this) + " " + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, entry, 25, this).Trim()
+                    + " " + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, entry + 31, 2, this).Trim() + ";";
+            }
+            return players;
+        }
+
+        /// <summary>Callback "pt": the pitchers of the team ('T' at 112, the team at 130).</summary>
+        protected virtual string pTeamOKButton_Click(string team)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            tableRef.Bytes[tableRef.Index + 112] = 84;
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableRef.Bytes, tableRef.Index + 130, 15, team, this);
+            return loadPlayers(2, team, 80);
+        }
+
+        /// <summary>Callback "bt": the batters of the team ('T' at 113, the team at 145).</summary>
+        protected virtual string bTeamOKButton_Click(string team)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            tableRef.Bytes[tableRef.Index + 113] = 84;
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableRef.Bytes, tableRef.Index + 145, 15, team, this);
+            return loadPlayers(2, team, 66);
+        }
+
+        /// <summary>Callback "po": every player whose name holds the text.</summary>
+        protected virtual string playerOKButton_Click(string name)
+        {
+            return loadPlayers(3, name, 32);
+        }
+
+        /// <summary>
+        /// Callbacks "pa" and "ba": all pitchers ('A' at 112) or batters (113); their entries leave
+        /// the selection list (81391, 48 bytes an entry, code "P " or "B " at +31, count 95791).
+        /// </summary>
+        protected virtual string allPlayers(int choice, byte code, string text)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            table[offset + choice] = 65;
+            int kept = 0;
+            for (listIndex = 1; listIndex <= MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 95791, 3); listIndex++)
+            {
+                int entry = offset + 81391 + (listIndex - 1) * 48;
+                if (table[entry + 31] != code)
+                {
+                    MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(table, offset + 81391 + kept * 48, table, entry, 48);
+                    kept++;
+                }
+            }
+            MicroFocus.COBOL.Program.Display.Store32bitU(kept, table, offset + 95791, 3);
+            return text;
+        }
+
+        protected virtual string pitcherallButton_Click()
+        {
+            return allPlayers(112, 80, "All pitchers");
+        }
+
+        protected virtual string batterallButton_Click()
+        {
+            return allPlayers(113, 66, "All batters");
+        }
+
+        /// <summary>
+        /// Callbacks "sp" and "sb": the players chosen on the page (ids, ';'-separated, in the options
+        /// text box) join the selection list as pitchers ("P ") or batters ("B "), with their names
+        /// from the player table, and the choice becomes the list ('S' at 112 or 113).
+        /// </summary>
+        protected virtual void selectPlayers(string ids, int choice, byte code)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            table[offset + choice] = 83;
+            foreach (string item in (ids ?? "").Split(';'))
+            {
+                string id = item.Trim();
+                if (id.Length < 6)
+                {
+                    continue;
+                }
+                id = id.Substring(0, 6);
+                int count = MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 95791, 3);
+                bool listed = false;
+                for (listIndex = 1; listIndex <= count; listIndex++)
+                {
+                    int entry = offset + 81391 + (listIndex - 1) * 48;
+                    listed = listed || (table[entry + 31] == code && MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, entry + 25, 6, this) == id);
+                }
+                if (listed || count >= 300)
+                {
+                    continue;
+                }
+                int added = offset + 81391 + count * 48;
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(table, added, (byte)32, 48);
+                for (listIndex = 1; listIndex <= MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 81387, 4); listIndex++)
+                {
+                    int player = offset + 15387 + (listIndex - 1) * 33;
+                    if (MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, player + 25, 6, this) == id)
+                    {
+                        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(table, added, table, player, 25);
+                    }
+                }
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, added + 25, 6, id, this);
+                table[added + 31] = code;
+                MicroFocus.COBOL.Program.Display.Store32bitU(count + 1, table, offset + 95791, 3);
+            }
+        }
+
+        protected virtual void selectpitcherButton_Click()
+        {
+            selectPlayers(pitcheroptionsTextBox.Text, 112, 80);
+        }
+
+        protected virtual void selectbatterButton_Click()
+        {
+            selectPlayers(batteroptionsTextBox.Text, 113, 66);
+        }
+
+        /// <summary>
+        /// Callback "lr": the team list of the league ("AL", "NL", anything else every team) from
+        /// BAT300 (request 01), as "team;" items.
+        /// </summary>
+        protected virtual string populateTeamAsync(string league)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            table[offset + 95891] = (byte)(league == "AL" ? 76 : league == "NL" ? 78 : 65);
+            MicroFocus.COBOL.Program.Display.Store32bitU(1, table, offset + 0, 2);
+            bat310rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["310rununit"];
+            bat310rununit.Call("BAT300WEBF");
+            string teams = "";
+            for (listIndex = 1; listIndex <= MicroFocus.COBOL.Program.Display.Load32bitU(table, offset + 15264, 3); listIndex++)
+            {
+                teams = teams + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(table, offset + 279 + (listIndex - 1) * 15, 15, this).Trim() + ";";
+            }
+            return teams;
+        }
+
+        protected virtual void allLocRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            // Neither side chosen: both bytes blank.
+            tableRef.Bytes[tableRef.Index + 243] = 32;
+            tableRef.Bytes[tableRef.Index + 244] = 32;
+        }
+
+        /// <summary>
+        /// The hand and type radio buttons: the checked one writes its letter at the choice's offset
+        /// of the bat300 block (throws 241, bats 242: 'R', 'L', 'A' either; pitcher type 95823 and
+        /// batter type 95824: 'A' any, 'B' breaking, 'P' power, 'U' custom, 'C' control, 'S' singles).
+        /// </summary>
+        protected virtual void setChoice(RadioButton button, int choice, byte letter)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            if (button.Checked)
+            {
+                tableRef.Bytes[tableRef.Index + choice] = letter;
+            }
+        }
+
+        protected virtual void throwsrightRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(throwsrightRadioButton, 241, 82);
+        }
+
+        protected virtual void throwsleftRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(throwsleftRadioButton, 241, 76);
+        }
+
+        protected virtual void throwseitherRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(throwseitherRadioButton, 241, 65);
+        }
+
+        protected virtual void batsrightRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(batsrightRadioButton, 242, 82);
+        }
+
+        protected virtual void batsleftRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(batsleftRadioButton, 242, 76);
+        }
+
+        protected virtual void batseitherRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(batseitherRadioButton, 242, 65);
+        }
+
+        protected virtual void pitcheranyRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(pitcheranyRadioButton, 95823, 65);
+        }
+
+        protected virtual void pitcherbreakingRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(pitcherbreakingRadioButton, 95823, 66);
+        }
+
+        protected virtual void pitcherpowerRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(pitcherpowerRadioButton, 95823, 80);
+        }
+
+        protected virtual void pitchercustomRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(pitchercustomRadioButton, 95823, 85);
+        }
+
+        protected virtual void pitchercontrolRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(pitchercontrolRadioButton, 95823, 67);
+        }
+
+        protected virtual void batteranyRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(batteranyRadioButton, 95824, 65);
+        }
+
+        protected virtual void battercustomRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(battercustomRadioButton, 95824, 85);
+        }
+
+        protected virtual void batterpowerRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(batterpowerRadioButton, 95824, 80);
+        }
+
+        protected virtual void battersingleRadioButton_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            setChoice(battersingleRadioButton, 95824, 83);
+        }
+
+        /// <summary>
+        /// Go: BAT300 chooses the at-bats of the selection (request 04) into the bat310 block, and
+        /// Recalc breaks them down.
+        /// </summary>
+        protected virtual void goButton_Click(object sender, global::System.EventArgs e)
+        {
+            mydata300 = (bat300Data)Session["bat300data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata300.tablePointer, 0, this), 0, this);
+            MicroFocus.COBOL.Program.Display.Store32bitU(4, tableRef.Bytes, tableRef.Index + 0, 2);
+            bat310rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["310rununit"];
+            bat310rununit.Call("BAT300WEBF");
+            pitcherSelectionTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 95830, 50, this).Trim();
+            batterSelectionTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 95916, 53, this).Trim();
+            Recalc();
+        }
+
+        /// <summary>
+        /// Resets the pitch filters: every list at "All" (index 1 in the block, its DIALOG key 0),
+        /// range and this team off, no marked zone cell; then Recalc.
+        /// </summary>
+        protected virtual void resetButton_Click(object sender, global::System.EventArgs e)
+        {
+            mydata = (bat310Data)Session["bat310data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            byte[] table = tableRef.Bytes;
+            int offset = tableRef.Index;
+            DropDownList[] lists = { countdd, inndd, pitchlocdd, outsdd, result1dd, runnersdd, catcherdd, pitchtypedd, result2dd, scoredd };
+            int[] filters = { 2217, 2289, 2456, 2498, 2827, 3077, 3243, 3557, 4219, 5809 };
+            int[] widths = { 8, 3, 8, 3, 6, 12, 10, 10, 6, 10 };
+            for (int i = 0; i < filters.Length; i++)
+            {
+                lists[i].SelectedIndex = 0;
+                MicroFocus.COBOL.Program.Display.Store32bitU(1, table, offset + filters[i], 2);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, offset + filters[i] + 2, widths[i], "All", this);
+            }
+            fieldingdd.SelectedIndex = 0;
+            MicroFocus.COBOL.Program.Display.Store32bitU(1, table, offset + 20882, 1);
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, offset + 20883, 10, "All", this);
+            foreach (string key in new string[] { "DIALOG-RES-IDX", "DIALOG-RES-IDX2", "DIALOG-INN-IDX", "DIALOG-OUT-IDX", "DIALOG-CAT-IDX", "DIALOG-RUN-IDX", "DIALOG-PTY-IDX", "DIALOG-PLO-IDX", "DIALOG-CNT-IDX" })
+            {
+                Session[key] = 0;
+            }
+            rangeCheckBox.Checked = false;
+            table[offset + 5802] = 78;
+            thisTeamCheckBox.Checked = false;
+            table[offset + 5821] = 78;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(table, offset + 22668, (byte)32, 4400);
+            Recalc();
+        }
+
+        /// <summary>
+        /// A click on the zone grid marks its cell for the next Recalc, or takes the mark away: the
+        /// inverse of breakdownszone's drawing (column from 3 at x 0, width/36 a column; row from 1,
+        /// height/21 a row) on the picture's size as shown.
+        /// </summary>
+        protected virtual void szoneImageButton_Click(object sender, System.Web.UI.ImageClickEventArgs e)
+        {
+            mydata = (bat310Data)Session["bat310data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            int column = (int)(e.X * 36 / szoneImageButton.Width.Value) + 3;
+            int row = (int)(e.Y * 21 / szoneImageButton.Height.Value) + 1;
+            if (row >= 1 && row <= 21 && column >= 1 && column <= 38)
+            {
+                int flag = tableRef.Index + 22668 + (row - 1) * 200 + (column - 1) * 5;
+                tableRef.Bytes[flag] = (byte)(tableRef.Bytes[flag] == 89 ? 32 : 89);
+            }
+        }
+
+        /// <summary>Clear: no marked zone cell; Recalc shows every pitch again.</summary>
+        protected virtual void clearButton_Click(object sender, global::System.EventArgs e)
+        {
+            mydata = (bat310Data)Session["bat310data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(tableRef.Bytes, tableRef.Index + 22668, (byte)32, 4400);
+            Recalc();
+        }
+
+        /// <summary>All: marks every cell of the zone grid that holds a pitch.</summary>
+        protected virtual void allButton_Click(object sender, global::System.EventArgs e)
+        {
+            mydata = (bat310Data)Session["bat310data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            for (int cell = 0; cell < 880; cell++)
+            {
+                if (tableRef.Bytes[tableRef.Index + 20948 + cell / 40 * 80 + cell % 40] != 32)
+                {
+                    tableRef.Bytes[tableRef.Index + 22668 + cell * 5] = 89;
+                }
+            }
+        }
+
+        /// <summary>Selected: Recalc with the marked cells.</summary>
+        protected virtual void selectedButton_Click(object sender, global::System.EventArgs e)
+        {
+            Recalc();
+        }
+
+        /// <summary>The spray chart's infield view ('Y' at 1976) on or off.</summary>
+        protected virtual void ifButton_Click(object sender, global::System.EventArgs e)
+        {
+            mydata = (bat310Data)Session["bat310data"];
+            MicroFocus.COBOL.Program.Reference tableRef = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, this), 0, this);
+            tableRef.Bytes[tableRef.Index + 1976] = (byte)(tableRef.Bytes[tableRef.Index + 1976] == 89 ? 78 : 89);
+        }
+
+        protected virtual void videosButton_Click(object sender, global::System.EventArgs e)
+        {
+            batstube();
+        }
+
+        protected virtual void printButton_Click(object sender, global::System.EventArgs e)
+        {
+            Page.ClientScript.RegisterStartupScript(this.GetType(), "print", "window.print();", true);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        private void _MF_INITOBJ0()
+        {
+            listIndex = 0;
+            index2 = 0;
+            index3 = 0;
+            index4 = 0;
+            workByte3 = 0;
+            workByte4 = 0;
+            workByte5 = 0;
+            workByte6 = 0;
+            workByte8 = 0;
+            workByte9 = 0;
+            workWord1 = 0;
+            workWord2 = 0;
+            workWord3 = 0;
+            workWord4 = 0;
+            workByte10 = 26;
+            workWord5 = 0;
+            workWord6 = 0;
+            workWord7 = 0;
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        private void _MF_INITOBJ1()
+        {
+            // The file block at 792 (216 bytes) and its status copy at 528.
+            _MF_OSBLOCK = new byte[1008];
         }
 
         public breakdown() : base()

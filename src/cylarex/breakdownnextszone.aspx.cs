@@ -37,7 +37,7 @@ namespace cylarex
 	BAT310WEBF BAT310WEBF;
 	bat310Data mydata;
 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] private MicroFocus.COBOL.Program.ObjectControl _MF_control;
-	private static byte[] _MF_LITBLOCK;
+	private static byte[] _MF_LITBLOCK = new byte[6];
 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL
 {

@@ -87,7 +87,7 @@ namespace cylarex {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private ObjectControl _MF_control;
 
-        private static byte[] _MF_LITBLOCK;
+        private static byte[] _MF_LITBLOCK = new byte[1];
 
         private System.Web.UI.HtmlControls.HtmlForm form1Field;
 
@@ -264,6 +264,10 @@ namespace cylarex {
             this.workCount6 = ((ushort)(0));
             this.workCount7 = ((ushort)(0));
             this.WORKF_000026E8 = ((short)(0));
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        private void _MF_INITOBJ1() {
         }
         
         public virtual System.Web.UI.HtmlControls.HtmlForm form1 {

@@ -69,7 +69,7 @@ namespace cylarex {
 
         private bat310Data mydata;
 
-        private static byte[] _MF_LITBLOCK;
+        private static byte[] _MF_LITBLOCK = new byte[6];
 
         private System.Web.UI.HtmlControls.HtmlForm formControl;
 

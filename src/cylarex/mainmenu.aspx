@@ -14,6 +14,7 @@
             <asp:Button ID="Button12" runat="server" Text="Run the report" OnClick="Button12_Click" />
             <a href="reports/sw150.txt">Open the report</a>
             <asp:Button ID="Button10" runat="server" Text="Game summary" PostBackUrl="~/gameSummary.aspx" />
+            <asp:Button ID="breakdownButton" runat="server" Text="Breakdown" PostBackUrl="~/breakdown.aspx" />
             <asp:Button ID="fullAtBatButton" runat="server" Text="Full at-bat" PostBackUrl="~/fullatbat.aspx" />
             <asp:Button ID="customClipsButton" runat="server" Text="Custom clips" PostBackUrl="~/customClips.aspx" />
             <asp:Button ID="ezVideoButton" runat="server" Text="EZ video" PostBackUrl="~/cylarex_ezvideo.aspx" />

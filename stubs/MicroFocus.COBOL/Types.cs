@@ -79,6 +79,16 @@ namespace MicroFocus.COBOL.Program
     {
         public static int Load32bitU(byte[] b, int offset, int digits) => unchecked((int)Get(b, offset, digits));
 
+        // Unsigned: low-order digits kept, sign nibble F.
+        public static void Store32bitUU(long value, byte[] b, int offset, int digits)
+        {
+            ulong v = value < 0 ? (ulong)(-(value + 1)) + 1 : (ulong)value;
+            int nibbles = (digits / 2 + 1) * 2 - 1;
+            b[offset + nibbles / 2] = 0x0F;
+            for (int i = nibbles - 1; i >= 0; i--, v /= 10)
+                b[offset + i / 2] = (i & 1) == 0 ? (byte)(b[offset + i / 2] & 0x0F | (int)(v % 10) << 4) : (byte)(b[offset + i / 2] & 0xF0 | (int)(v % 10));
+        }
+
         internal static ulong Get(byte[] b, int offset, int digits)
         {
             ulong v = 0;
