@@ -45,7 +45,7 @@ private MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_16;
 private int _MF_FIRST_TIME_1;
 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 private byte[] _MF_WSBLOCK;
-private static readonly byte[] _MF_LITBLOCK;
+private static readonly byte[] _MF_LITBLOCK = new byte[861];
 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL { get; set; }
 [System.Runtime.CompilerServices.SpecialName]
@@ -359,6 +359,247 @@ while (true) {
 		break;
 	}
 }
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+private void _MF_PERFORM_4_14(ref _MF_LCTYPE_1 _MF_LCDATA) {
+// The mark of pitch pitchIndex in its 19-byte pitch row 105789 + 19(n-1) of the block: the balls
+// and strikes before the pitch (+16, +17; 4_10 counts it afterwards) and the mark (+18), '1'..'9'
+// and then 'A' on.
+int pitch = pitchIndex - 1;
+if (pitch >= 30 || pitch < 0) {
+	throw new MicroFocus.COBOL.Program.COBOLSubscriptOverflowException();
+}
+int rowOffset = _MF_LCDATA.localStorageBase + 105789 + pitch * 19;
+MicroFocus.COBOL.Program.Display.Store32bitUU(ballCount, _MF_LCDATA.localStorage, rowOffset + 16, 1);
+MicroFocus.COBOL.Program.Display.Store32bitUU(strikeCount, _MF_LCDATA.localStorage, rowOffset + 17, 1);
+if (pitch < 9) {
+	_MF_LCDATA.localStorage[rowOffset + 18] = (byte)(49 + pitch);
+}
+else {
+	_MF_LCDATA.localStorage[rowOffset + 18] = (byte)(56 + pitch);
+}
+}
+
+/// <summary>
+/// Entry procedure: USING the control area, the bat766 block and the caller's working storage.
+/// The first call opens the files (4_15); request 04 fills the clip tables (4_16).
+/// </summary>
+public int _MF_ENTRY(params object[] _MF_PARAMS) {
+_MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+try {
+	_MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+	MicroFocus.COBOL.Program.Reference _MF_PARAM1 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[0];
+	_MF_LCDATA.workingStorage = _MF_PARAM1.Bytes;
+	_MF_LCDATA.workingStorageBase = _MF_PARAM1.Index;
+	MicroFocus.COBOL.Program.Reference _MF_PARAM2 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[1];
+	_MF_LCDATA.localStorage = _MF_PARAM2.Bytes;
+	_MF_LCDATA.localStorageBase = _MF_PARAM2.Index;
+	MicroFocus.COBOL.Program.Reference _MF_PARAM3 = (MicroFocus.COBOL.Program.Reference)_MF_PARAMS[2];
+	_MF_LCDATA.linkage = _MF_PARAM3.Bytes;
+	_MF_LCDATA.linkageBase = _MF_PARAM3.Index;
+	if (_MF_FIRST_TIME_1 == 0) {
+		_MF_FIRST_TIME_1 = 1;
+		_MF_PERFORM_4_15(ref _MF_LCDATA);
+	}
+	statusValue = 0;
+	if (MicroFocus.COBOL.Program.Display.Load32bitU(_MF_LCDATA.localStorage, _MF_LCDATA.localStorageBase + 0, 2) == 4) {
+		_MF_PERFORM_4_16(ref _MF_LCDATA);
+	}
+}
+finally {
+	MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+}
+return statusValue;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+private void _MF_PERFORM_4_15(ref _MF_LCTYPE_1 _MF_LCDATA) {
+// First call: clips.dat (FCD 378392, record area 378668) and atbats.dat (FCD 378904, record area
+// 379180), both keyed on the at-bat key, are set up and opened input; the other file blocks are
+// marked closed.
+byte[] block = _MF_WSBLOCK;
+block[370128 + 7] = 128;
+block[378128 + 7] = 128;
+block[380328 + 7] = 128;
+block[380544 + 7] = 128;
+block[381184 + 7] = 128;
+// clips.dat: 210-byte records, key = at-bat key (19).
+block[378392 + 5] = 2;
+block[378392 + 7] = 128;
+MicroFocus.COBOL.Program.CompX.Store32bitU(9, block, 378392 + 54, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(210, block, 378392 + 92, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU(210, block, 378392 + 96, 4);
+MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(block, 378392 + 216, 20, "clips.dat", this);
+MicroFocus.COBOL.Program.CompX.Store32bitU(40, block, 378392 + 236, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(1, block, 378392 + 236 + 6, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(1, block, 378392 + 236 + 14, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(30, block, 378392 + 236 + 16, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(19, block, 378392 + 236 + 36, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(block, 378392 + 276), 0, this), block, 378392 + 164, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(block, 378392 + 216), 0, this), block, 378392 + 172, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(block, 378392 + 236), 0, this), block, 378392 + 188, 4);
+CallFileHandler3(0, ref _MF_LCDATA);
+// atbats.dat: 820-byte records, key = at-bat key (19).
+block[378904 + 5] = 2;
+block[378904 + 7] = 128;
+MicroFocus.COBOL.Program.CompX.Store32bitU(10, block, 378904 + 54, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(820, block, 378904 + 92, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU(820, block, 378904 + 96, 4);
+MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(block, 378904 + 216, 20, "atbats.dat", this);
+MicroFocus.COBOL.Program.CompX.Store32bitU(40, block, 378904 + 236, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(1, block, 378904 + 236 + 6, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(1, block, 378904 + 236 + 14, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(30, block, 378904 + 236 + 16, 2);
+MicroFocus.COBOL.Program.CompX.Store32bitU(19, block, 378904 + 236 + 36, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(block, 378904 + 276), 0, this), block, 378904 + 164, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(block, 378904 + 216), 0, this), block, 378904 + 172, 4);
+MicroFocus.COBOL.Program.CompX.Store32bitU((uint)MicroFocus.COBOL.Program.Reference.Value32(new MicroFocus.COBOL.Program.Reference(block, 378904 + 236), 0, this), block, 378904 + 188, 4);
+CallFileHandler4(0, ref _MF_LCDATA);
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+private void _MF_PERFORM_4_16(ref _MF_LCTYPE_1 _MF_LCDATA) {
+// Request 04: reads clips.dat in key order; a clip whose at-bat is a row flagged 'Y' (4_2, the
+// 32-byte key at 9944) becomes the next clip (4_17; the clip number at 19584 starts at 1). The
+// count goes to 143956; status '1' and a message when there is none. The pitch rows (105789),
+// pitch count (106359) and final count (106361) left are those of the first clip's at-bat.
+byte[] block = _MF_WSBLOCK;
+byte[] l2 = _MF_LCDATA.localStorage;
+int o2 = _MF_LCDATA.localStorageBase;
+MicroFocus.COBOL.Program.Display.Store32bitUU(1, block, 19584, 4);
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 105789, (byte)32, 570);
+MicroFocus.COBOL.Program.Display.Store32bitUU(0, l2, o2 + 106359, 2);
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 106361, (byte)32, 3);
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(block, 378668, (byte)48, 19);
+MicroFocus.COBOL.Program.CompX.Store32bitU(0, block, 378392 + 60, 2);
+CallFileHandler3(235, ref _MF_LCDATA);
+while (block[19568] == 48) {
+	CallFileHandler3(245, ref _MF_LCDATA);
+	if (block[19568] != 48) {
+		break;
+	}
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(block, 9944, block, 378668, 19);
+	MicroFocus.COBOL.Program.Alphanumeric.InitBlock(block, 9944 + 19, (byte)32, 13);
+	_MF_PERFORM_4_2(ref _MF_LCDATA);
+	if (block[33000] == 89) {
+		MicroFocus.COBOL.Program.Display.Store32bitUU(tableIndex, block, 19588, 4);
+		_MF_PERFORM_4_17(ref _MF_LCDATA);
+		// 4_17 leaves the at-bats file's status at 19568; the clips go on.
+		block[19568] = 48;
+	}
+}
+MicroFocus.COBOL.Program.Display.Store32bitUU(MicroFocus.COBOL.Program.Display.Load32bitU(block, 19584, 4) - 1, l2, o2 + 143956, 4);
+if (MicroFocus.COBOL.Program.Display.Load32bitU(l2, o2 + 143956, 4) == 0) {
+	l2[o2 + 2] = 49;
+	MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(l2, o2 + 3, 100, "No clips for these at-bats.", this);
+}
+else {
+	l2[o2 + 2] = 48;
+	MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 3, (byte)32, 100);
+}
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+private void _MF_PERFORM_4_17(ref _MF_LCTYPE_1 _MF_LCDATA) {
+// The clip in the record area 378668 of the at-bat in row 19588: clip i = number - 1 gets its line
+// (4_0, key at +0, title at +22) and the block's title "date T1 batter vs pitcher - result"
+// (143960 + 120i), folder (383960 + 256i), file (895960 + 80i) and angle files (1055960, 1087960,
+// 1119960 + 16i; zero bytes when the clip has none). The first clip's at-bat also gets its pitch
+// rows (4_18).
+byte[] block = _MF_WSBLOCK;
+byte[] l2 = _MF_LCDATA.localStorage;
+int o2 = _MF_LCDATA.localStorageBase;
+MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(block, 379180, block, 378668, 19);
+MicroFocus.COBOL.Program.CompX.Store32bitU(0, block, 378904 + 60, 2);
+CallFileHandler4(246, ref _MF_LCDATA);
+if (block[19568] != 48) {
+	return;
+}
+int clip = MicroFocus.COBOL.Program.Display.Load32bitU(block, 19584, 4) - 1;
+tableIndex = (ushort)(clip + 1);
+_MF_PERFORM_4_0(ref _MF_LCDATA);
+int line = 34056 + clip * 168;
+MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(block, line, block, 379180, 19);
+int row = o2 + 47643 + (MicroFocus.COBOL.Program.Display.Load32bitU(block, 19588, 4) - 1) * 116;
+string title = string.Concat(new object[] {
+	MicroFocus.COBOL.Program.Helper.MoveAlphaToString(l2, row, 8, this), " ",
+	((block[379180 + 8] == 49) ? "T" : "B"),
+	((byte)MicroFocus.COBOL.Program.Display.Load32bitU(block, 379180 + 6, 2)).ToString(),
+	" ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(block, 379180 + 19, 17, this).Trim(),
+	" vs ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(block, 379180 + 43, 17, this).Trim(),
+	" - ", MicroFocus.COBOL.Program.Helper.MoveAlphaToString(block, 379180 + 162, 13, this).Trim() });
+MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(block, line + 22, 66, title, this);
+MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, o2 + 143960 + clip * 120, block, line + 22, 66);
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 143960 + clip * 120 + 66, (byte)32, 54);
+MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, o2 + 383960 + clip * 256, block, 378668 + 19, 60);
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 383960 + clip * 256 + 60, (byte)32, 196);
+MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, o2 + 895960 + clip * 80, block, 378668 + 79, 80);
+// Angle files B, C, D: compared with SPACES (a zero-length operand is space-filled).
+if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(block, 378668 + 159, block, 378668 + 159, 16, 0) != 0) {
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, o2 + 1055960 + clip * 16, block, 378668 + 159, 16);
+}
+else {
+	MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 1055960 + clip * 16, (byte)0, 16);
+}
+if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(block, 378668 + 175, block, 378668 + 175, 16, 0) != 0) {
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, o2 + 1087960 + clip * 16, block, 378668 + 175, 16);
+}
+else {
+	MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 1087960 + clip * 16, (byte)0, 16);
+}
+if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(block, 378668 + 191, block, 378668 + 191, 16, 0) != 0) {
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, o2 + 1119960 + clip * 16, block, 378668 + 191, 16);
+}
+else {
+	MicroFocus.COBOL.Program.Alphanumeric.InitBlock(l2, o2 + 1119960 + clip * 16, (byte)0, 16);
+}
+if (clip == 0) {
+	_MF_PERFORM_4_18(ref _MF_LCDATA);
+}
+MicroFocus.COBOL.Program.Display.Store32bitUU(clip + 2, block, 19584, 4);
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+private void _MF_PERFORM_4_18(ref _MF_LCTYPE_1 _MF_LCDATA) {
+// The pitches of the at-bat in the record area 379180: each becomes its 14-byte entry at 33244
+// (+0 type, +2 x and +5 y packed, +8 result, +9 speed; zero bytes after the last) and its pitch
+// row 105789 + 19(n-1) of the block (+0 number, +2 type and description, +12 result, +13 speed);
+// the cell slots (33936) are emptied and the count starts at 0-0; the walk (4_7) places, marks
+// and counts each pitch. The pitch count goes to 106359, the count after the last pitch to 106361
+// ("b-s").
+byte[] block = _MF_WSBLOCK;
+byte[] l2 = _MF_LCDATA.localStorage;
+int o2 = _MF_LCDATA.localStorageBase;
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(block, 33244, (byte)0, 420);
+workWord1 = (ushort)MicroFocus.COBOL.Program.Display.Load32bitU(block, 379180 + 216, 2);
+for (pitchIndex = 1; pitchIndex <= workWord1; pitchIndex++) {
+	int pitch = pitchIndex - 1;
+	if (pitch >= 30) {
+		throw new MicroFocus.COBOL.Program.COBOLSubscriptOverflowException();
+	}
+	int entry = 33244 + pitch * 14;
+	int source = 379180 + 218 + pitch * 20;
+	int rowOffset = o2 + 105789 + pitch * 19;
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(block, entry, block, source, 2);
+	MicroFocus.COBOL.Program.PackedDecimal.Store32bitUU(MicroFocus.COBOL.Program.Display.Load32bitU(block, source + 14, 3), block, entry + 2, 5);
+	MicroFocus.COBOL.Program.PackedDecimal.Store32bitUU(MicroFocus.COBOL.Program.Display.Load32bitU(block, source + 17, 3), block, entry + 5, 5);
+	block[entry + 8] = block[source + 10];
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(block, entry + 9, block, source + 11, 3);
+	MicroFocus.COBOL.Program.Display.Store32bitUU(pitchIndex, l2, rowOffset, 2);
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, rowOffset + 2, block, source, 10);
+	l2[rowOffset + 12] = block[source + 10];
+	MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(l2, rowOffset + 13, block, source + 11, 3);
+}
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(block, 33936, (byte)48, 120);
+ballCount = 0;
+strikeCount = 0;
+pitchIndex = 1;
+_MF_PERFORM_4_7(ref _MF_LCDATA);
+MicroFocus.COBOL.Program.Display.Store32bitUU(workWord1, l2, o2 + 106359, 2);
+MicroFocus.COBOL.Program.Display.Store32bitUU(ballCount, l2, o2 + 106361, 1);
+l2[o2 + 106362] = 45;
+MicroFocus.COBOL.Program.Display.Store32bitUU(strikeCount, l2, o2 + 106363, 1);
 }
 
 public void _MF_CANCEL() {

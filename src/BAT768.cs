@@ -491,6 +491,277 @@ public class BAT768 : IObjectControl
         }
     }
     #endregion PGroup
+    #region Procedure _MF_ENTRY
+    /// <summary>
+    /// Entry procedure: USING the caller's test area (+0 function, +1 answer, +2 home team, +17
+    /// visiting team, +32 game date, +40 the at-bat record), the bat766 block and the caller's
+    /// control area. The first call opens players.dat (4_16). 'L' loads the id lists and the hand
+    /// and mode flags from the choices (4_17), 'T' tests the at-bat and answers 'Y' or 'N' (4_21),
+    /// 'R' lists the players of the two teams at 106927 and 106942 (4_19).
+    /// </summary>
+    public int _MF_ENTRY(params object[] _MF_PARAMS)
+    {
+        _MF_LCTYPE_1 _MF_LCDATA = default(_MF_LCTYPE_1);
+        try
+        {
+            _MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            Reference _MF_PARAM1 = (Reference) _MF_PARAMS[0];
+            _MF_LCDATA.wy = _MF_PARAM1.Bytes;
+            _MF_LCDATA.wz = _MF_PARAM1.Index;
+            Reference _MF_PARAM2 = (Reference) _MF_PARAMS[1];
+            _MF_LCDATA.xa = _MF_PARAM2.Bytes;
+            _MF_LCDATA.xb = _MF_PARAM2.Index;
+            Reference _MF_PARAM3 = (Reference) _MF_PARAMS[2];
+            _MF_LCDATA.xc = _MF_PARAM3.Bytes;
+            _MF_LCDATA.xd = _MF_PARAM3.Index;
+            if (_MF_FIRST_TIME_1 == 0)
+            {
+                _MF_FIRST_TIME_1 = 1;
+                _MF_PERFORM_4_16(ref _MF_LCDATA);
+            }
+            ua = 0;
+            if (_MF_LCDATA.wy[_MF_LCDATA.wz] == 76)
+            {
+                _MF_PERFORM_4_17(ref _MF_LCDATA);
+            }
+            else if (_MF_LCDATA.wy[_MF_LCDATA.wz] == 84)
+            {
+                _MF_PERFORM_4_21(ref _MF_LCDATA);
+            }
+            else if (_MF_LCDATA.wy[_MF_LCDATA.wz] == 82)
+            {
+                _MF_PERFORM_4_19(ref _MF_LCDATA);
+            }
+        }
+        finally
+        {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+        }
+        return ua;
+    }
+    #endregion Procedure _MF_ENTRY
+    #region PGroup
+    /// <summary>
+    /// First call: only players.dat (FCD 42336, record area 42612, key the player id) is used;
+    /// every other file block is marked closed.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_16(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        _MF_WSBLOCK[41368 + 7] = 128;
+        _MF_WSBLOCK[41632 + 7] = 128;
+        _MF_WSBLOCK[42688 + 7] = 128;
+        _MF_WSBLOCK[42952 + 7] = 128;
+        _MF_WSBLOCK[43296 + 7] = 128;
+        _MF_WSBLOCK[43808 + 7] = 128;
+        _MF_WSBLOCK[45216 + 7] = 128;
+        _MF_WSBLOCK[45576 + 7] = 128;
+        _MF_WSBLOCK[45856 + 7] = 128;
+        _MF_WSBLOCK[42336 + 5] = 2;
+        _MF_WSBLOCK[42336 + 7] = 128;
+        Helper.MoveStringToAlpha(_MF_WSBLOCK, 42336 + 216, 20, "players.dat", this);
+        CompX.Store32bitU(11, _MF_WSBLOCK, 42336 + 54, 2);
+        CompX.Store32bitU(50, _MF_WSBLOCK, 42336 + 92, 4);
+        CompX.Store32bitU(50, _MF_WSBLOCK, 42336 + 96, 4);
+        CompX.Store32bitU((uint) Reference.Value32(new Reference(_MF_WSBLOCK, 42336 + 276), 0, this), _MF_WSBLOCK, 42336 + 164, 4);
+        CompX.Store32bitU((uint) Reference.Value32(new Reference(_MF_WSBLOCK, 42336 + 216), 0, this), _MF_WSBLOCK, 42336 + 172, 4);
+        CompX.Store32bitU((uint) Reference.Value32(new Reference(_MF_WSBLOCK, 42336 + 236), 0, this), _MF_WSBLOCK, 42336 + 188, 4);
+        CompX.Store32bitU(40, _MF_WSBLOCK, 42336 + 236, 2);
+        CompX.Store32bitU(1, _MF_WSBLOCK, 42336 + 236 + 6, 2);
+        CompX.Store32bitU(1, _MF_WSBLOCK, 42336 + 236 + 14, 2);
+        CompX.Store32bitU(30, _MF_WSBLOCK, 42336 + 236 + 16, 2);
+        CompX.Store32bitU(6, _MF_WSBLOCK, 42336 + 236 + 36, 4);
+        ud(0, ref _MF_LCDATA);
+    }
+    /// <summary>
+    /// 'L': the pitcher choice at 106426 (mode 'A' all, 'T' team, 'P' player; hand 'L', 'R' or
+    /// space) goes to 22728/22792, the batter choice at 106428 to 22736/22800. The id lists: a
+    /// team's players (4_18; pitchers' team 106807, batters' 106822) or the one player (143002,
+    /// 143008); empty for all.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_17(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] l2 = _MF_LCDATA.xa;
+        int o2 = _MF_LCDATA.xb;
+        _MF_WSBLOCK[22728] = l2[o2 + 106426];
+        _MF_WSBLOCK[22792] = l2[o2 + 106427];
+        _MF_WSBLOCK[22736] = l2[o2 + 106428];
+        _MF_WSBLOCK[22800] = l2[o2 + 106429];
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 22128, (byte) 0, 600);
+        if (_MF_WSBLOCK[22728] == 84)
+        {
+            _MF_PERFORM_4_18(o2 + 106807, 22128, ref _MF_LCDATA);
+        }
+        else if (un())
+        {
+            CompX.Store32bitU((uint) Display.Load32bitU(l2, o2 + 143002, 6), _MF_WSBLOCK, 22128, 3);
+        }
+        if (_MF_WSBLOCK[22736] == 84)
+        {
+            _MF_PERFORM_4_18(o2 + 106822, 22428, ref _MF_LCDATA);
+        }
+        else if (uq())
+        {
+            CompX.Store32bitU((uint) Display.Load32bitU(l2, o2 + 143008, 6), _MF_WSBLOCK, 22428, 3);
+        }
+    }
+    /// <summary>
+    /// The ids of the players whose team (+33) equals the 15 bytes at team of the block, in
+    /// players' key order, into the 100 three-byte entries at list.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_18(int team, int list, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        BB_0000CE60 = 0;
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 42612, (byte) 0, 6);
+        CompX.Store32bitU(0, _MF_WSBLOCK, 42336 + 60, 2);
+        ud(235, ref _MF_LCDATA);
+        while (_MF_WSBLOCK[6944] == 48)
+        {
+            ud(245, ref _MF_LCDATA);
+            if (_MF_WSBLOCK[6944] != 48)
+            {
+                break;
+            }
+            if (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, 42612 + 33, _MF_LCDATA.xa, team, 15) == 0)
+            {
+                BB_0000CE60 = (ushort) ( ( ( (uint) BB_0000CE60) + 1) % 10000);
+                if ( (BB_0000CE60 - 1) >= 100 )
+                {
+                    throw new COBOLSubscriptOverflowException();
+                }
+                CompX.Store32bitU((uint) Display.Load32bitU(_MF_WSBLOCK, 42612, 6), _MF_WSBLOCK, list + (BB_0000CE60 - 1) * 3, 3);
+            }
+        }
+    }
+    /// <summary>
+    /// 'R': the two rosters, the players of the team at 106927 into the list at 106957 (count
+    /// 113557) and those of the team at 106942 into the list at 110257 (count 113561).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_19(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        _MF_PERFORM_4_20(106927, 106957, 113557, ref _MF_LCDATA);
+        _MF_PERFORM_4_20(106942, 110257, 113561, ref _MF_LCDATA);
+    }
+    /// <summary>
+    /// The players whose team equals the 15 bytes at team of the block into its list of 100
+    /// entries at list (name 25, id 6, position 2 an entry), the count (4 digits) at count.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_20(int team, int list, int count, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] l2 = _MF_LCDATA.xa;
+        int o2 = _MF_LCDATA.xb;
+        CC_0000CEAE = 0;
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 42612, (byte) 0, 6);
+        CompX.Store32bitU(0, _MF_WSBLOCK, 42336 + 60, 2);
+        ud(235, ref _MF_LCDATA);
+        while (_MF_WSBLOCK[6944] == 48)
+        {
+            ud(245, ref _MF_LCDATA);
+            if (_MF_WSBLOCK[6944] != 48)
+            {
+                break;
+            }
+            if (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, 42612 + 33, l2, o2 + team, 15) == 0)
+            {
+                CC_0000CEAE = (ushort) ( ( ( (uint) CC_0000CEAE) + 1) % 10000);
+                if ( (CC_0000CEAE - 1) >= 100 )
+                {
+                    throw new COBOLSubscriptOverflowException();
+                }
+                int entry = o2 + list + (CC_0000CEAE - 1) * 33;
+                Alphanumeric.CopyBlock(l2, entry, _MF_WSBLOCK, 42612 + 6, 25);
+                Alphanumeric.CopyBlock(l2, entry + 25, _MF_WSBLOCK, 42612, 6);
+                Alphanumeric.CopyBlock(l2, entry + 31, _MF_WSBLOCK, 42612 + 31, 2);
+            }
+        }
+        Display.Store32bitUU(CC_0000CEAE, l2, o2 + count, 4);
+    }
+    /// <summary>
+    /// 'T': the pitcher's id (at-bat +37) to 3851 and the batter's (+13) to 3863; the answer at +1
+    /// is 'Y' when the pitcher (4_22) and the batter (4_23) pass. The block has no filters.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_21(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] l1 = _MF_LCDATA.wy;
+        int o1 = _MF_LCDATA.wz;
+        Alphanumeric.CopyBlock(_MF_WSBLOCK, 3851, l1, o1 + 40 + 37, 6);
+        Alphanumeric.CopyBlock(_MF_WSBLOCK, 3863, l1, o1 + 40 + 13, 6);
+        l1[o1 + 1] = 89;
+        _MF_PERFORM_4_22(ref _MF_LCDATA);
+        if (l1[o1 + 1] == 89)
+        {
+            _MF_PERFORM_4_23(ref _MF_LCDATA);
+        }
+    }
+    /// <summary>
+    /// The pitcher: in the id list unless all pitchers are chosen (4_15 from entry 1), of the
+    /// chosen hand (throws, +60), and, with the option 'H' at 106430 moved to 5352, the home team
+    /// pitches (top half).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_22(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] l1 = _MF_LCDATA.wy;
+        int o1 = _MF_LCDATA.wz;
+        if (!um())
+        {
+            AA_0000CE12 = 1;
+            _MF_WSBLOCK[21552] = 32;
+            _MF_PERFORM_4_15(ref _MF_LCDATA);
+            if (_MF_WSBLOCK[21552] == 89)
+            {
+                l1[o1 + 1] = 78;
+                return;
+            }
+        }
+        if ((uv() && l1[o1 + 40 + 60] != 76) || (uu() && l1[o1 + 40 + 60] != 82))
+        {
+            l1[o1 + 1] = 78;
+            return;
+        }
+        _MF_WSBLOCK[5352] = _MF_LCDATA.xa[_MF_LCDATA.xb + 106430];
+        if (ul() && l1[o1 + 40 + 8] != 49)
+        {
+            l1[o1 + 1] = 78;
+        }
+    }
+    /// <summary>
+    /// The batter, as 4_22 does the pitcher: the id list (4_14), the hand (bats, +36), the option
+    /// 'H' at 106431: the home team bats (bottom half).
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_PERFORM_4_23(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] l1 = _MF_LCDATA.wy;
+        int o1 = _MF_LCDATA.wz;
+        if (!up())
+        {
+            AA_0000CE12 = 1;
+            _MF_WSBLOCK[21552] = 32;
+            _MF_PERFORM_4_14(ref _MF_LCDATA);
+            if (_MF_WSBLOCK[21552] == 89)
+            {
+                l1[o1 + 1] = 78;
+                return;
+            }
+        }
+        if ((ux() && l1[o1 + 40 + 36] != 76) || (uw() && l1[o1 + 40 + 36] != 82))
+        {
+            l1[o1 + 1] = 78;
+            return;
+        }
+        _MF_WSBLOCK[5352] = _MF_LCDATA.xa[_MF_LCDATA.xb + 106431];
+        if (ul() && l1[o1 + 40 + 8] != 50)
+        {
+            l1[o1 + 1] = 78;
+        }
+    }
+    #endregion PGroup
     #region Procedure _MF_CANCEL
     /// <summary>
     /// This only acts if _MF_FIRST_TIME_1 is nonzero, and it clears the flag at the end. A second
