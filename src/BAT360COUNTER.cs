@@ -7,7 +7,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Usage counter of the game-summary family: called by BAT365 with one byte; when the byte is 'E'
+/// Usage counter: called with one byte (by BAT365; BAT300COUNTER and BAT310COUNTER are this program
+/// under their callers' names); when the byte is 'E'
 /// it adds 1 to today's count in usage.dat (indexed, 15 bytes: [0-7] date YYYYMMDD | 8 count (7)).
 /// </summary>
 [Callable]
