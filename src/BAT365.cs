@@ -516,62 +516,11 @@ public class BAT365 : IObjectControl {
       _MF_WSBLOCK[18896 + 7] = 128;
       _MF_WSBLOCK[19248 + 7] = 128;
       // atbats.dat: indexed, 820-byte records, key [0-18].
-      _MF_WSBLOCK[17488 + 5] = 2;
-      _MF_WSBLOCK[17488 + 7] = 128;
-      CompX.Store32bitU(20, _MF_WSBLOCK, 17488 + 54, 2);
-      CompX.Store32bitU(820, _MF_WSBLOCK, 17488 + 92, 4);
-      CompX.Store32bitU(820, _MF_WSBLOCK, 17488 + 96, 4);
-      Helper.MoveStringToAlpha(_MF_WSBLOCK, 17704, 20, "atbats.dat", this);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 160, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 17764), 0, this), _MF_WSBLOCK, 17488 + 164, 4);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 168, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 17704), 0, this), _MF_WSBLOCK, 17488 + 172, 4);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 184, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 17724), 0, this), _MF_WSBLOCK, 17488 + 188, 4);
-      CompX.Store32bitU(40, _MF_WSBLOCK, 17724, 2);
-      CompX.Store32bitU(1, _MF_WSBLOCK, 17724 + 6, 2);
-      CompX.Store32bitU(1, _MF_WSBLOCK, 17724 + 14, 2);
-      CompX.Store32bitU(30, _MF_WSBLOCK, 17724 + 16, 2);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 17724 + 32, 4);
-      CompX.Store32bitU(19, _MF_WSBLOCK, 17724 + 36, 4);
+      _MF_PERFORM_4_9(17488, "atbats.dat", 820, 19);
       // teams.dat: indexed, 44-byte records, key [0-14].
-      _MF_WSBLOCK[19888 + 5] = 2;
-      _MF_WSBLOCK[19888 + 7] = 128;
-      CompX.Store32bitU(20, _MF_WSBLOCK, 19888 + 54, 2);
-      CompX.Store32bitU(44, _MF_WSBLOCK, 19888 + 92, 4);
-      CompX.Store32bitU(44, _MF_WSBLOCK, 19888 + 96, 4);
-      Helper.MoveStringToAlpha(_MF_WSBLOCK, 20104, 20, "teams.dat", this);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 19888 + 160, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20164), 0, this), _MF_WSBLOCK, 19888 + 164, 4);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 19888 + 168, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20104), 0, this), _MF_WSBLOCK, 19888 + 172, 4);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 19888 + 184, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20124), 0, this), _MF_WSBLOCK, 19888 + 188, 4);
-      CompX.Store32bitU(40, _MF_WSBLOCK, 20124, 2);
-      CompX.Store32bitU(1, _MF_WSBLOCK, 20124 + 6, 2);
-      CompX.Store32bitU(1, _MF_WSBLOCK, 20124 + 14, 2);
-      CompX.Store32bitU(30, _MF_WSBLOCK, 20124 + 16, 2);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 20124 + 32, 4);
-      CompX.Store32bitU(15, _MF_WSBLOCK, 20124 + 36, 4);
+      _MF_PERFORM_4_9(19888, "teams.dat", 44, 15);
       // games.dat: indexed, 60-byte records, key [0-5].
-      _MF_WSBLOCK[20232 + 5] = 2;
-      _MF_WSBLOCK[20232 + 7] = 128;
-      CompX.Store32bitU(20, _MF_WSBLOCK, 20232 + 54, 2);
-      CompX.Store32bitU(60, _MF_WSBLOCK, 20232 + 92, 4);
-      CompX.Store32bitU(60, _MF_WSBLOCK, 20232 + 96, 4);
-      Helper.MoveStringToAlpha(_MF_WSBLOCK, 20448, 20, "games.dat", this);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 160, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20508), 0, this), _MF_WSBLOCK, 20232 + 164, 4);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 168, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20448), 0, this), _MF_WSBLOCK, 20232 + 172, 4);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 184, 4);
-      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 20468), 0, this), _MF_WSBLOCK, 20232 + 188, 4);
-      CompX.Store32bitU(40, _MF_WSBLOCK, 20468, 2);
-      CompX.Store32bitU(1, _MF_WSBLOCK, 20468 + 6, 2);
-      CompX.Store32bitU(1, _MF_WSBLOCK, 20468 + 14, 2);
-      CompX.Store32bitU(30, _MF_WSBLOCK, 20468 + 16, 2);
-      CompX.Store32bitU(0, _MF_WSBLOCK, 20468 + 32, 4);
-      CompX.Store32bitU(6, _MF_WSBLOCK, 20468 + 36, 4);
+      _MF_PERFORM_4_9(20232, "games.dat", 60, 6);
       // Sort: 60-byte records (a games record) at 4000; key block at 4064 with one key of two
       // components, the date [6-13] (descending flag set by _MF_PERFORM_4_4) and the game id [0-5].
       _MF_WSBLOCK[20744 + 7] = 128;
@@ -594,6 +543,32 @@ public class BAT365 : IObjectControl {
       dg(0, ref _MF_LCDATA);
       _MF_PERFORM_4_2(ref _MF_LCDATA);
       df(128, ref _MF_LCDATA);
+    }
+
+    /// <summary>
+    /// Fills an indexed file's FCD at fcd: name at +216, key definition block at +236 (one key at
+    /// the start of the record, keyLength long), record area at +276.
+    /// </summary>
+    [SpecialName]
+    private void _MF_PERFORM_4_9(int fcd, string name, uint recordLength, uint keyLength) {
+      _MF_WSBLOCK[fcd + 5] = 2;
+      _MF_WSBLOCK[fcd + 7] = 128;
+      CompX.Store32bitU(20, _MF_WSBLOCK, fcd + 54, 2);
+      CompX.Store32bitU(recordLength, _MF_WSBLOCK, fcd + 92, 4);
+      CompX.Store32bitU(recordLength, _MF_WSBLOCK, fcd + 96, 4);
+      Helper.MoveStringToAlpha(_MF_WSBLOCK, fcd + 216, 20, name, this);
+      CompX.Store32bitU(0, _MF_WSBLOCK, fcd + 160, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, fcd + 276), 0, this), _MF_WSBLOCK, fcd + 164, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, fcd + 168, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, fcd + 216), 0, this), _MF_WSBLOCK, fcd + 172, 4);
+      CompX.Store32bitU(0, _MF_WSBLOCK, fcd + 184, 4);
+      CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, fcd + 236), 0, this), _MF_WSBLOCK, fcd + 188, 4);
+      CompX.Store32bitU(40, _MF_WSBLOCK, fcd + 236, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, fcd + 236 + 6, 2);
+      CompX.Store32bitU(1, _MF_WSBLOCK, fcd + 236 + 14, 2);
+      CompX.Store32bitU(30, _MF_WSBLOCK, fcd + 236 + 16, 2);
+      CompX.Store32bitU(0, _MF_WSBLOCK, fcd + 236 + 32, 4);
+      CompX.Store32bitU(keyLength, _MF_WSBLOCK, fcd + 236 + 36, 4);
     }
 
     /// <summary>

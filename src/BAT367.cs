@@ -622,70 +622,41 @@ public partial class BAT367 : IObjectControl {
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     private void _MF_PERFORM_4_22(ref _MF_LCTYPE_1 _MF_LCDATA) {
-        byte[] _MF_LC1 = _MF_WSBLOCK;
         // games.dat: 60-byte records, key = game id (6).
-        {
-            Alphanumeric.InitBlock(_MF_LC1, 729496, ((byte)(0)), 216);
-            _MF_LC1[729496 + 5] = ((byte)(2));
-            _MF_LC1[729496 + 7] = ((byte)(128));
-            CompX.Store32bitU((uint)20, _MF_LC1, 729496 + 54, 2);
-            CompX.Store32bitU((uint)60, _MF_LC1, 729496 + 92, 4);
-            CompX.Store32bitU((uint)60, _MF_LC1, 729496 + 96, 4);
-            Helper.MoveStringToAlpha(_MF_LC1, 729496 + 216, 20, "games.dat", this);
-            Alphanumeric.InitBlock(_MF_LC1, 729496 + 236, ((byte)(0)), 40);
-            CompX.Store32bitU((uint)40, _MF_LC1, 729496 + 236, 2);
-            CompX.Store32bitU((uint)1, _MF_LC1, 729496 + 236 + 6, 2);
-            CompX.Store32bitU((uint)1, _MF_LC1, 729496 + 236 + 14, 2);
-            CompX.Store32bitU((uint)30, _MF_LC1, 729496 + 236 + 16, 2);
-            CompX.Store32bitU((uint)0, _MF_LC1, 729496 + 236 + 32, 4);
-            CompX.Store32bitU((uint)6, _MF_LC1, 729496 + 236 + 36, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 729496 + 276), 0, this), _MF_WSBLOCK, 729496 + 164, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 729496 + 216), 0, this), _MF_WSBLOCK, 729496 + 172, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 729496 + 236), 0, this), _MF_WSBLOCK, 729496 + 188, 4);
-            ew(0, ref _MF_LCDATA);
-        }
+        _MF_PERFORM_4_27(729496, "games.dat", 60, 6);
+        ew(0, ref _MF_LCDATA);
         // atbats.dat: 820-byte records, key = at-bat key (19).
-        {
-            Alphanumeric.InitBlock(_MF_LC1, 730008, ((byte)(0)), 216);
-            _MF_LC1[730008 + 5] = ((byte)(2));
-            _MF_LC1[730008 + 7] = ((byte)(128));
-            CompX.Store32bitU((uint)20, _MF_LC1, 730008 + 54, 2);
-            CompX.Store32bitU((uint)820, _MF_LC1, 730008 + 92, 4);
-            CompX.Store32bitU((uint)820, _MF_LC1, 730008 + 96, 4);
-            Helper.MoveStringToAlpha(_MF_LC1, 730008 + 216, 20, "atbats.dat", this);
-            Alphanumeric.InitBlock(_MF_LC1, 730008 + 236, ((byte)(0)), 40);
-            CompX.Store32bitU((uint)40, _MF_LC1, 730008 + 236, 2);
-            CompX.Store32bitU((uint)1, _MF_LC1, 730008 + 236 + 6, 2);
-            CompX.Store32bitU((uint)1, _MF_LC1, 730008 + 236 + 14, 2);
-            CompX.Store32bitU((uint)30, _MF_LC1, 730008 + 236 + 16, 2);
-            CompX.Store32bitU((uint)0, _MF_LC1, 730008 + 236 + 32, 4);
-            CompX.Store32bitU((uint)19, _MF_LC1, 730008 + 236 + 36, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 730008 + 276), 0, this), _MF_WSBLOCK, 730008 + 164, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 730008 + 216), 0, this), _MF_WSBLOCK, 730008 + 172, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 730008 + 236), 0, this), _MF_WSBLOCK, 730008 + 188, 4);
-            ex(0, ref _MF_LCDATA);
-        }
+        _MF_PERFORM_4_27(730008, "atbats.dat", 820, 19);
+        ex(0, ref _MF_LCDATA);
         // clips.dat: 210-byte records, key = at-bat key (19).
-        {
-            Alphanumeric.InitBlock(_MF_LC1, 731848, ((byte)(0)), 216);
-            _MF_LC1[731848 + 5] = ((byte)(2));
-            _MF_LC1[731848 + 7] = ((byte)(128));
-            CompX.Store32bitU((uint)20, _MF_LC1, 731848 + 54, 2);
-            CompX.Store32bitU((uint)210, _MF_LC1, 731848 + 92, 4);
-            CompX.Store32bitU((uint)210, _MF_LC1, 731848 + 96, 4);
-            Helper.MoveStringToAlpha(_MF_LC1, 731848 + 216, 20, "clips.dat", this);
-            Alphanumeric.InitBlock(_MF_LC1, 731848 + 236, ((byte)(0)), 40);
-            CompX.Store32bitU((uint)40, _MF_LC1, 731848 + 236, 2);
-            CompX.Store32bitU((uint)1, _MF_LC1, 731848 + 236 + 6, 2);
-            CompX.Store32bitU((uint)1, _MF_LC1, 731848 + 236 + 14, 2);
-            CompX.Store32bitU((uint)30, _MF_LC1, 731848 + 236 + 16, 2);
-            CompX.Store32bitU((uint)0, _MF_LC1, 731848 + 236 + 32, 4);
-            CompX.Store32bitU((uint)19, _MF_LC1, 731848 + 236 + 36, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 731848 + 276), 0, this), _MF_WSBLOCK, 731848 + 164, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 731848 + 216), 0, this), _MF_WSBLOCK, 731848 + 172, 4);
-            CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, 731848 + 236), 0, this), _MF_WSBLOCK, 731848 + 188, 4);
-            fa(0, ref _MF_LCDATA);
-        }
+        _MF_PERFORM_4_27(731848, "clips.dat", 210, 19);
+        fa(0, ref _MF_LCDATA);
+    }
+
+    /// <summary>
+    /// Fills one indexed file's FCD at fcd: name at +216, key definition block at +236 (one key of
+    /// one component at record position 0, keyLength long), record area at +276.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    private void _MF_PERFORM_4_27(int fcd, string name, uint recordLength, uint keyLength) {
+        byte[] _MF_LC1 = _MF_WSBLOCK;
+        Alphanumeric.InitBlock(_MF_LC1, fcd, ((byte)(0)), 216);
+        _MF_LC1[fcd + 5] = ((byte)(2));
+        _MF_LC1[fcd + 7] = ((byte)(128));
+        CompX.Store32bitU((uint)20, _MF_LC1, fcd + 54, 2);
+        CompX.Store32bitU(recordLength, _MF_LC1, fcd + 92, 4);
+        CompX.Store32bitU(recordLength, _MF_LC1, fcd + 96, 4);
+        Helper.MoveStringToAlpha(_MF_LC1, fcd + 216, 20, name, this);
+        Alphanumeric.InitBlock(_MF_LC1, fcd + 236, ((byte)(0)), 40);
+        CompX.Store32bitU((uint)40, _MF_LC1, fcd + 236, 2);
+        CompX.Store32bitU((uint)1, _MF_LC1, fcd + 236 + 6, 2);
+        CompX.Store32bitU((uint)1, _MF_LC1, fcd + 236 + 14, 2);
+        CompX.Store32bitU((uint)30, _MF_LC1, fcd + 236 + 16, 2);
+        CompX.Store32bitU((uint)0, _MF_LC1, fcd + 236 + 32, 4);
+        CompX.Store32bitU(keyLength, _MF_LC1, fcd + 236 + 36, 4);
+        CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, fcd + 276), 0, this), _MF_WSBLOCK, fcd + 164, 4);
+        CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, fcd + 216), 0, this), _MF_WSBLOCK, fcd + 172, 4);
+        CompX.Store32bitU((uint)Reference.Value32(new Reference(_MF_WSBLOCK, fcd + 236), 0, this), _MF_WSBLOCK, fcd + 188, 4);
     }
 
     /// <summary>
