@@ -754,9 +754,18 @@ namespace cylarex
 		/// </summary>
 		protected virtual string playSelected()
 		{
+			int[] selected = getSelectedIndeces(inningSummaryIndexField.Value);
+			return flagInningRows(index => System.Array.IndexOf(selected, index) >= 0);
+		}
+		
+		/// <summary>
+		/// Flags ('Y' at +81) the inning-summary rows the test chooses, a space on the others, and
+		/// plays them ("VS").
+		/// </summary>
+		private string flagInningRows(System.Func<int, bool> chosen)
+		{
 			byte[] tableBytes;
 			int tableOffset;
-			int[] selected = getSelectedIndeces(inningSummaryIndexField.Value);
 			mydata = (bat360Data)Session["bat360data"];
 			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
 			tableBytes = tableReference.Bytes;
@@ -772,7 +781,7 @@ namespace cylarex
 				if (index >= 250 || index < 0)
 					throw new COBOLSubscriptOverflowException();
 				
-				if (System.Array.IndexOf(selected, index) >= 0)
+				if (chosen(index))
 				{
 					tableBytes[tableOffset + 790233 + index * 101] = (byte)89;
 				}
@@ -791,35 +800,8 @@ namespace cylarex
 		/// </summary>
 		protected virtual string fromSelectd()
 		{
-			byte[] tableBytes;
-			int tableOffset;
 			int first = getSelectedIndex(inningSummaryIndexField.Value);
-			mydata = (bat360Data)Session["bat360data"];
-			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
-			tableBytes = tableReference.Bytes;
-			tableOffset = tableReference.Index;
-			rowIndex = 1;
-			while (true)
-			{
-				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 815402, 3)) {
-					break;
-				}
-				
-				int index = rowIndex - 1;
-				if (index >= 250 || index < 0)
-					throw new COBOLSubscriptOverflowException();
-				
-				if (index >= first)
-				{
-					tableBytes[tableOffset + 790233 + index * 101] = (byte)89;
-				}
-				else
-				{
-					tableBytes[tableOffset + 790233 + index * 101] = (byte)32;
-				}
-				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
-			}
-			return playVids("VS");
+			return flagInningRows(index => index >= first);
 		}
 		
 		/// <summary>
@@ -828,31 +810,7 @@ namespace cylarex
 		/// </summary>
 		protected virtual string selectHomePlayer()
 		{
-			byte[] tableBytes;
-			int tableOffset;
-			string players = "";
-			mydata = (bat360Data)Session["bat360data"];
-			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
-			tableBytes = tableReference.Bytes;
-			tableOffset = tableReference.Index;
-			rowIndex = 1;
-			while (true)
-			{
-				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 834633, 2)) {
-					break;
-				}
-				
-				int index = rowIndex - 1;
-				if (index >= 100 || index < 0)
-					throw new COBOLSubscriptOverflowException();
-				
-				if (rowIndex > 1) {
-					players = players + ";";
-				}
-				players = players + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 834635 + index * 33, 25, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + " (" + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 834666 + index * 33, 2, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + ")";
-				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
-			}
-			return players;
+			return playerList(834633, 2, 834635);
 		}
 		
 		/// <summary>
@@ -860,6 +818,15 @@ namespace cylarex
 		/// the same form as selectHomePlayer.
 		/// </summary>
 		protected virtual string selectVisitingPlayer()
+		{
+			return playerList(837935, 4, 837943);
+		}
+		
+		/// <summary>
+		/// A players list (33-byte entries from listOffset: name 25, id 6, position 2; the count at
+		/// countOffset) as "name (position)" entries separated by ';'.
+		/// </summary>
+		private string playerList(int countOffset, int countDigits, int listOffset)
 		{
 			byte[] tableBytes;
 			int tableOffset;
@@ -871,7 +838,7 @@ namespace cylarex
 			rowIndex = 1;
 			while (true)
 			{
-				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + 837935, 4)) {
+				if (rowIndex > MicroFocus.COBOL.Program.Display.Load32bitU(tableBytes, tableOffset + countOffset, countDigits)) {
 					break;
 				}
 				
@@ -882,7 +849,7 @@ namespace cylarex
 				if (rowIndex > 1) {
 					players = players + ";";
 				}
-				players = players + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 837943 + index * 33, 25, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + " (" + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 837974 + index * 33, 2, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + ")";
+				players = players + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + listOffset + index * 33, 25, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + " (" + MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + listOffset + 31 + index * 33, 2, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim() + ")";
 				rowIndex = (System.UInt16)((rowIndex + 1) % 10000);
 			}
 			return players;
@@ -893,24 +860,22 @@ namespace cylarex
 		/// </summary>
 		protected virtual string homePlayer(int playerNumber)
 		{
-			byte[] tableBytes;
-			int tableOffset;
-			mydata = (bat360Data)Session["bat360data"];
-			MicroFocus.COBOL.Program.Reference tableReference = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mydata.tablePointer, 0, ((MicroFocus.COBOL.Program.IObjectControl)this)), 0, ((MicroFocus.COBOL.Program.IObjectControl)this));
-			tableBytes = tableReference.Bytes;
-			tableOffset = tableReference.Index;
-			int index = playerNumber - 1;
-			if (index >= 100 || index < 0)
-				throw new COBOLSubscriptOverflowException();
-			
-			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 119, 6, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 834660 + index * 33, 6, ((MicroFocus.COBOL.Program.IObjectControl)this)), ((MicroFocus.COBOL.Program.IObjectControl)this));
-			return playVids("VP");
+			return playPlayer(834635, playerNumber);
 		}
 		
 		/// <summary>
 		/// Plays the clips of visiting player n (from 1), as homePlayer does.
 		/// </summary>
 		protected virtual string visitingPlayer(int playerNumber)
+		{
+			return playPlayer(837943, playerNumber);
+		}
+		
+		/// <summary>
+		/// Plays the clips of player n (from 1) of the list at listOffset: his id (+25, 6) goes to
+		/// 119, clip code "VP".
+		/// </summary>
+		private string playPlayer(int listOffset, int playerNumber)
 		{
 			byte[] tableBytes;
 			int tableOffset;
@@ -922,7 +887,7 @@ namespace cylarex
 			if (index >= 100 || index < 0)
 				throw new COBOLSubscriptOverflowException();
 			
-			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 119, 6, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 837968 + index * 33, 6, ((MicroFocus.COBOL.Program.IObjectControl)this)), ((MicroFocus.COBOL.Program.IObjectControl)this));
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(tableBytes, tableOffset + 119, 6, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + listOffset + 25 + index * 33, 6, ((MicroFocus.COBOL.Program.IObjectControl)this)), ((MicroFocus.COBOL.Program.IObjectControl)this));
 			return playVids("VP");
 		}
 		
