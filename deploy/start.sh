@@ -9,6 +9,7 @@ run=$(mktemp -d /tmp/cylarex.XXXXXX)
 [ -f "$root/src/cylarex/bin/cylarex.dll" ] || dotnet build "$root/src/cylarex.csproj" -nologo -v q
 sed -e "s#@PORT@#$port#g" -e "s#@ROOT@#$root/src/cylarex#g" -e "s#@RUN@#$run#g" "$here/nginx.conf" > "$run/nginx.conf"
 export MONO_IOMAP=all
+export FONTCONFIG_FILE="$here/fonts.conf"
 fastcgi-mono-server4 --applications=/:"$root/src/cylarex" --socket=unix:"$run/fastcgi.sock" \
     --logfile="$run/mono.log" --loglevels=Standard >"$run/mono.out" 2>&1 &
 fcgi=$!

@@ -1305,6 +1305,11 @@ namespace cylarex
             {
                 thisTeamdd.SelectedIndex = thisTeamdd.Items.IndexOf(team);
             }
+            else if (thisTeamdd.Items.Count > 0)
+            {
+                // No team in the block yet: the filter uses the one the list shows.
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(table, offset + 5823, 15, thisTeamdd.SelectedItem.ToString(), this);
+            }
             DropDownList[] lists = { result1dd, result2dd, inndd, outsdd, catcherdd, runnersdd, pitchtypedd, pitchlocdd, countdd };
             string[] keys = { "DIALOG-RES-IDX", "DIALOG-RES-IDX2", "DIALOG-INN-IDX", "DIALOG-OUT-IDX", "DIALOG-CAT-IDX", "DIALOG-RUN-IDX", "DIALOG-PTY-IDX", "DIALOG-PLO-IDX", "DIALOG-CNT-IDX" };
             for (int i = 0; i < lists.Length; i++)
@@ -1637,6 +1642,10 @@ namespace cylarex
             MicroFocus.COBOL.Program.Display.Store32bitU(4, tableRef.Bytes, tableRef.Index + 0, 2);
             bat310rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["310rununit"];
             bat310rununit.Call("BAT300WEBF");
+            if (tableRef.Bytes[tableRef.Index + 2] == 49)
+            {
+                Page.ClientScript.RegisterStartupScript(this.GetType(), "message", "alert(" + HttpUtility.JavaScriptStringEncode(MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 12, 100, this).Trim(), true) + ");", true);
+            }
             pitcherSelectionTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 95830, 50, this).Trim();
             batterSelectionTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableRef.Bytes, tableRef.Index + 95916, 53, this).Trim();
             Recalc();

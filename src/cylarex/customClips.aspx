@@ -25,7 +25,7 @@
                 <asp:Button ID="goButton" runat="server" Text="Find" OnClick="goButton_Click" />
                 <asp:Button ID="clearButton" runat="server" Text="Clear" OnClick="clearButton_Click" />
             </asp:Panel>
-            <span id="clipMessage" class="message"></span>
+            <asp:Label ID="clipMessage" runat="server" CssClass="message" EnableViewState="false" />
             <asp:Table ID="videoTable" runat="server" CssClass="grid pick" />
             <asp:HiddenField ID="videoValueField" runat="server" />
             <asp:HiddenField ID="videoIndexField" runat="server" />

@@ -69,6 +69,7 @@ namespace cylarex
         protected System.Web.UI.WebControls.TextBox findTextBox;
         protected System.Web.UI.WebControls.Button goButton;
         protected System.Web.UI.WebControls.Button clearButton;
+        protected System.Web.UI.WebControls.Label clipMessage;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual ObjectControl _MF_CONTROL {
@@ -268,6 +269,9 @@ namespace cylarex
             Display.Store32bitU(1, BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 0, 2);
             IOHelper.MoveStringToAlpha(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 652172, 60, findText.Trim(), this);
             this.BATSW100rununit.Call("BATSW100WEBF");
+            if (BATSW100WEBF_xfd_area[BATSW100WEBF_xfd_area_ptr + 2] == 49) {
+                this.clipMessage.Text = IOHelper.MoveAlphaToString(BATSW100WEBF_xfd_area, BATSW100WEBF_xfd_area_ptr + 3, 100, this).Trim();
+            }
             this.videoTable.Rows.Clear();
             this.populate_listbox();
         }

@@ -556,6 +556,10 @@ namespace cylarex
 			}
 			bat360rununit = (MicroFocus.COBOL.RuntimeServices.RunUnit)Session["360rununit"];
 			bat360rununit.Call("BAT360WEBF");
+			if (tableBytes[tableOffset + 2] == (byte)49)
+			{
+				label1.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(tableBytes, tableOffset + 3, 100, ((MicroFocus.COBOL.Program.IObjectControl)this)).Trim();
+			}
 			loadGames();
 		}
 		
@@ -918,6 +922,7 @@ namespace cylarex
 			if (dir.Exists)
 			{
 				files = dir.GetFiles(searchPattern, searchOption);
+				System.Array.Sort(files, (a, b) => string.CompareOrdinal(a.Name, b.Name));
 			}
 			if (files == null || files.Length == 0)
 			{

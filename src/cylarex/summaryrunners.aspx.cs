@@ -87,6 +87,8 @@ namespace cylarex
             g.Clear(System.Drawing.Color.White);
             g.DrawImageUnscaled(System.Drawing.Image.FromFile(Server.MapPath("Images\\\\runnerfield.png")), 0, 0);
             sf = new System.Drawing.StringFormat();
+            // One line a name, whole even where it is wider than its box.
+            sf.FormatFlags = System.Drawing.StringFormatFlags.NoWrap | System.Drawing.StringFormatFlags.NoClip;
             sf.Alignment = System.Drawing.StringAlignment.Center;
             rect1 = new System.Drawing.Rectangle(94, 95, 90, 20);
             // Far pushes this name to the bottom of its 90 by 20 box; each box sets its own

@@ -55,6 +55,9 @@ namespace cylarex.Tests
             b.Post(new Dictionary<string, string> { ["timeGroup"] = "nightRadioButton", ["goButton"] = "Go" });
             Assert.Equal("1 games, 2 at-bats, night", Value(b, "gamesTextBox"));
             Assert.Equal("Kyle Jones", Value(b, "batterTextBox"));
+            b.Callback("od|01/01/2030;12/31/2030");
+            b.Post(new Dictionary<string, string> { ["startGroup"] = "startDateRadioButton", ["endGroup"] = "endDateRadioButton", ["goButton"] = "Go" });
+            Assert.Contains("alert(\"No at-bats for this choice.\");", b.Html);
         }
 
         [Fact]
@@ -72,6 +75,9 @@ namespace cylarex.Tests
             Assert.Equal("image/jpeg", b.ContentType("/breakdownszone.aspx"));
             b.Post(new Dictionary<string, string> { ["resetButton"] = "Reset filters" });
             Assert.Equal(980, Pitches(b));
+            // "This team's" with the team the list first shows: the Astros pitchers' pitches.
+            b.Post(new Dictionary<string, string> { ["thisTeamCheckBox"] = "on", ["teamGoButton"] = "Go" });
+            Assert.Equal(62, Pitches(b));
         }
 
         [Fact]

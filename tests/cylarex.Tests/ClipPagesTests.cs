@@ -60,6 +60,7 @@ namespace cylarex.Tests
             Assert.Equal(new[] { "videos/000102/0210013.mp4" }, Played(b));
             Post(b, "findTextBox", "nobody", "goButton", "Find");
             Assert.Empty(Rows(b));
+            Assert.Contains("id=\"clipMessage\" class=\"message\">No clips match the find text.<", b.Html);
             Post(b, "clearButton", "Clear");
             Assert.Equal(56, Rows(b).Count);
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -41,6 +42,9 @@ namespace cylarex.Tests
             Assert.Equal(5, b.Rows("gamesTable"));
             b.Post(new Dictionary<string, string> { ["__EVENTTARGET"] = "yearDropDownList", ["yearDropDownList"] = "2026" });
             Assert.Equal(1, b.Rows("gamesTable"));
+            b.Post(new Dictionary<string, string> { ["__EVENTTARGET"] = "nlRadioButton", ["gamesGroup"] = "nlRadioButton" });
+            Assert.Equal(0, b.Rows("gamesTable"));
+            Assert.Contains("No games match your choice.", b.Html);
         }
 
         [Fact]
@@ -99,6 +103,9 @@ namespace cylarex.Tests
             b.Post(new Dictionary<string, string> { ["gamesIndexField"] = "7", ["replaysButton"] = "Replays" });
             Assert.Contains("callBatstube();", b.Html);
             Assert.Equal(28, Clips(b));               // the sample game's video folder: 21 clips and 7 second angles
+            b.Get("/batstube.aspx");
+            var paths = Regex.Matches(b.Html, "paths.push\\(\"([^\"]*)\"\\)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(paths.OrderBy(p => p, System.StringComparer.Ordinal), paths);   // in the order of the game
         }
     }
 }
