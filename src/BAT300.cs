@@ -1203,8 +1203,8 @@ public class BAT300 : MicroFocus.COBOL.Program.IObjectControl {
     /// <summary>
     /// On cancel, sends operation 128 to every file whose control block has a byte at offset 7
     /// below 128 (for example 42911 = 42904 + 7). Files whose byte is 128 or more are skipped. It
-    /// uses its own cached handler slots (_MF_CIPTR_18 to _MF_CIPTR_27), separate from the FileOp
-    /// ones. The sort block is not touched.
+    /// uses its own cached handler slots (_MF_CIPTR_18 to _MF_CIPTR_27), except for the file used
+    /// by FileOp6, which shares _MF_CIPTR_6. The sort block is not touched.
     /// </summary>
     public void _MF_CANCEL() {
         if (_MF_FIRST_TIME_1 != 0) {
@@ -1262,6 +1262,17 @@ public class BAT300 : MicroFocus.COBOL.Program.IObjectControl {
                 _MF_WSBLOCK[44988] = 250;
                 _MF_WSBLOCK[44989] = (byte) 128;
                 _MF_CPY_017.EXTFH(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 44988, 2), new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 44920, 216));
+            }
+            if (((128 > _MF_WSBLOCK[45631]))) {
+                MicroFocus.COBOL.Program.IObjectControl _MF_local = _MF_CIPTR_6;
+                if (_MF_local == null) {
+                    _MF_CIPTR_6 = MicroFocus.COBOL.Program.Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                    _MF_local = _MF_CIPTR_6;
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_CPY_023 = ((MicroFocus.COBOL.FileHandler.MFFH)(_MF_local));
+                _MF_WSBLOCK[45692] = 250;
+                _MF_WSBLOCK[45693] = (byte) 128;
+                _MF_CPY_023.EXTFH(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 45692, 2), new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 45624, 216));
             }
             if (((128 > _MF_WSBLOCK[45895]))) {
                 MicroFocus.COBOL.Program.IObjectControl _MF_local = _MF_CIPTR_23;
