@@ -508,7 +508,7 @@ public class BAT365 : IObjectControl {
     /// <summary>
     /// First call: sets up the FCDs of atbats.dat (17488), teams.dat (19888), games.dat (20232)
     /// and the sort (20744, record area 4000, key block 4064), opens the three files for input and
-    /// loads the team table. teams.dat is closed again once loaded: the cancel does not close it.
+    /// loads the team table. teams.dat is closed again once loaded.
     /// </summary>
     [SpecialName]
     private void _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA) {
@@ -772,8 +772,7 @@ public class BAT365 : IObjectControl {
     }
 
     /// <summary>
-    /// Closes only the four data files. The sort work block at 20744 and the file at 19888 are not
-    /// part of this step.
+    /// Closes the five data files. The sort work block at 20744 is not part of this step.
     /// </summary>
     public void _MF_CANCEL() {
       if ((_MF_FIRST_TIME_1 != 0)) {
@@ -818,6 +817,19 @@ public class BAT365 : IObjectControl {
             _MF_WSBLOCK[19248 + 68] = 250;
             _MF_WSBLOCK[19248 + 69] = 128;
             _MF_TEMP_OBJ.EXTFH(new Reference(_MF_WSBLOCK, 19248 + 68, 2), new Reference(_MF_WSBLOCK, 19248, 216));
+          }
+        }
+        if ((128 > _MF_WSBLOCK[19888 + 7])) {
+          IObjectControl _MF_TEMP_PTR = _MF_CIPTR_7;
+          if (object.ReferenceEquals(_MF_TEMP_PTR, null)) {
+            _MF_CIPTR_7 = Control.Load(typeof(MFFH).TypeHandle, this);
+            _MF_TEMP_PTR = _MF_CIPTR_7;
+          }
+          {
+            MFFH _MF_TEMP_OBJ = (MFFH)_MF_TEMP_PTR;
+            _MF_WSBLOCK[19888 + 68] = 250;
+            _MF_WSBLOCK[19888 + 69] = 128;
+            _MF_TEMP_OBJ.EXTFH(new Reference(_MF_WSBLOCK, 19888 + 68, 2), new Reference(_MF_WSBLOCK, 19888, 216));
           }
         }
         if ((128 > _MF_WSBLOCK[20232 + 7])) {
