@@ -759,12 +759,13 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 			{
 				if (_MF_FIRST_TIME_1 != 0)
 				{
-					// The handler slots used here (_MF_CIPTR_15 onward) are separate from the ones
+					// The handler slots used here (_MF_CIPTR_14 onward) are separate from the ones
 					// used by ExecuteFileOperationN. Cancelling may therefore load a second
 					// handler instance for a file that is already being served by another.
 					CloseFileOnCancel(ref this._MF_CIPTR_15, 41408);
 					CloseFileOnCancel(ref this._MF_CIPTR_16, 41672);
 					CloseFileOnCancel(ref this._MF_CIPTR_17, 42376);
+					CloseFileOnCancel(ref this._MF_CIPTR_14, 42728);
 					CloseFileOnCancel(ref this._MF_CIPTR_18, 42992);
 					CloseFileOnCancel(ref this._MF_CIPTR_19, 43336);
 					CloseFileOnCancel(ref this._MF_CIPTR_20, 43848);
