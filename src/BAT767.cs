@@ -280,10 +280,10 @@ if (block[32976] != 78) {
 	_MF_PERFORM_4_13(ref _MF_LCDATA);
 }
 if (block[32976] != 78) {
-	// At row 0 the step up becomes row 1, the same way the column step is handled above.
+	// From row 1 the step up stays at row 1: a stored row 0 would end the scan in _MF_PERFORM_4_13.
 	int row = currentRow - 1;
 	if (row <= 0) {
-		row = -row;
+		row = row == 0 ? 1 : -row;
 	}
 	candidateRow = (byte)(row % 100);
 	_MF_PERFORM_4_13(ref _MF_LCDATA);
@@ -311,10 +311,14 @@ _MF_PERFORM_4_10(ref _MF_LCDATA);
 [System.Runtime.CompilerServices.SpecialName]
 private void _MF_PERFORM_4_11(ref _MF_LCTYPE_1 _MF_LCDATA) {
 // Each grid cell is 8 units wide, counted from 1. For example, a Y of 0..7 gives row 1 and a Y of
-// 17 gives 17/8+1 = 3.125, which truncates to row 3. Because every result is at least 1, a stored
-// row is never 0, which is what the scan in _MF_PERFORM_4_13 relies on.
+// 17 gives 17/8+1 = 3.125, which truncates to row 3. Because every result is at least 1, and a
+// result of 100 that truncates to 0 is kept at 99, a stored row is never 0, which is what the scan
+// in _MF_PERFORM_4_13 relies on.
 MicroFocus.COBOL.Program.BigDecimal cell = MicroFocus.COBOL.Program.BigDecimal.Add(MicroFocus.COBOL.Program.BigDecimal.Divide(MicroFocus.COBOL.Program.BigDecimal.LoadUInt((uint)positionY), MicroFocus.COBOL.Program.BigDecimal.LoadUInt(8u)), MicroFocus.COBOL.Program.BigDecimal.LoadUInt(1u));
 currentRow = MicroFocus.COBOL.Program.BigDecimal.GetTruncUByte(cell, 2, 0);
+if (currentRow == 0) {
+	currentRow = 99;
+}
 cell = MicroFocus.COBOL.Program.BigDecimal.Add(MicroFocus.COBOL.Program.BigDecimal.Divide(MicroFocus.COBOL.Program.BigDecimal.LoadUInt((uint)positionX), MicroFocus.COBOL.Program.BigDecimal.LoadUInt(8u)), MicroFocus.COBOL.Program.BigDecimal.LoadUInt(1u));
 currentColumn = MicroFocus.COBOL.Program.BigDecimal.GetTruncUByte(cell, 2, 0);
 }
