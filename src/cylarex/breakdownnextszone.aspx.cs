@@ -80,9 +80,9 @@ public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL
 	Graphics objGraphic = Graphics.FromImage(objBitmap);
 	  objGraphic.Clear(Color.White);
 	  if(MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAlpha(tableBytes,tableOffset+3860,breakdownnextszone._MF_LITBLOCK,0,40,6)==0 ){
-	  objGraphic.DrawImageUnscaled((Bitmap)System.Drawing.Image.FromFile(Server.MapPath("Images\\\\szone1.png")), 0, 0);
+	  using (Bitmap bgImage = (Bitmap)System.Drawing.Image.FromFile(Server.MapPath("Images\\\\szone1.png"))) objGraphic.DrawImageUnscaled(bgImage, 0, 0);
 	  } else {
-	  objGraphic.DrawImageUnscaled((Bitmap)System.Drawing.Image.FromFile(Server.MapPath("Images\\\\szone1c.png")), 0, 0);
+	  using (Bitmap bgImage = (Bitmap)System.Drawing.Image.FromFile(Server.MapPath("Images\\\\szone1c.png"))) objGraphic.DrawImageUnscaled(bgImage, 0, 0);
 	  }
 	  Pen redPen = new Pen(Brushes.Blue, 1);
 	  PrivateFontCollection privateFontCollection = new PrivateFontCollection();
