@@ -120,11 +120,15 @@ namespace cylarex {
             // the 15-byte name at table offset 20893 is used as a file name under Images.
             if ((Alphanumeric.CompareAlphaToAllAlpha(tableBytes, tableOffset + 20893, _MF_LITBLOCK, 0, 15, 1) == 0)) {
                 this.drawArea = ((System.Drawing.Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\OFINPUT.png"))));
-                this.drawArea = new System.Drawing.Bitmap(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\OFINPUT.png")), this.sz);
+                using (System.Drawing.Bitmap source = this.drawArea) {
+                    this.drawArea = new System.Drawing.Bitmap(source, this.sz);
+                }
             }
             else {
                 this.drawArea = ((System.Drawing.Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\" + ((string)(Helper.MoveAlphaToString(tableBytes, tableOffset + 20893, 15, this)))))));
-                this.drawArea = new System.Drawing.Bitmap(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\" + ((string)(Helper.MoveAlphaToString(tableBytes, tableOffset + 20893, 15, this))))), this.sz);
+                using (System.Drawing.Bitmap source = this.drawArea) {
+                    this.drawArea = new System.Drawing.Bitmap(source, this.sz);
+                }
             }
             // The bitmap width and height become the pixel scale for every x and y value drawn
             // below.
@@ -136,10 +140,14 @@ namespace cylarex {
             this.g.Clear(System.Drawing.Color.White);
             this.rect = new System.Drawing.Rectangle(0, 0, ((int)((2985 / 10))), ((int)(240)));
             if ((Alphanumeric.CompareAlphaToAllAlpha(tableBytes, tableOffset + 20893, _MF_LITBLOCK, 0, 15, 1) == 0)) {
-                this.g.DrawImage(((System.Drawing.Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\OFINPUT.png")))), this.rect);
+                using (System.Drawing.Bitmap background = ((System.Drawing.Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\OFINPUT.png"))))) {
+                    this.g.DrawImage(background, this.rect);
+                }
             }
             else {
-                this.g.DrawImage(((System.Drawing.Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\" + ((string)(Helper.MoveAlphaToString(tableBytes, tableOffset + 20893, 15, this))))))), this.rect);
+                using (System.Drawing.Bitmap background = ((System.Drawing.Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\" + ((string)(Helper.MoveAlphaToString(tableBytes, tableOffset + 20893, 15, this)))))))) {
+                    this.g.DrawImage(background, this.rect);
+                }
             }
             this.mypen = new System.Drawing.Pen(System.Drawing.Brushes.Black);
             this.AA_00000292 = 1;
