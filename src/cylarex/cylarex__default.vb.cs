@@ -58,13 +58,23 @@ public partial class _Default : System.Web.UI.Page, MicroFocus.COBOL.Program.IOb
                 rememberCheckBox.Checked = true;
                 // The remembered cookie is decrypted with the site's forms authentication keys;
                 // its Name holds fixed-width fields rather than a plain user name.
-                ticket = System.Web.Security.FormsAuthentication.Decrypt(System.Web.HttpContext.Current.Request.Cookies[".ASPXFORMSAUTH"].Value);
+                try
+                {
+                    ticket = System.Web.Security.FormsAuthentication.Decrypt(System.Web.HttpContext.Current.Request.Cookies[".ASPXFORMSAUTH"].Value);
+                }
+                catch (System.Exception)
+                {
+                    ticket = null;
+                }
                 // Name layout: columns 0-14, 15-29, 30-35 and 36-50 fill the three text boxes and
                 // the team; a Name shorter than 51 characters makes Substring throw.
-                TextBox1.Text = ticket.Name.Substring(0, 15).Trim();
-                TextBox3.Text = ticket.Name.Substring(15, 15).Trim();
-                TextBox2.Text = ticket.Name.Substring(30, 6).Trim();
-                team = ticket.Name.Substring(36, 15).Trim();
+                if (ticket != null)
+                {
+                    TextBox1.Text = ticket.Name.Substring(0, 15).Trim();
+                    TextBox3.Text = ticket.Name.Substring(15, 15).Trim();
+                    TextBox2.Text = ticket.Name.Substring(30, 6).Trim();
+                    team = ticket.Name.Substring(36, 15).Trim();
+                }
             }
             // The counter is a float used as a list index; it stays exact for any realistic number
             // of list items.

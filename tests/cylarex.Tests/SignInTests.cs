@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -45,6 +48,19 @@ namespace cylarex.Tests
             Assert.StartsWith("/Default.aspx", b.Url);
             b.Get("/mainmenu.aspx");
             Assert.StartsWith("/Default.aspx", b.Url);
+        }
+
+        [Fact]
+        public void A_remembered_cookie_from_before_a_key_change_leaves_the_form_empty()
+        {
+            using (var client = new HttpClient { BaseAddress = new Uri(site.BaseUrl) })
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, "/Default.aspx");
+                request.Headers.Add("Cookie", ".ASPXFORMSAUTH=" + new string('A', 128));
+                var response = client.SendAsync(request).Result;
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                Assert.Contains("MainContent_loginButton", response.Content.ReadAsStringAsync().Result);
+            }
         }
 
         [Fact]
