@@ -675,7 +675,8 @@ public partial class BAT667 : MicroFocus.COBOL.Program.IObjectControl
 					if(_MF_ATOWSBLOCK[33264] == 78) {
 					}
 					else {
-						tryColumn = (byte)(System.Math.Abs(cellColumn - 1) % System.Math.Pow(10, 2));
+						// From column 1 this tries column 1 again: a stored column 0 would end the scan.
+						tryColumn = (byte)((cellColumn == 1 ? 1 : System.Math.Abs(cellColumn - 1)) % System.Math.Pow(10, 2));
 						_MF_PERFORM_4_16(ref _MF_LCDATA);
 						if(_MF_ATOWSBLOCK[33264] == 78) {
 						}
@@ -713,6 +714,10 @@ public partial class BAT667 : MicroFocus.COBOL.Program.IObjectControl
 			// The fraction is dropped, not rounded, so 15 still gives cell 2, and 16 is the first
 			// to give cell 3.
 			cellColumn = (byte)(MicroFocus.COBOL.Program.BigDecimal.GetTruncUByte(_MF_RESULT, 2, 0));
+			// A result of 100 truncates to 0, the free-slot marker: it is kept at 99.
+			if (cellColumn == 0) {
+				cellColumn = 99;
+			}
 		}
 		
 		{
