@@ -131,9 +131,9 @@ namespace cylarex {
                 graphics.Clear(System.Drawing.Color.FromArgb(255, 255, 255));
                 
                 if ((Alphanumeric.CompareAlphaToAlpha(table, tableOffset + 3860, _MF_LITBLOCK, 0, 40, 6) == 0)) {
-                    graphics.DrawImageUnscaled(((Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\szone1.png")))), 0, 0);
+                    using (Bitmap background = ((Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\szone1.png"))))) graphics.DrawImageUnscaled(background, 0, 0);
                 } else {
-                    graphics.DrawImageUnscaled(((Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\szone1c.png")))), 0, 0);
+                    using (Bitmap background = ((Bitmap)(System.Drawing.Bitmap.FromFile(Server.MapPath(@"Images\\szone1c.png"))))) graphics.DrawImageUnscaled(background, 0, 0);
                 }
                 
                 Pen pen = new Pen(Brushes.Blue, 1F);

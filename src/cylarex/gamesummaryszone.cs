@@ -81,7 +81,7 @@ namespace cylarex
 				System.Drawing.Bitmap drawArea = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(Server.MapPath(@"Images\\szone1.png"));
 				System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(drawArea);
 				graphics.Clear(System.Drawing.Color.FromArgb(255, 255, 255));
-				graphics.DrawImageUnscaled(System.Drawing.Image.FromFile(Server.MapPath(@"Images\\szone1.png")), 0, 0);
+				using (System.Drawing.Image background = System.Drawing.Image.FromFile(Server.MapPath(@"Images\\szone1.png"))) graphics.DrawImageUnscaled(background, 0, 0);
 				System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Brushes.Black, 1F);
 				graphics.DrawRectangle(pen, 150, 30, 90, 60);
 				System.Drawing.Font markFont = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8F, System.Drawing.FontStyle.Bold);

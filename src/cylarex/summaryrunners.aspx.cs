@@ -85,7 +85,7 @@ namespace cylarex
             // Clearing to white then redrawing the field leaves a white background wherever the
             // template has transparent pixels, since JPEG keeps no alpha.
             g.Clear(System.Drawing.Color.White);
-            g.DrawImageUnscaled(System.Drawing.Image.FromFile(Server.MapPath("Images\\\\runnerfield.png")), 0, 0);
+            using (System.Drawing.Image field = System.Drawing.Image.FromFile(Server.MapPath("Images\\\\runnerfield.png"))) g.DrawImageUnscaled(field, 0, 0);
             sf = new System.Drawing.StringFormat();
             // One line a name, whole even where it is wider than its box.
             sf.FormatFlags = System.Drawing.StringFormatFlags.NoWrap | System.Drawing.StringFormatFlags.NoClip;
