@@ -11,15 +11,15 @@ using System.Runtime.InteropServices;
 [SettingsAttribute(0, 2052, 0)]
 public class BAT365 : IObjectControl {
     /// <summary>
-    /// Holds the caller's linkage areas. fk and fl locate the area that holds the skip flag, and fm
-    /// and fo locate the loaded code table with its count.
+    /// Holds the caller's linkage areas. controlArea and controlOffset locate the area that holds
+    /// the skip flag, and dataBlock and dataOffset locate the loaded code table with its count.
     /// </summary>
     [StructLayout(LayoutKind.Auto)]
     private struct _MF_LCTYPE_1 {
-        public byte[] fk;
-        public int fl;
-        public byte[] fm;
-        public int fo;
+        public byte[] controlArea;
+        public int controlOffset;
+        public byte[] dataBlock;
+        public int dataOffset;
         public RunUnitThread _MF_THREAD_ID;
     };
 
@@ -30,11 +30,11 @@ public class BAT365 : IObjectControl {
     private uint cw;
     private ushort cx;
     private ushort cy;
-    private ushort cz;
+    private ushort teamNumber;
 
     private uint da;
 
-    internal int db;
+    internal int returnCode;
 
     private int _MF_FIELD_1;
 
@@ -54,7 +54,7 @@ public class BAT365 : IObjectControl {
     private IObjectControl _MF_CIPTR_2;
 
     [SpecialName]
-    private void dc(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void AtBatsFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
       {
         IObjectControl _MF_TEMP_PTR = _MF_CIPTR_1;
         if (object.ReferenceEquals(_MF_TEMP_PTR, null)) {
@@ -80,7 +80,7 @@ public class BAT365 : IObjectControl {
     private IObjectControl _MF_CIPTR_3;
 
     [SpecialName]
-    private void dd(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void PlayersFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
       {
         IObjectControl _MF_TEMP_PTR = _MF_CIPTR_2;
         if (object.ReferenceEquals(_MF_TEMP_PTR, null)) {
@@ -100,7 +100,7 @@ public class BAT365 : IObjectControl {
     private IObjectControl _MF_CIPTR_4;
 
     [SpecialName]
-    private void de(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void ClipsFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
       {
         IObjectControl _MF_TEMP_PTR = _MF_CIPTR_3;
         if (object.ReferenceEquals(_MF_TEMP_PTR, null)) {
@@ -120,7 +120,7 @@ public class BAT365 : IObjectControl {
     private IObjectControl _MF_CIPTR_5;
 
     [SpecialName]
-    private void df(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void TeamsFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
       {
         IObjectControl _MF_TEMP_PTR = _MF_CIPTR_4;
         if (object.ReferenceEquals(_MF_TEMP_PTR, null)) {
@@ -140,7 +140,7 @@ public class BAT365 : IObjectControl {
     private IObjectControl _MF_CIPTR_6;
 
     [SpecialName]
-    private void dg(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void GamesFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
       {
         IObjectControl _MF_TEMP_PTR = _MF_CIPTR_5;
         if (object.ReferenceEquals(_MF_TEMP_PTR, null)) {
@@ -429,7 +429,7 @@ public class BAT365 : IObjectControl {
       // The skip flag is one byte at offset 560 of the caller's first linkage area; any value
       // other than 89 lets the counter call run, so a blank or unset flag still updates the shared
       // counter.
-      if (_MF_LCDATA.fk[_MF_LCDATA.fl + 560] != (byte)89) {
+      if (_MF_LCDATA.controlArea[_MF_LCDATA.controlOffset + 560] != (byte)89) {
         object[] _MF_ARGS = new object[1];
         BAT365 _MF_OBJ = this;
         uint _MF_FUNCTION = ((uint)(0));
@@ -437,26 +437,26 @@ public class BAT365 : IObjectControl {
         // The counter program receives this byte by reference, so it can change the byte in the
         // working block.
         _MF_ARGS[0] = new Reference(_MF_WSBLOCK, 17312, 1, -1744830464);
-        // db keeps whatever the counter program returns; when the skip flag is 89 it is left as it
-        // was from the previous run.
-        db = ((int)Control.Call(_MF_FUNCTION, _MF_PROGRAM, _MF_ARGS, this));
+        // returnCode keeps whatever the counter program returns; when the skip flag is 89 it is left
+        // as it was from the previous run.
+        returnCode = ((int)Control.Call(_MF_FUNCTION, _MF_PROGRAM, _MF_ARGS, this));
       }
     }
 
     /// <summary>
     /// Scans the loaded code table for the 15-byte code held at working offset 17424 and copies the
-    /// number paired with it into cz.
+    /// number paired with it into teamNumber.
     /// </summary>
     [SpecialName]
     private void _MF_PERFORM_4_6(ref _MF_LCTYPE_1 _MF_LCDATA) {
-      // When no entry matches, cz keeps its earlier value, so a caller cannot tell a miss from a
-      // repeated code by cz alone.
+      // When no entry matches, teamNumber keeps its earlier value, so a caller cannot tell a miss
+      // from a repeated code by teamNumber alone.
       DD_00006D59 = 1;
       while (true) {
         // The entry count is a three-digit display field read fresh on each pass, so the loop
         // bound follows the table as it stands at that moment; a count of zero ends the loop
         // before any compare.
-        if ((DD_00006D59 > Display.Load32bitU(_MF_LCDATA.fm, _MF_LCDATA.fo + 831631, 3))) {
+        if ((DD_00006D59 > Display.Load32bitU(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 831631, 3))) {
           break;
         }
         // The table holds at most 999 entries; a stored count above 999 raises this exception on
@@ -466,10 +466,10 @@ public class BAT365 : IObjectControl {
         }
         // Each code takes 15 bytes from offset 816646, so entry n starts at 816646 + (n - 1) * 15;
         // for n = 3 that is 816676.
-        if ((Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.fm, _MF_LCDATA.fo + 816646 + (DD_00006D59 - 1) * 15, _MF_WSBLOCK, 17424, 15) == 0)) {
+        if ((Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 816646 + (DD_00006D59 - 1) * 15, _MF_WSBLOCK, 17424, 15) == 0)) {
           // The matching number is a three-digit display field in a parallel table at 831634 + (n
           // - 1) * 3; for n = 3 that is 831640. Only the first match is used.
-          this.cz = ((ushort)(Display.Load32bitU(_MF_LCDATA.fm, _MF_LCDATA.fo + 831634 + (DD_00006D59 - 1) * 3, 3)));
+          this.teamNumber = ((ushort)(Display.Load32bitU(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 831634 + (DD_00006D59 - 1) * 3, 3)));
           break;
         }
         // The increment wraps at 10000 to fit a four-digit counter, but the 999 bound above throws
@@ -487,18 +487,18 @@ public class BAT365 : IObjectControl {
       _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
       try {
         Reference _MF_PARAM_1 = (Reference)_MF_PARAMS[0];
-        _MF_LCDATA.fk = _MF_PARAM_1.Bytes;
-        _MF_LCDATA.fl = _MF_PARAM_1.Index;
+        _MF_LCDATA.controlArea = _MF_PARAM_1.Bytes;
+        _MF_LCDATA.controlOffset = _MF_PARAM_1.Index;
         Reference _MF_PARAM_2 = (Reference)_MF_PARAMS[1];
-        _MF_LCDATA.fm = _MF_PARAM_2.Bytes;
-        _MF_LCDATA.fo = _MF_PARAM_2.Index;
+        _MF_LCDATA.dataBlock = _MF_PARAM_2.Bytes;
+        _MF_LCDATA.dataOffset = _MF_PARAM_2.Index;
         if (_MF_FIRST_TIME_1 == 0) {
           _MF_FIRST_TIME_1 = 1;
           _MF_PERFORM_4_1(ref _MF_LCDATA);
         }
         _MF_PERFORM_4_4(ref _MF_LCDATA);
         _MF_PERFORM_4_3(ref _MF_LCDATA);
-        return db;
+        return returnCode;
       }
       finally {
         Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
@@ -538,11 +538,11 @@ public class BAT365 : IObjectControl {
       CompX.Store32bitU(8, _MF_WSBLOCK, 4064 + 36, 4);
       CompX.Store32bitU(0, _MF_WSBLOCK, 4064 + 42, 4);
       CompX.Store32bitU(6, _MF_WSBLOCK, 4064 + 46, 4);
-      dc(0, ref _MF_LCDATA);
-      df(0, ref _MF_LCDATA);
-      dg(0, ref _MF_LCDATA);
+      AtBatsFileOp(0, ref _MF_LCDATA);
+      TeamsFileOp(0, ref _MF_LCDATA);
+      GamesFileOp(0, ref _MF_LCDATA);
       _MF_PERFORM_4_2(ref _MF_LCDATA);
-      df(128, ref _MF_LCDATA);
+      TeamsFileOp(128, ref _MF_LCDATA);
     }
 
     /// <summary>
@@ -580,7 +580,7 @@ public class BAT365 : IObjectControl {
     private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA) {
       BB_00006CBD = 0;
       while (true) {
-        df(245, ref _MF_LCDATA);
+        TeamsFileOp(245, ref _MF_LCDATA);
         if (_MF_WSBLOCK[19888] != (byte)48) {
           break;
         }
@@ -588,14 +588,14 @@ public class BAT365 : IObjectControl {
         if ((BB_00006CBD - 1) < 0 || (BB_00006CBD - 1) >= 999) {
           throw new COBOLSubscriptOverflowException();
         }
-        Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_LCDATA.fo + 816646 + (BB_00006CBD - 1) * 15, _MF_WSBLOCK, 20164, 15);
-        Display.Store32bitUU(BB_00006CBD, _MF_LCDATA.fm, _MF_LCDATA.fo + 831634 + (BB_00006CBD - 1) * 3, 3);
+        Alphanumeric.CopyBlock(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 816646 + (BB_00006CBD - 1) * 15, _MF_WSBLOCK, 20164, 15);
+        Display.Store32bitUU(BB_00006CBD, _MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 831634 + (BB_00006CBD - 1) * 3, 3);
         if ((BB_00006CBD - 1) < 0 || (BB_00006CBD - 1) >= 480) {
           throw new COBOLSubscriptOverflowException();
         }
         Alphanumeric.CopyBlock(_MF_WSBLOCK, 4200 + (BB_00006CBD - 1) * 27, _MF_WSBLOCK, 20164 + 17, 27);
       }
-      Display.Store32bitUU(BB_00006CBD, _MF_LCDATA.fm, _MF_LCDATA.fo + 831631, 3);
+      Display.Store32bitUU(BB_00006CBD, _MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 831631, 3);
     }
 
     /// <summary>
@@ -617,10 +617,10 @@ public class BAT365 : IObjectControl {
       _MF_CALLSM_SORTWORK_00000B8B(1, ref _MF_LCDATA);
       Alphanumeric.InitBlock(_MF_WSBLOCK, 20508, (byte)48, 6);
       CompX.Store32bitU(0, _MF_WSBLOCK, 20232 + 60, 2);
-      dg(235, ref _MF_LCDATA);
+      GamesFileOp(235, ref _MF_LCDATA);
       if (_MF_WSBLOCK[20232] == (byte)48) {
         while (true) {
-          dg(245, ref _MF_LCDATA);
+          GamesFileOp(245, ref _MF_LCDATA);
           if (_MF_WSBLOCK[20232] != (byte)48) {
             break;
           }
@@ -641,14 +641,14 @@ public class BAT365 : IObjectControl {
         _MF_PERFORM_4_7(ref _MF_LCDATA);
       }
       _MF_CALLSM_SORTWORK_00000B8B(128, ref _MF_LCDATA);
-      Display.Store32bitUU(AA_00006C6F, _MF_LCDATA.fm, _MF_LCDATA.fo + 790064, 4);
+      Display.Store32bitUU(AA_00006C6F, _MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 790064, 4);
       if (AA_00006C6F == 0) {
-        _MF_LCDATA.fm[_MF_LCDATA.fo + 2] = (byte)49;
-        Helper.MoveStringToAlpha(_MF_LCDATA.fm, _MF_LCDATA.fo + 3, 100, "No games match your choice.", this);
+        _MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 2] = (byte)49;
+        Helper.MoveStringToAlpha(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 3, 100, "No games match your choice.", this);
       }
       else {
-        _MF_LCDATA.fm[_MF_LCDATA.fo + 2] = (byte)48;
-        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_LCDATA.fo + 3, (byte)32, 100);
+        _MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 2] = (byte)48;
+        Alphanumeric.InitBlock(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 3, (byte)32, 100);
       }
     }
 
@@ -661,30 +661,30 @@ public class BAT365 : IObjectControl {
     private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA) {
       _MF_WSBLOCK[4120] = (byte)78;
       // The year is the first four digits of the YYYYMMDD date.
-      if (Display.Load32bitU(_MF_LCDATA.fm, _MF_LCDATA.fo + 816623, 4) != 0) {
-        if (Display.Load32bitU(_MF_LCDATA.fm, _MF_LCDATA.fo + 816623, 4) != Display.Load32bitU(_MF_WSBLOCK, 20508 + 6, 4)) {
+      if (Display.Load32bitU(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 816623, 4) != 0) {
+        if (Display.Load32bitU(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 816623, 4) != Display.Load32bitU(_MF_WSBLOCK, 20508 + 6, 4)) {
           return;
         }
       }
       Alphanumeric.CopyBlock(_MF_WSBLOCK, 17456, _MF_WSBLOCK, 20508 + 14, 15);
       Alphanumeric.CopyBlock(_MF_WSBLOCK, 17472, _MF_WSBLOCK, 20508 + 29, 15);
-      if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)65) {
+      if (_MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 816627] == (byte)65) {
         _MF_WSBLOCK[4120] = (byte)89;
       }
       else {
-        if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)84) {
-          if ((Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.fm, _MF_LCDATA.fo + 816631, _MF_WSBLOCK, 17456, 15) == 0) || (Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.fm, _MF_LCDATA.fo + 816631, _MF_WSBLOCK, 17472, 15) == 0)) {
+        if (_MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 816627] == (byte)84) {
+          if ((Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 816631, _MF_WSBLOCK, 17456, 15) == 0) || (Alphanumeric.CompareAlphaToAlpha(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset + 816631, _MF_WSBLOCK, 17472, 15) == 0)) {
             _MF_WSBLOCK[4120] = (byte)89;
           }
         }
         else {
-          if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)78) {
+          if (_MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 816627] == (byte)78) {
             if (di() || dk()) {
               _MF_WSBLOCK[4120] = (byte)89;
             }
           }
           else {
-            if (_MF_LCDATA.fm[_MF_LCDATA.fo + 816627] == (byte)76) {
+            if (_MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 816627] == (byte)76) {
               if (dj() || dl()) {
                 _MF_WSBLOCK[4120] = (byte)89;
               }
@@ -692,7 +692,7 @@ public class BAT365 : IObjectControl {
           }
         }
       }
-      if (_MF_WSBLOCK[4120] == (byte)89 && _MF_LCDATA.fm[_MF_LCDATA.fo + 816630] == (byte)89) {
+      if (_MF_WSBLOCK[4120] == (byte)89 && _MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 816630] == (byte)89) {
         _MF_PERFORM_4_8(ref _MF_LCDATA);
       }
     }
@@ -706,48 +706,48 @@ public class BAT365 : IObjectControl {
       if ((AA_00006C6F - 1) < 0 || (AA_00006C6F - 1) >= 9999) {
         throw new COBOLSubscriptOverflowException();
       }
-      int _MF_ROW = _MF_LCDATA.fo + 143 + (AA_00006C6F - 1) * 79;
+      int _MF_ROW = _MF_LCDATA.dataOffset + 143 + (AA_00006C6F - 1) * 79;
       // YYYYMMDD at 4006 becomes MMDDYY.
-      Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW, _MF_WSBLOCK, 4000 + 10, 4);
-      Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 4, _MF_WSBLOCK, 4000 + 8, 2);
-      // Visiting team: number from the team table, full name from the copy at 4200. cz is cleared
-      // first because _MF_PERFORM_4_6 leaves it as it was when the team is missing.
+      Alphanumeric.CopyBlock(_MF_LCDATA.dataBlock, _MF_ROW, _MF_WSBLOCK, 4000 + 10, 4);
+      Alphanumeric.CopyBlock(_MF_LCDATA.dataBlock, _MF_ROW + 4, _MF_WSBLOCK, 4000 + 8, 2);
+      // Visiting team: number from the team table, full name from the copy at 4200. teamNumber is
+      // cleared first because _MF_PERFORM_4_6 leaves it as it was when the team is missing.
       Alphanumeric.CopyBlock(_MF_WSBLOCK, 17424, _MF_WSBLOCK, 4000 + 14, 15);
-      cz = 0;
+      teamNumber = 0;
       _MF_PERFORM_4_6(ref _MF_LCDATA);
-      Display.Store32bitUU(cz, _MF_LCDATA.fm, _MF_ROW + 73, 3);
-      if (cz == 0) {
-        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_ROW + 6, (byte)32, 27);
+      Display.Store32bitUU(teamNumber, _MF_LCDATA.dataBlock, _MF_ROW + 73, 3);
+      if (teamNumber == 0) {
+        Alphanumeric.InitBlock(_MF_LCDATA.dataBlock, _MF_ROW + 6, (byte)32, 27);
       }
       else {
-        if ((cz - 1) < 0 || (cz - 1) >= 480) {
+        if ((teamNumber - 1) < 0 || (teamNumber - 1) >= 480) {
           throw new COBOLSubscriptOverflowException();
         }
-        Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 6, _MF_WSBLOCK, 4200 + (cz - 1) * 27, 27);
+        Alphanumeric.CopyBlock(_MF_LCDATA.dataBlock, _MF_ROW + 6, _MF_WSBLOCK, 4200 + (teamNumber - 1) * 27, 27);
       }
       // Home team likewise.
       Alphanumeric.CopyBlock(_MF_WSBLOCK, 17424, _MF_WSBLOCK, 4000 + 29, 15);
-      cz = 0;
+      teamNumber = 0;
       _MF_PERFORM_4_6(ref _MF_LCDATA);
-      Display.Store32bitUU(cz, _MF_LCDATA.fm, _MF_ROW + 76, 3);
-      if (cz == 0) {
-        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_ROW + 33, (byte)32, 27);
+      Display.Store32bitUU(teamNumber, _MF_LCDATA.dataBlock, _MF_ROW + 76, 3);
+      if (teamNumber == 0) {
+        Alphanumeric.InitBlock(_MF_LCDATA.dataBlock, _MF_ROW + 33, (byte)32, 27);
       }
       else {
-        if ((cz - 1) < 0 || (cz - 1) >= 480) {
+        if ((teamNumber - 1) < 0 || (teamNumber - 1) >= 480) {
           throw new COBOLSubscriptOverflowException();
         }
-        Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 33, _MF_WSBLOCK, 4200 + (cz - 1) * 27, 27);
+        Alphanumeric.CopyBlock(_MF_LCDATA.dataBlock, _MF_ROW + 33, _MF_WSBLOCK, 4200 + (teamNumber - 1) * 27, 27);
       }
-      _MF_LCDATA.fm[_MF_ROW + 60] = _MF_WSBLOCK[4000 + 48];
+      _MF_LCDATA.dataBlock[_MF_ROW + 60] = _MF_WSBLOCK[4000 + 48];
       if (_MF_WSBLOCK[4000 + 50] == (byte)89) {
-        Helper.MoveStringToAlpha(_MF_LCDATA.fm, _MF_ROW + 61, 5, "Video", this);
+        Helper.MoveStringToAlpha(_MF_LCDATA.dataBlock, _MF_ROW + 61, 5, "Video", this);
       }
       else {
-        Alphanumeric.InitBlock(_MF_LCDATA.fm, _MF_ROW + 61, (byte)32, 5);
+        Alphanumeric.InitBlock(_MF_LCDATA.dataBlock, _MF_ROW + 61, (byte)32, 5);
       }
-      _MF_LCDATA.fm[_MF_ROW + 66] = _MF_WSBLOCK[4000 + 49];
-      Alphanumeric.CopyBlock(_MF_LCDATA.fm, _MF_ROW + 67, _MF_WSBLOCK, 4000, 6);
+      _MF_LCDATA.dataBlock[_MF_ROW + 66] = _MF_WSBLOCK[4000 + 49];
+      Alphanumeric.CopyBlock(_MF_LCDATA.dataBlock, _MF_ROW + 67, _MF_WSBLOCK, 4000, 6);
     }
 
     /// <summary>
@@ -760,9 +760,9 @@ public class BAT365 : IObjectControl {
       Alphanumeric.CopyBlock(_MF_WSBLOCK, 17764, _MF_WSBLOCK, 20508, 6);
       Alphanumeric.InitBlock(_MF_WSBLOCK, 17764 + 6, (byte)48, 13);
       CompX.Store32bitU(0, _MF_WSBLOCK, 17488 + 60, 2);
-      dc(235, ref _MF_LCDATA);
+      AtBatsFileOp(235, ref _MF_LCDATA);
       if (_MF_WSBLOCK[17488] == (byte)48) {
-        dc(245, ref _MF_LCDATA);
+        AtBatsFileOp(245, ref _MF_LCDATA);
         if (_MF_WSBLOCK[17488] == (byte)48) {
           if (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, 17764, _MF_WSBLOCK, 20508, 6) == 0) {
             _MF_WSBLOCK[4120] = (byte)89;
