@@ -25,7 +25,7 @@ public class BAT360COUNTER : IObjectControl {
         public RunUnitThread _MF_THREAD_ID;
     };
 
-    internal int db;
+    internal int returnCode;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private ObjectControl _MF_control;
@@ -43,7 +43,7 @@ public class BAT360COUNTER : IObjectControl {
     private IObjectControl _MF_CIPTR_2;
 
     [SpecialName]
-    private void dc(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void UsageFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
       {
         IObjectControl _MF_TEMP_PTR = _MF_CIPTR_1;
         if (object.ReferenceEquals(_MF_TEMP_PTR, null)) {
@@ -78,8 +78,8 @@ public class BAT360COUNTER : IObjectControl {
           }
           _MF_PERFORM_4_2(ref _MF_LCDATA);
         }
-        db = 0;
-        return db;
+        returnCode = 0;
+        return returnCode;
       }
       finally {
         Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
@@ -110,11 +110,11 @@ public class BAT360COUNTER : IObjectControl {
       CompX.Store32bitU(30, _MF_WSBLOCK, 252 + 16, 2);
       CompX.Store32bitU(0, _MF_WSBLOCK, 252 + 32, 4);
       CompX.Store32bitU(8, _MF_WSBLOCK, 252 + 36, 4);
-      dc(2, ref _MF_LCDATA);
+      UsageFileOp(2, ref _MF_LCDATA);
       if (_MF_WSBLOCK[0] == (byte)51 && _MF_WSBLOCK[1] == (byte)53) {
-        dc(1, ref _MF_LCDATA);
-        dc(128, ref _MF_LCDATA);
-        dc(2, ref _MF_LCDATA);
+        UsageFileOp(1, ref _MF_LCDATA);
+        UsageFileOp(128, ref _MF_LCDATA);
+        UsageFileOp(2, ref _MF_LCDATA);
       }
     }
 
@@ -127,14 +127,14 @@ public class BAT360COUNTER : IObjectControl {
       DateTime _MF_TODAY = DateTime.Now;
       Display.Store32bitUU(_MF_TODAY.Year * 10000 + _MF_TODAY.Month * 100 + _MF_TODAY.Day, _MF_WSBLOCK, 292, 8);
       CompX.Store32bitU(0, _MF_WSBLOCK, 16 + 60, 2);
-      dc(246, ref _MF_LCDATA);
+      UsageFileOp(246, ref _MF_LCDATA);
       if (_MF_WSBLOCK[16] == (byte)48) {
         Display.Store32bitUU((Display.Load32bitU(_MF_WSBLOCK, 292 + 8, 7) + 1), _MF_WSBLOCK, 292 + 8, 7);
-        dc(244, ref _MF_LCDATA);
+        UsageFileOp(244, ref _MF_LCDATA);
       }
       else {
         Display.Store32bitUU(1, _MF_WSBLOCK, 292 + 8, 7);
-        dc(243, ref _MF_LCDATA);
+        UsageFileOp(243, ref _MF_LCDATA);
       }
     }
 
