@@ -18,7 +18,7 @@ public partial class _Default : System.Web.UI.Page, MicroFocus.COBOL.Program.IOb
     private MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_1_0;
     private static byte[] _MF_LITBLOCK;
     [System.Runtime.CompilerServices.SpecialName]
-    private void aes(int _MF_FHPARAM)
+    private void UsersFileOp(int _MF_FHPARAM)
     {
         MicroFocus.COBOL.Program.IObjectControl _MF_OLDCIPTR = _MF_CIPTR_1_0;
         if (_MF_OLDCIPTR == null)
@@ -127,16 +127,16 @@ public partial class _Default : System.Web.UI.Page, MicroFocus.COBOL.Program.IOb
         MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1030, 6, TextBox2.Text.Trim(), this);
         MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1036, 15, teamDropDownList.SelectedItem.Text, this);
         // Open input (0), read by the prime key (246), close (128); the status lands at 712.
-        aes(0);
+        UsersFileOp(0);
         if (_MF_OSBLOCK[712] != 48)
         {
             Msg.Text = "The users file cannot be opened.";
             return;
         }
         MicroFocus.COBOL.Program.CompX.Store32bitU(0u, _MF_OSBLOCK, 720+60, 2);
-        aes(246);
+        UsersFileOp(246);
         bool found = _MF_OSBLOCK[712] == 48;
-        aes(128);
+        UsersFileOp(128);
         if (!found)
         {
             Msg.Text = "That entry is not known. Check the names, the access code and the team.";
