@@ -12,13 +12,13 @@ public partial class BAT367 : IObjectControl {
 
     private byte dp;
 
-    private byte dq;
+    private byte currentRow;
 
-    private byte dr;
+    private byte currentColumn;
 
-    private byte ds;
+    private byte candidateRow;
 
-    private byte dt;
+    private byte candidateColumn;
 
     private ushort du;
 
@@ -28,11 +28,11 @@ public partial class BAT367 : IObjectControl {
 
     private ushort dx;
 
-    private byte dy;
+    private byte ballCount;
 
-    private byte dz;
+    private byte strikeCount;
 
-    private byte ea;
+    private byte pitchIndex;
 
     private ushort eb;
 
@@ -66,10 +66,10 @@ public partial class BAT367 : IObjectControl {
 
     private byte eq;
 
-    private ushort er;
+    private ushort positionX;
 
-    private ushort es;
-    internal int et = 0;
+    private ushort positionY;
+    internal int returnCode = 0;
 
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private ObjectControl _MF_control;
@@ -206,7 +206,7 @@ public partial class BAT367 : IObjectControl {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    private void ew(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void GamesFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
         IObjectControl _MF_LOCALOBJ = _MF_CIPTR_3;
         if (_MF_LOCALOBJ == null) {
             _MF_CIPTR_3 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
@@ -219,7 +219,7 @@ public partial class BAT367 : IObjectControl {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    private void ex(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void AtBatsFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
         IObjectControl _MF_LOCALOBJ = _MF_CIPTR_4;
         if (_MF_LOCALOBJ == null) {
             _MF_CIPTR_4 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
@@ -258,7 +258,7 @@ public partial class BAT367 : IObjectControl {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    private void fa(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    private void ClipsFileOp(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA) {
         IObjectControl _MF_LOCALOBJ = _MF_CIPTR_7;
         if (_MF_LOCALOBJ == null) {
             _MF_CIPTR_7 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
@@ -313,7 +313,7 @@ public partial class BAT367 : IObjectControl {
                 _MF_FIRST_TIME_1 = 1;
                 _MF_PERFORM_4_22(ref _MF_LCDATA);
             }
-            et = 0;
+            returnCode = 0;
             // Request code: the 2-digit field at the start of the block.
             if (Display.Load32bitU(_MF_LCDATA._MF_LC2, _MF_LCDATA._MF_LS2, 2) == 3) {
                 _MF_PERFORM_4_23(ref _MF_LCDATA);
@@ -325,7 +325,7 @@ public partial class BAT367 : IObjectControl {
         } finally {
             Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
         }
-        return et;
+        return returnCode;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -367,8 +367,8 @@ public partial class BAT367 : IObjectControl {
     }
 
     /// <summary>
-    /// Updates the two count bytes from the 14-byte entry at index ea (1-based, 1 to 30) of the
-    /// table at 34244. Only the first byte of the entry is examined.
+    /// Updates the two count bytes from the 14-byte entry at index pitchIndex (1-based, 1 to 30) of
+    /// the table at 34244. Only the first byte of the entry is examined.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     private void _MF_PERFORM_4_17(ref _MF_LCTYPE_1 _MF_LCDATA) {
@@ -376,28 +376,28 @@ public partial class BAT367 : IObjectControl {
         {
             byte[] LC1 = _MF_LC1;
             int LC2 = 34244;
-            int _MF_T1 = ea - 1;
+            int _MF_T1 = pitchIndex - 1;
             if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
             // A first byte of 72 changes neither count.
             if (LC1[LC2 + (_MF_T1 * 14)] == 72) {
             } else {
                 byte[] LC3 = _MF_LC1;
                 int aa = 34244;
-                int _MF_T2 = ea - 1;
+                int _MF_T2 = pitchIndex - 1;
                 if (_MF_T2 >= 30 || _MF_T2 < 0) { throw new COBOLSubscriptOverflowException(); }
                 if (LC3[aa + (_MF_T2 * 14)] == 66) {
                     
-                    // A first byte of 66 advances dy. The "% 10" makes the value roll over from 9
-                    // back to 0 rather than climb past one digit.
-                    dy = ((byte)((((dy + 1) % 10))));
+                    // A first byte of 66 advances ballCount. The "% 10" makes the value roll over
+                    // from 9 back to 0 rather than climb past one digit.
+                    ballCount = ((byte)((((ballCount + 1) % 10))));
                 } else {
                     bool _MF_SKIP = false;
-                    // When dz is already 2, a first byte of 70 leaves dz at 2. Any other byte is
-                    // then checked against the list below.
-                    if (2 == dz) {
+                    // When strikeCount is already 2, a first byte of 70 leaves strikeCount at 2.
+                    // Any other byte is then checked against the list below.
+                    if (2 == strikeCount) {
                         byte[] _MF_LC4 = _MF_LC1;
                         int _MF_LC5 = 34244;
-                        int _MF_T3 = ea - 1;
+                        int _MF_T3 = pitchIndex - 1;
                         if (_MF_T3 >= 30 || _MF_T3 < 0) { throw new COBOLSubscriptOverflowException(); }
                         if (_MF_LC4[_MF_LC5 + (_MF_T3 * 14)] == 70) {
                             _MF_SKIP = true;
@@ -406,20 +406,20 @@ public partial class BAT367 : IObjectControl {
                     if (!_MF_SKIP) {
                         byte[] _MF_LC6 = _MF_LC1;
                         int _MF_LC7 = 34244;
-                        int _MF_T4 = ea - 1;
+                        int _MF_T4 = pitchIndex - 1;
                         if (_MF_T4 >= 30 || _MF_T4 < 0) { throw new COBOLSubscriptOverflowException(); }
                         if (_MF_LC6[_MF_LC7 + (_MF_T4 * 14)] != 84) {
                             byte[] _MF_LC8 = _MF_LC1;
                             int _MF_LC9 = 34244;
-                            int _MF_T5 = ea - 1;
+                            int _MF_T5 = pitchIndex - 1;
                             if (_MF_T5 >= 30 || _MF_T5 < 0) { throw new COBOLSubscriptOverflowException(); }
                             if (_MF_LC8[_MF_LC9 + (_MF_T5 * 14)] != 83) {
                                 byte[] _MF_LC10 = _MF_LC1;
                                 int _MF_LC11 = 34244;
-                                int _MF_T6 = ea - 1;
+                                int _MF_T6 = pitchIndex - 1;
                                 if (_MF_T6 >= 30 || _MF_T6 < 0) { throw new COBOLSubscriptOverflowException(); }
-                                // Only the bytes 84, 83 and 70 advance dz; every other byte sets
-                                // the skip flag. dz also wraps from 9 to 0.
+                                // Only the bytes 84, 83 and 70 advance strikeCount; every other
+                                // byte sets the skip flag. strikeCount also wraps from 9 to 0.
                                 if (_MF_LC10[_MF_LC11 + (_MF_T6 * 14)] != 70) {
                                     _MF_SKIP = true;
                                 }
@@ -428,7 +428,7 @@ public partial class BAT367 : IObjectControl {
                     }
                     if (!_MF_SKIP) {
                         
-                        dz = ((byte)((((dz + 1) % 10))));
+                        strikeCount = ((byte)((((strikeCount + 1) % 10))));
                     }
                 }
             }
@@ -436,29 +436,30 @@ public partial class BAT367 : IObjectControl {
     }
 
     /// <summary>
-    /// Looks for a free cell next to the starting cell (dq, dr). The start cell is tried first,
-    /// then column dr+1 and dr-1, then row dq+1 and dq-1, with each candidate placed in ds/dt. A
-    /// cell counts as free when the probe leaves 78 at offset 33384. If no candidate is free, the
-    /// start cell is kept.
+    /// Looks for a free cell next to the starting cell (currentRow, currentColumn). The start cell
+    /// is tried first, then column currentColumn+1 and currentColumn-1, then row currentRow+1 and
+    /// currentRow-1, with each candidate placed in candidateRow/candidateColumn. A cell counts as
+    /// free when the probe leaves 78 at offset 33384. If no candidate is free, the start cell is
+    /// kept.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     private void _MF_PERFORM_4_19(ref _MF_LCTYPE_1 _MF_LCDATA) {
         byte[] _MF_LC1 = _MF_WSBLOCK;
         {
             
-            ds = dq;
+            candidateRow = currentRow;
             
-            dt = dr;
+            candidateColumn = currentColumn;
             
             _MF_PERFORM_4_20(ref _MF_LCDATA);
             if (_MF_LC1[33384] == 78) {
             } else {
                 bool _MF_FOUND = false;
-                // dr+1 is tried only while dr < 49, so the probe never goes past column 49. The "%
-                // 100" keeps the result to two digits for the byte.
-                if (dr < 49) {
+                // currentColumn+1 is tried only while currentColumn < 49, so the probe never goes
+                // past column 49. The "% 100" keeps the result to two digits for the byte.
+                if (currentColumn < 49) {
                     
-                    dt = ((byte)((((1 + dr) % 100))));
+                    candidateColumn = ((byte)((((1 + currentColumn) % 100))));
                     
                     _MF_PERFORM_4_20(ref _MF_LCDATA);
                     if (_MF_LC1[33384] == 78) {
@@ -467,10 +468,10 @@ public partial class BAT367 : IObjectControl {
                 }
                 byte[] _MF_LC2 = _MF_LC1;
                 int _MF_LC3 = 33384;
-                // dr-1 is tried only when dr > 1, so column 0 is never probed. Math.Abs has no
-                // effect here because dr - 1 is at least 1.
-                if (!_MF_FOUND && dr > 1) {
-                    dt = ((byte)((((Math.Abs(dr - 1)) % 100))));
+                // currentColumn-1 is tried only when currentColumn > 1, so column 0 is never
+                // probed. Math.Abs has no effect here because currentColumn - 1 is at least 1.
+                if (!_MF_FOUND && currentColumn > 1) {
+                    candidateColumn = ((byte)((((Math.Abs(currentColumn - 1)) % 100))));
                     _MF_PERFORM_4_20(ref _MF_LCDATA);
                     if (_MF_LC2[_MF_LC3] == 78) {
                         _MF_FOUND = true;
@@ -480,14 +481,14 @@ public partial class BAT367 : IObjectControl {
                     
                     // Before probing rows, the column is reset to the original, so row neighbours
                     // share the start column and are never diagonal.
-                    dt = dr;
+                    candidateColumn = currentColumn;
                     byte[] _MF_LC4 = _MF_LC1;
                     int _MF_LC5 = 33384;
-                    // dq+1 is tried only while dq < 15, which caps rows at 15. dq-1 below requires
-                    // dq > 1.
-                    if (dq < 15) {
+                    // currentRow+1 is tried only while currentRow < 15, which caps rows at 15.
+                    // currentRow-1 below requires currentRow > 1.
+                    if (currentRow < 15) {
                         
-                        ds = ((byte)((((1 + dq) % 100))));
+                        candidateRow = ((byte)((((1 + currentRow) % 100))));
                         _MF_PERFORM_4_20(ref _MF_LCDATA);
                         if (_MF_LC4[_MF_LC5] == 78) {
                             _MF_FOUND = true;
@@ -496,8 +497,8 @@ public partial class BAT367 : IObjectControl {
                 }
                 byte[] _MF_LC6 = _MF_LC1;
                 int _MF_LC7 = 33384;
-                if (!_MF_FOUND && dq > 1) {
-                    ds = ((byte)((((Math.Abs(dq - 1)) % 100))));
+                if (!_MF_FOUND && currentRow > 1) {
+                    candidateRow = ((byte)((((Math.Abs(currentRow - 1)) % 100))));
                     _MF_PERFORM_4_20(ref _MF_LCDATA);
                     if (_MF_LC6[_MF_LC7] == 78) {
                         _MF_FOUND = true;
@@ -507,9 +508,9 @@ public partial class BAT367 : IObjectControl {
                 // already be taken.
                 if (!_MF_FOUND) {
                     
-                    ds = dq;
+                    candidateRow = currentRow;
                     
-                    dt = dr;
+                    candidateColumn = currentColumn;
                 }
             }
         }
@@ -517,9 +518,9 @@ public partial class BAT367 : IObjectControl {
         // The chosen cell becomes the new current cell. Its row and column are stored as 2-digit
         // display values in a 4-byte slot per pitch; here the index is bounded to 30 entries, not
         // the 2000 used by the row reset.
-        dq = ds;
+        currentRow = candidateRow;
         {
-            byte LC1 = ds;
+            byte LC1 = candidateRow;
             byte[] _MF_LC2 = _MF_LC1;
             int _MF_LC3 = 34928;
             int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
@@ -527,9 +528,9 @@ public partial class BAT367 : IObjectControl {
             Display.Store32bitUU((uint)LC1, _MF_LC2, _MF_LC3 + _MF_T1 * 4, 2);
         }
         
-        dr = dt;
+        currentColumn = candidateColumn;
         {
-            byte LC1 = dt;
+            byte LC1 = candidateColumn;
             byte[] _MF_LC2 = _MF_LC1;
             int _MF_LC3 = 34930;
             int _MF_T1 = Display.Load32bitU(_MF_LC1, 19576, 4) - 1;
@@ -537,35 +538,36 @@ public partial class BAT367 : IObjectControl {
             Display.Store32bitUU((uint)LC1, _MF_LC2, _MF_LC3 + _MF_T1 * 4, 2);
         }
         // Runs after the cell is stored, so both steps that follow see the final position. The
-        // count update uses ea, not the pitch counter.
+        // count update uses pitchIndex, not the pitch counter.
         _MF_PERFORM_4_21(ref _MF_LCDATA);
         _MF_PERFORM_4_17(ref _MF_LCDATA);
     }
 
     /// <summary>
     /// Turns the coordinates into 1-based grid cells by dividing by 8 and adding 1, then
-    /// truncating. For example, es = 20 gives 20/8 + 1 = 3.5, so dq = 3; er = 7 gives dr = 1.
-    /// Coordinates below 8 map to cell 1.
+    /// truncating. For example, positionY = 20 gives 20/8 + 1 = 3.5, so currentRow = 3; positionX =
+    /// 7 gives currentColumn = 1. Coordinates below 8 map to cell 1.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     private void _MF_PERFORM_4_18(ref _MF_LCTYPE_1 _MF_LCDATA) {
         byte[] _MF_LC1 = _MF_WSBLOCK;
         {
-            BigDecimal _MF_DM1 = BigDecimal.Add(BigDecimal.Divide(BigDecimal.LoadUInt(es), BigDecimal.LoadUInt(8)), BigDecimal.LoadUInt(1));
+            BigDecimal _MF_DM1 = BigDecimal.Add(BigDecimal.Divide(BigDecimal.LoadUInt(positionY), BigDecimal.LoadUInt(8)), BigDecimal.LoadUInt(1));
             // The value is truncated to two integer digits, so a result of 100 or more keeps only
             // its last two digits.
-            dq = (BigDecimal.GetTruncUByte(_MF_DM1, 2, 0));
+            currentRow = (BigDecimal.GetTruncUByte(_MF_DM1, 2, 0));
         }
         {
-            BigDecimal _MF_DM1 = BigDecimal.Add(BigDecimal.Divide(BigDecimal.LoadUInt(er), BigDecimal.LoadUInt(8)), BigDecimal.LoadUInt(1));
-            dr = (BigDecimal.GetTruncUByte(_MF_DM1, 2, 0));
+            BigDecimal _MF_DM1 = BigDecimal.Add(BigDecimal.Divide(BigDecimal.LoadUInt(positionX), BigDecimal.LoadUInt(8)), BigDecimal.LoadUInt(1));
+            currentColumn = (BigDecimal.GetTruncUByte(_MF_DM1, 2, 0));
         }
     }
 
     /// <summary>
-    /// Probes the candidate cell (ds, dt) against the cells stored for the earlier pitches 1 to n-1
-    /// of this at-bat (n = counter at 19576). Leaves 78 ('N') at 33384 when the cell is free, 89
-    /// ('Y') when an earlier pitch holds it. The probe index is the 2-digit display item at 33386.
+    /// Probes the candidate cell (candidateRow, candidateColumn) against the cells stored for the
+    /// earlier pitches 1 to n-1 of this at-bat (n = counter at 19576). Leaves 78 ('N') at 33384
+    /// when the cell is free, 89 ('Y') when an earlier pitch holds it. The probe index is the
+    /// 2-digit display item at 33386.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     private void _MF_PERFORM_4_20(ref _MF_LCTYPE_1 _MF_LCDATA) {
@@ -580,8 +582,8 @@ public partial class BAT367 : IObjectControl {
                 byte[] LC1 = _MF_LC1;
                 int _MF_T1 = Display.Load32bitU(_MF_LC1, 33386, 2) - 1;
                 if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
-                if (Display.Load32bitU(LC1, 34928 + _MF_T1 * 4, 2) == ds) {
-                    if (Display.Load32bitU(LC1, 34930 + _MF_T1 * 4, 2) == dt) {
+                if (Display.Load32bitU(LC1, 34928 + _MF_T1 * 4, 2) == candidateRow) {
+                    if (Display.Load32bitU(LC1, 34930 + _MF_T1 * 4, 2) == candidateColumn) {
                         _MF_LC1[33384] = ((byte)(89));
                     }
                 }
@@ -592,8 +594,8 @@ public partial class BAT367 : IObjectControl {
 
     /// <summary>
     /// Writes the mark of pitch n (counter at 19576) into the 9-byte entry 816218 + 9(n-1) of the
-    /// bat360 block: the mark character ('1'..'9', then 'A'..'U'), x = (dr-1)*8 and y = (dq-1)*8 as
-    /// 4-digit display items, the top-left pixel of the chosen cell.
+    /// bat360 block: the mark character ('1'..'9', then 'A'..'U'), x = (currentColumn-1)*8 and y =
+    /// (currentRow-1)*8 as 4-digit display items, the top-left pixel of the chosen cell.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     private void _MF_PERFORM_4_21(ref _MF_LCTYPE_1 _MF_LCDATA) {
@@ -610,8 +612,8 @@ public partial class BAT367 : IObjectControl {
             } else {
                 LC1[aa] = ((byte)(56 + _MF_T1));
             }
-            Display.Store32bitUU((uint)((dr - 1) * 8), LC1, aa + 1, 4);
-            Display.Store32bitUU((uint)((dq - 1) * 8), LC1, aa + 5, 4);
+            Display.Store32bitUU((uint)((currentColumn - 1) * 8), LC1, aa + 1, 4);
+            Display.Store32bitUU((uint)((currentRow - 1) * 8), LC1, aa + 5, 4);
         }
     }
 
@@ -624,13 +626,13 @@ public partial class BAT367 : IObjectControl {
     private void _MF_PERFORM_4_22(ref _MF_LCTYPE_1 _MF_LCDATA) {
         // games.dat: 60-byte records, key = game id (6).
         _MF_PERFORM_4_27(729496, "games.dat", 60, 6);
-        ew(0, ref _MF_LCDATA);
+        GamesFileOp(0, ref _MF_LCDATA);
         // atbats.dat: 820-byte records, key = at-bat key (19).
         _MF_PERFORM_4_27(730008, "atbats.dat", 820, 19);
-        ex(0, ref _MF_LCDATA);
+        AtBatsFileOp(0, ref _MF_LCDATA);
         // clips.dat: 210-byte records, key = at-bat key (19).
         _MF_PERFORM_4_27(731848, "clips.dat", 210, 19);
-        fa(0, ref _MF_LCDATA);
+        ClipsFileOp(0, ref _MF_LCDATA);
     }
 
     /// <summary>
@@ -671,7 +673,7 @@ public partial class BAT367 : IObjectControl {
         byte[] LC2 = _MF_LCDATA._MF_LC2;
         int LS2 = _MF_LCDATA._MF_LS2;
         Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, LS2 + 790133, 19);
-        ex(246, ref _MF_LCDATA);
+        AtBatsFileOp(246, ref _MF_LCDATA);
         if (_MF_LC1[19696] != 48) {
             LC2[LS2 + 2] = ((byte)(49));
             Helper.MoveStringToAlpha(LC2, LS2 + 3, 100, "At-bat not found.", this);
@@ -679,7 +681,7 @@ public partial class BAT367 : IObjectControl {
         }
         // The game record gives the date (YYYYMMDD moved as MMDDYY) and both teams.
         Alphanumeric.CopyBlock(_MF_LC1, 729772, _MF_LC1, 730284, 6);
-        ew(246, ref _MF_LCDATA);
+        GamesFileOp(246, ref _MF_LCDATA);
         if (_MF_LC1[19696] == 48) {
             Alphanumeric.CopyBlock(LC2, LS2 + 816617, _MF_LC1, 729772 + 10, 4);
             Alphanumeric.CopyBlock(LC2, LS2 + 816621, _MF_LC1, 729772 + 8, 2);
@@ -705,8 +707,8 @@ public partial class BAT367 : IObjectControl {
         Alphanumeric.CopyBlock(LC2, LS2 + 816159, _MF_LC1, 730284 + 216, 2);
         Alphanumeric.InitBlock(LC2, LS2 + 815589, ((byte)(32)), 570);
         Alphanumeric.InitBlock(LC2, LS2 + 816218, ((byte)(32)), 270);
-        dy = 0;
-        dz = 0;
+        ballCount = 0;
+        strikeCount = 0;
         Display.Store32bitUU((uint)1, _MF_LC1, 33388, 2);
         while (true) {
             if (Display.Load32bitU(_MF_LC1, 33388, 2) > Display.Load32bitU(_MF_LC1, 730284 + 216, 2)) {
@@ -716,9 +718,9 @@ public partial class BAT367 : IObjectControl {
             Display.Store32bitUU((uint)((Display.Load32bitU(_MF_LC1, 33388, 2) + 1) % 100), _MF_LC1, 33388, 2);
         }
         // Count after the last pitch, "b-s".
-        Display.Store32bitUU((uint)dy, LC2, LS2 + 816161, 1);
+        Display.Store32bitUU((uint)ballCount, LC2, LS2 + 816161, 1);
         LC2[LS2 + 816162] = ((byte)(45));
-        Display.Store32bitUU((uint)dz, LC2, LS2 + 816163, 1);
+        Display.Store32bitUU((uint)strikeCount, LC2, LS2 + 816163, 1);
         LC2[LS2 + 2] = ((byte)(48));
         Alphanumeric.InitBlock(LC2, LS2 + 3, ((byte)(32)), 100);
     }
@@ -737,26 +739,26 @@ public partial class BAT367 : IObjectControl {
         int _MF_T1 = Display.Load32bitU(_MF_LC1, 33388, 2) - 1;
         if (_MF_T1 >= 30 || _MF_T1 < 0) { throw new COBOLSubscriptOverflowException(); }
         // Pitch entry of the at-bat record: type (2) | description (8) | result (1) | speed (3) | x (3) | y (3).
-        int pa = (730284 + 218 + _MF_T1 * 20);
-        int wa = (34244 + _MF_T1 * 14);
-        _MF_LC1[wa] = _MF_LC1[pa + 10];
-        Alphanumeric.CopyBlock(_MF_LC1, wa + 1, _MF_LC1, pa, 10);
-        Alphanumeric.CopyBlock(_MF_LC1, wa + 11, _MF_LC1, pa + 11, 3);
-        int ra = (LS2 + 815589 + _MF_T1 * 19);
-        Display.Store32bitUU((uint)(_MF_T1 + 1), LC2, ra, 2);
-        Alphanumeric.CopyBlock(LC2, ra + 2, _MF_LC1, wa + 1, 10);
-        LC2[ra + 12] = _MF_LC1[wa];
-        Alphanumeric.CopyBlock(LC2, ra + 13, _MF_LC1, wa + 11, 3);
-        Display.Store32bitUU((uint)dy, LC2, ra + 16, 1);
-        Display.Store32bitUU((uint)dz, LC2, ra + 17, 1);
-        er = ((ushort)(Display.Load32bitU(_MF_LC1, pa + 14, 3)));
-        es = ((ushort)(Display.Load32bitU(_MF_LC1, pa + 17, 3)));
+        int pitchEntry = (730284 + 218 + _MF_T1 * 20);
+        int workEntry = (34244 + _MF_T1 * 14);
+        _MF_LC1[workEntry] = _MF_LC1[pitchEntry + 10];
+        Alphanumeric.CopyBlock(_MF_LC1, workEntry + 1, _MF_LC1, pitchEntry, 10);
+        Alphanumeric.CopyBlock(_MF_LC1, workEntry + 11, _MF_LC1, pitchEntry + 11, 3);
+        int pitchRow = (LS2 + 815589 + _MF_T1 * 19);
+        Display.Store32bitUU((uint)(_MF_T1 + 1), LC2, pitchRow, 2);
+        Alphanumeric.CopyBlock(LC2, pitchRow + 2, _MF_LC1, workEntry + 1, 10);
+        LC2[pitchRow + 12] = _MF_LC1[workEntry];
+        Alphanumeric.CopyBlock(LC2, pitchRow + 13, _MF_LC1, workEntry + 11, 3);
+        Display.Store32bitUU((uint)ballCount, LC2, pitchRow + 16, 1);
+        Display.Store32bitUU((uint)strikeCount, LC2, pitchRow + 17, 1);
+        positionX = ((ushort)(Display.Load32bitU(_MF_LC1, pitchEntry + 14, 3)));
+        positionY = ((ushort)(Display.Load32bitU(_MF_LC1, pitchEntry + 17, 3)));
         _MF_PERFORM_4_18(ref _MF_LCDATA);
         Display.Store32bitUU((uint)(_MF_T1 + 1), _MF_LC1, 19576, 4);
-        ea = ((byte)(_MF_T1 + 1));
+        pitchIndex = ((byte)(_MF_T1 + 1));
         _MF_PERFORM_4_19(ref _MF_LCDATA);
         // The row shows the mark 4_21 wrote for this pitch.
-        LC2[ra + 18] = LC2[LS2 + 816218 + _MF_T1 * 9];
+        LC2[pitchRow + 18] = LC2[LS2 + 816218 + _MF_T1 * 9];
     }
 
     /// <summary>
@@ -774,7 +776,7 @@ public partial class BAT367 : IObjectControl {
         Display.Store32bitUU((uint)1, _MF_LC1, 19576, 4);
         if (LC2[LS2 + 117] == 86 && LC2[LS2 + 118] == 65) {
             Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, LS2 + 790133, 19);
-            ex(246, ref _MF_LCDATA);
+            AtBatsFileOp(246, ref _MF_LCDATA);
             if (_MF_LC1[19696] == 48) {
                 _MF_PERFORM_4_26(ref _MF_LCDATA);
             }
@@ -790,7 +792,7 @@ public partial class BAT367 : IObjectControl {
                     int aa = (LS2 + 790152 + _MF_T1 * 101);
                     if (LC2[aa + 81] == 89) {
                         Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, aa + 82, 19);
-                        ex(246, ref _MF_LCDATA);
+                        AtBatsFileOp(246, ref _MF_LCDATA);
                         if (_MF_LC1[19696] == 48) {
                             _MF_PERFORM_4_26(ref _MF_LCDATA);
                         }
@@ -801,12 +803,12 @@ public partial class BAT367 : IObjectControl {
                 // START >= game id + zeros, then READ NEXT while the key stays in the game.
                 Alphanumeric.CopyBlock(_MF_LC1, 730284, LC2, LS2 + 790121, 6);
                 Alphanumeric.InitBlock(_MF_LC1, 730284 + 6, ((byte)(48)), 13);
-                ex(235, ref _MF_LCDATA);
+                AtBatsFileOp(235, ref _MF_LCDATA);
                 while (true) {
                     if (_MF_LC1[19696] != 48) {
                         break;
                     }
-                    ex(245, ref _MF_LCDATA);
+                    AtBatsFileOp(245, ref _MF_LCDATA);
                     if (_MF_LC1[19696] != 48) {
                         break;
                     }
@@ -853,7 +855,7 @@ public partial class BAT367 : IObjectControl {
         byte[] LC2 = _MF_LCDATA._MF_LC2;
         int LS2 = _MF_LCDATA._MF_LS2;
         Alphanumeric.CopyBlock(_MF_LC1, 732124, _MF_LC1, 730284, 19);
-        fa(246, ref _MF_LCDATA);
+        ClipsFileOp(246, ref _MF_LCDATA);
         if (_MF_LC1[19696] != 48) {
             return;
         }
