@@ -40,8 +40,8 @@ namespace cylarex
         [StructLayout(LayoutKind.Auto)]
         private struct _MF_LCTYPE_1
         {
-            public byte[] px;
-            public Int32 py;
+            public byte[] controlArea;
+            public Int32 controlOffset;
             public System.Web.HttpContext mycontext_00007E8B;
             public MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD_ID;
         };
@@ -90,12 +90,12 @@ namespace cylarex
             try
             {
                 _MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                _MF_LCDATA.px = MicroFocus.COBOL.Program.Control.AllocateLocalStorage(_MF_LCDATA._MF_THREAD_ID, 600);
-                _MF_LCDATA.py = 0;
+                _MF_LCDATA.controlArea = MicroFocus.COBOL.Program.Control.AllocateLocalStorage(_MF_LCDATA._MF_THREAD_ID, 600);
+                _MF_LCDATA.controlOffset = 0;
                 MicroFocus.COBOL.Program.Reference _MF_TEMP_300 = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(mybat300Data_00005E88.tablePointer, 0, this), 0, this);
                 MicroFocus.COBOL.Program.Reference _MF_TEMP_REF = MicroFocus.COBOL.Program.Reference.GetReference(MicroFocus.COBOL.Program.Reference.Value32(_MF_TEMP_310.tablePointer, 0, this), 0, this);
                 object[] _MF_ARGS = new object[3];
-                _MF_ARGS[0] = new MicroFocus.COBOL.Program.Reference(_MF_LCDATA.px, _MF_LCDATA.py, 600, -1744830464);
+                _MF_ARGS[0] = new MicroFocus.COBOL.Program.Reference(_MF_LCDATA.controlArea, _MF_LCDATA.controlOffset, 600, -1744830464);
                 _MF_ARGS[1] = new MicroFocus.COBOL.Program.Reference(_MF_TEMP_300.Bytes, _MF_TEMP_300.Index, 96376, -1744830464);
                 _MF_ARGS[2] = new MicroFocus.COBOL.Program.Reference(_MF_TEMP_REF.Bytes, _MF_TEMP_REF.Index, 1064659, -1744830464);
                 pv = MicroFocus.COBOL.Program.Control.Call(0, "BAT300", _MF_ARGS, this);

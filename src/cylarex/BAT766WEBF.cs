@@ -33,7 +33,7 @@ namespace cylarex
 		private bat766Data mybat766Data_00005E88;
 
 		private int XX_00005F38 = 0;
-		internal int kc;
+		internal int returnCode;
 	#region Generated Program Control
 		public void _MF_CANCEL()
 		{
@@ -50,10 +50,10 @@ namespace cylarex
 		[StructLayout(LayoutKind.Auto)]
 		private struct _MF_LCTYPE_1
 		{
-			public byte[] ke;
-			public int kf;
-			public byte[] kg;
-			public int kh;
+			public byte[] controlArea;
+			public int controlOffset;
+			public byte[] dataBlock;
+			public int dataOffset;
 			public HttpContext mycontext_0000B4E3;
 			public RunUnitThread _MF_THREAD_ID;
 		}
@@ -73,7 +73,7 @@ namespace cylarex
 				MicroFocus.COBOL.Program.Control.Cancel("BAT767", this);
 				MicroFocus.COBOL.Program.Control.Cancel("BAT768", this);
 				_MF_CANCEL();
-				return kc;
+				return returnCode;
 			}
 			_MF_FIRST_TIME_1 = 1;
 			mybat766Data_00005E88 = (bat766Data)_MF_LCDATA.mycontext_0000B4E3.Session["bat766data"];
@@ -86,21 +86,21 @@ namespace cylarex
 			{
 				_MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
 				// The control area is local storage, 600 bytes as for the other families.
-				_MF_LCDATA.ke = MicroFocus.COBOL.Program.Control.AllocateLocalStorage(_MF_LCDATA._MF_THREAD_ID, 600);
-				_MF_LCDATA.kf = 0;
+				_MF_LCDATA.controlArea = MicroFocus.COBOL.Program.Control.AllocateLocalStorage(_MF_LCDATA._MF_THREAD_ID, 600);
+				_MF_LCDATA.controlOffset = 0;
 				Reference _MF_TEMP_REF = Reference.GetReference(Reference.Value32(mybat766Data_00005E88.tablePointer, 0, this), 0, this);
-				_MF_LCDATA.kg = _MF_TEMP_REF.Bytes;
-				_MF_LCDATA.kh = _MF_TEMP_REF.Index;
+				_MF_LCDATA.dataBlock = _MF_TEMP_REF.Bytes;
+				_MF_LCDATA.dataOffset = _MF_TEMP_REF.Index;
 				object[] _MF_ARGS = new object[2];
-				_MF_ARGS[0] = new Reference(_MF_LCDATA.ke, _MF_LCDATA.kf, 600, -1744830464);
-				_MF_ARGS[1] = new Reference(_MF_LCDATA.kg, _MF_LCDATA.kh, 1152442, -1744830464);
-				kc = MicroFocus.COBOL.Program.Control.Call(0, "BAT766", _MF_ARGS, this);
+				_MF_ARGS[0] = new Reference(_MF_LCDATA.controlArea, _MF_LCDATA.controlOffset, 600, -1744830464);
+				_MF_ARGS[1] = new Reference(_MF_LCDATA.dataBlock, _MF_LCDATA.dataOffset, 1152442, -1744830464);
+				returnCode = MicroFocus.COBOL.Program.Control.Call(0, "BAT766", _MF_ARGS, this);
 			}
 			finally
 			{
 				MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
 			}
-			return kc;
+			return returnCode;
 		}
 		private IObjectControl _MF_CIPTR_1;
 		private IObjectControl _MF_CIPTR_2;
