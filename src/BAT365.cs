@@ -190,7 +190,7 @@ public class BAT365 : IObjectControl {
     }
 
     [SpecialName]
-    private bool dh() {
+    private bool SortDescending() {
       // True only when the single byte at 2561 is 68; any other value, blank included, gives
       // false.
       return (_MF_WSBLOCK[2561] == (byte)68);
@@ -202,7 +202,7 @@ public class BAT365 : IObjectControl {
     /// with spaces, so trailing spaces in the stored code still match.
     /// </summary>
     [SpecialName]
-    private bool di() {
+    private bool VisitorInNlList() {
       bool _MF_TEMPBOOL;
       _MF_TEMPBOOL = (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, (uint)17456, _MF_LITBLOCK, (uint)0, (uint)15, (uint)9) == 0);
       if (!_MF_TEMPBOOL) {
@@ -256,7 +256,7 @@ public class BAT365 : IObjectControl {
     }
 
     [SpecialName]
-    private bool dj() {
+    private bool VisitorInAlList() {
       bool _MF_TEMPBOOL;
       _MF_TEMPBOOL = (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, (uint)17456, _MF_LITBLOCK, (uint)107, (uint)15, (uint)8) == 0);
       if (!_MF_TEMPBOOL) {
@@ -311,7 +311,7 @@ public class BAT365 : IObjectControl {
     }
 
     [SpecialName]
-    private bool dk() {
+    private bool HomeInNlList() {
       bool _MF_TEMPBOOL;
       _MF_TEMPBOOL = (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, (uint)17472, _MF_LITBLOCK, (uint)0, (uint)15, (uint)9) == 0);
       if (!_MF_TEMPBOOL) {
@@ -363,7 +363,7 @@ public class BAT365 : IObjectControl {
     }
 
     [SpecialName]
-    private bool dl() {
+    private bool HomeInAlList() {
       bool _MF_TEMPBOOL;
       _MF_TEMPBOOL = (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, (uint)17472, _MF_LITBLOCK, (uint)107, (uint)15, (uint)8) == 0);
       if (!_MF_TEMPBOOL) {
@@ -608,7 +608,7 @@ public class BAT365 : IObjectControl {
     private void _MF_PERFORM_4_4(ref _MF_LCTYPE_1 _MF_LCDATA) {
       // Descending order: the date component of the sort key gets the descending flag.
       _MF_WSBLOCK[2561] = (byte)68;
-      if (dh()) {
+      if (SortDescending()) {
         _MF_WSBLOCK[4064 + 30] = (byte)64;
       }
       else {
@@ -654,8 +654,9 @@ public class BAT365 : IObjectControl {
 
     /// <summary>
     /// Tests the games record at 20508 against the request: year 816623 (0 = all), selector
-    /// 816627 ('A' all, 'T' team 816631 visiting or home, 'N' di/dk, 'L' dj/dl) and the pitchers
-    /// flag 816630. Leaves 'Y' at 4120 when the game is chosen, else 'N'.
+    /// 816627 ('A' all, 'T' team 816631 visiting or home, 'N' either team in the NL list, 'L' in
+    /// the AL list) and the pitchers flag 816630. Leaves 'Y' at 4120 when the game is chosen,
+    /// else 'N'.
     /// </summary>
     [SpecialName]
     private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA) {
@@ -679,13 +680,13 @@ public class BAT365 : IObjectControl {
         }
         else {
           if (_MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 816627] == (byte)78) {
-            if (di() || dk()) {
+            if (VisitorInNlList() || HomeInNlList()) {
               _MF_WSBLOCK[4120] = (byte)89;
             }
           }
           else {
             if (_MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 816627] == (byte)76) {
-              if (dj() || dl()) {
+              if (VisitorInAlList() || HomeInAlList()) {
                 _MF_WSBLOCK[4120] = (byte)89;
               }
             }
