@@ -20,7 +20,7 @@ namespace cylarex
         /// module is cancelled.
         /// </summary>
         cylarex.bat300Data mybat300Data_00005E88 = new cylarex.bat300Data();
-        internal Int32 pv = default(Int32);
+        internal Int32 returnCode = default(Int32);
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private MicroFocus.COBOL.Program.ObjectControl _MF_control;
@@ -98,13 +98,13 @@ namespace cylarex
                 _MF_ARGS[0] = new MicroFocus.COBOL.Program.Reference(_MF_LCDATA.controlArea, _MF_LCDATA.controlOffset, 600, -1744830464);
                 _MF_ARGS[1] = new MicroFocus.COBOL.Program.Reference(_MF_TEMP_300.Bytes, _MF_TEMP_300.Index, 96376, -1744830464);
                 _MF_ARGS[2] = new MicroFocus.COBOL.Program.Reference(_MF_TEMP_REF.Bytes, _MF_TEMP_REF.Index, 1064659, -1744830464);
-                pv = MicroFocus.COBOL.Program.Control.Call(0, "BAT300", _MF_ARGS, this);
+                returnCode = MicroFocus.COBOL.Program.Control.Call(0, "BAT300", _MF_ARGS, this);
             }
             finally
             {
                 MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
             }
-            return pv;
+            return returnCode;
         }
 
         // Cobol Working Storage variable initializations
