@@ -11,7 +11,7 @@ public class BAT768 : IObjectControl
     private ushort CC_0000CEAE;
     private uint ty;
     private int tz;
-    internal int ua;
+    internal int returnCode;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     public virtual ObjectControl _MF_CONTROL { get { return _MF_control; } set { _MF_control = value; } }
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -93,12 +93,12 @@ public class BAT768 : IObjectControl
         System.Buffer.BlockCopy(_MF_WSBLOCK, 41632, _MF_WSBLOCK, 6944, 2);
     }
     #endregion Procedure UC
-    #region Procedure UD
+    #region Procedure PlayersFileOp
     /// <summary>
     /// This follows the same pattern for the control block at 42336.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    void ud (int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA)
+    void PlayersFileOp (int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA)
     {
         IObjectControl ctrl = _MF_CIPTR_3;
         if (ctrl == null)
@@ -111,7 +111,7 @@ public class BAT768 : IObjectControl
         dyn.EXTFH(new Reference(_MF_WSBLOCK, 42404, 2), new Reference(_MF_WSBLOCK, 42336, 216));
         System.Buffer.BlockCopy(_MF_WSBLOCK, 42336, _MF_WSBLOCK, 6944, 2);
     }
-    #endregion Procedure UD
+    #endregion Procedure PlayersFileOp
     #region Procedure UE
     /// <summary>
     /// This follows the same pattern for the control block at 42688.
@@ -245,31 +245,31 @@ public class BAT768 : IObjectControl
         System.Buffer.BlockCopy(_MF_WSBLOCK, 45856, _MF_WSBLOCK, 6944, 2);
     }
     #endregion Procedure UK
-    #region Procedure UL
+    #region Procedure HomeTeamOnly
     /// <summary>
     /// These tests each compare one code byte in working storage with a fixed character value. They
     /// read the byte as it stands and do not trim or change its case.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    bool ul ()
+    bool HomeTeamOnly ()
     {
         return _MF_WSBLOCK[5352] == 72;
     }
-    #endregion Procedure UL
-    #region Procedure UM
+    #endregion Procedure HomeTeamOnly
+    #region Procedure AllPitchers
     [System.Runtime.CompilerServices.SpecialName]
-    bool um ()
+    bool AllPitchers ()
     {
         return _MF_WSBLOCK[22728] == 65;
     }
-    #endregion Procedure UM
-    #region Procedure UN
+    #endregion Procedure AllPitchers
+    #region Procedure OnePitcher
     [System.Runtime.CompilerServices.SpecialName]
-    bool un ()
+    bool OnePitcher ()
     {
         return _MF_WSBLOCK[22728] == 80;
     }
-    #endregion Procedure UN
+    #endregion Procedure OnePitcher
     #region Procedure UO
     [System.Runtime.CompilerServices.SpecialName]
     bool uo ()
@@ -277,20 +277,20 @@ public class BAT768 : IObjectControl
         return _MF_WSBLOCK[22728] == 83;
     }
     #endregion Procedure UO
-    #region Procedure UP
+    #region Procedure AllBatters
     [System.Runtime.CompilerServices.SpecialName]
-    bool up ()
+    bool AllBatters ()
     {
         return _MF_WSBLOCK[22736] == 65;
     }
-    #endregion Procedure UP
-    #region Procedure UQ
+    #endregion Procedure AllBatters
+    #region Procedure OneBatter
     [System.Runtime.CompilerServices.SpecialName]
-    bool uq ()
+    bool OneBatter ()
     {
         return _MF_WSBLOCK[22736] == 80;
     }
-    #endregion Procedure UQ
+    #endregion Procedure OneBatter
     #region Procedure UR
     [System.Runtime.CompilerServices.SpecialName]
     bool ur ()
@@ -312,34 +312,34 @@ public class BAT768 : IObjectControl
         return _MF_WSBLOCK[22736] == 66;
     }
     #endregion Procedure UT
-    #region Procedure UU
+    #region Procedure PitcherThrowsRight
     [System.Runtime.CompilerServices.SpecialName]
-    bool uu ()
+    bool PitcherThrowsRight ()
     {
         return _MF_WSBLOCK[22792] == 82;
     }
-    #endregion Procedure UU
-    #region Procedure UV
+    #endregion Procedure PitcherThrowsRight
+    #region Procedure PitcherThrowsLeft
     [System.Runtime.CompilerServices.SpecialName]
-    bool uv ()
+    bool PitcherThrowsLeft ()
     {
         return _MF_WSBLOCK[22792] == 76;
     }
-    #endregion Procedure UV
-    #region Procedure UW
+    #endregion Procedure PitcherThrowsLeft
+    #region Procedure BatterBatsRight
     [System.Runtime.CompilerServices.SpecialName]
-    bool uw ()
+    bool BatterBatsRight ()
     {
         return _MF_WSBLOCK[22800] == 82;
     }
-    #endregion Procedure UW
-    #region Procedure UX
+    #endregion Procedure BatterBatsRight
+    #region Procedure BatterBatsLeft
     [System.Runtime.CompilerServices.SpecialName]
-    bool ux ()
+    bool BatterBatsLeft ()
     {
         return _MF_WSBLOCK[22800] == 76;
     }
-    #endregion Procedure UX
+    #endregion Procedure BatterBatsLeft
     #region Procedure UY
     [System.Runtime.CompilerServices.SpecialName]
     bool uy ()
@@ -506,29 +506,29 @@ public class BAT768 : IObjectControl
         {
             _MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
             Reference _MF_PARAM1 = (Reference) _MF_PARAMS[0];
-            _MF_LCDATA.wy = _MF_PARAM1.Bytes;
-            _MF_LCDATA.wz = _MF_PARAM1.Index;
+            _MF_LCDATA.testArea = _MF_PARAM1.Bytes;
+            _MF_LCDATA.testOffset = _MF_PARAM1.Index;
             Reference _MF_PARAM2 = (Reference) _MF_PARAMS[1];
-            _MF_LCDATA.xa = _MF_PARAM2.Bytes;
-            _MF_LCDATA.xb = _MF_PARAM2.Index;
+            _MF_LCDATA.dataBlock = _MF_PARAM2.Bytes;
+            _MF_LCDATA.dataOffset = _MF_PARAM2.Index;
             Reference _MF_PARAM3 = (Reference) _MF_PARAMS[2];
-            _MF_LCDATA.xc = _MF_PARAM3.Bytes;
-            _MF_LCDATA.xd = _MF_PARAM3.Index;
+            _MF_LCDATA.controlArea = _MF_PARAM3.Bytes;
+            _MF_LCDATA.controlOffset = _MF_PARAM3.Index;
             if (_MF_FIRST_TIME_1 == 0)
             {
                 _MF_FIRST_TIME_1 = 1;
                 _MF_PERFORM_4_16(ref _MF_LCDATA);
             }
-            ua = 0;
-            if (_MF_LCDATA.wy[_MF_LCDATA.wz] == 76)
+            returnCode = 0;
+            if (_MF_LCDATA.testArea[_MF_LCDATA.testOffset] == 76)
             {
                 _MF_PERFORM_4_17(ref _MF_LCDATA);
             }
-            else if (_MF_LCDATA.wy[_MF_LCDATA.wz] == 84)
+            else if (_MF_LCDATA.testArea[_MF_LCDATA.testOffset] == 84)
             {
                 _MF_PERFORM_4_21(ref _MF_LCDATA);
             }
-            else if (_MF_LCDATA.wy[_MF_LCDATA.wz] == 82)
+            else if (_MF_LCDATA.testArea[_MF_LCDATA.testOffset] == 82)
             {
                 _MF_PERFORM_4_19(ref _MF_LCDATA);
             }
@@ -537,7 +537,7 @@ public class BAT768 : IObjectControl
         {
             MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
         }
-        return ua;
+        return returnCode;
     }
     #endregion Procedure _MF_ENTRY
     #region PGroup
@@ -571,7 +571,7 @@ public class BAT768 : IObjectControl
         CompX.Store32bitU(1, _MF_WSBLOCK, 42336 + 236 + 14, 2);
         CompX.Store32bitU(30, _MF_WSBLOCK, 42336 + 236 + 16, 2);
         CompX.Store32bitU(6, _MF_WSBLOCK, 42336 + 236 + 36, 4);
-        ud(0, ref _MF_LCDATA);
+        PlayersFileOp(0, ref _MF_LCDATA);
     }
     /// <summary>
     /// 'L': the pitcher choice at 106426 (mode 'A' all, 'T' team, 'P' player; hand 'L', 'R' or
@@ -582,8 +582,8 @@ public class BAT768 : IObjectControl
     [System.Runtime.CompilerServices.SpecialName]
     void _MF_PERFORM_4_17(ref _MF_LCTYPE_1 _MF_LCDATA)
     {
-        byte[] l2 = _MF_LCDATA.xa;
-        int o2 = _MF_LCDATA.xb;
+        byte[] l2 = _MF_LCDATA.dataBlock;
+        int o2 = _MF_LCDATA.dataOffset;
         _MF_WSBLOCK[22728] = l2[o2 + 106426];
         _MF_WSBLOCK[22792] = l2[o2 + 106427];
         _MF_WSBLOCK[22736] = l2[o2 + 106428];
@@ -593,7 +593,7 @@ public class BAT768 : IObjectControl
         {
             _MF_PERFORM_4_18(o2 + 106807, 22128, ref _MF_LCDATA);
         }
-        else if (un())
+        else if (OnePitcher())
         {
             CompX.Store32bitU((uint) Display.Load32bitU(l2, o2 + 143002, 6), _MF_WSBLOCK, 22128, 3);
         }
@@ -601,7 +601,7 @@ public class BAT768 : IObjectControl
         {
             _MF_PERFORM_4_18(o2 + 106822, 22428, ref _MF_LCDATA);
         }
-        else if (uq())
+        else if (OneBatter())
         {
             CompX.Store32bitU((uint) Display.Load32bitU(l2, o2 + 143008, 6), _MF_WSBLOCK, 22428, 3);
         }
@@ -616,15 +616,15 @@ public class BAT768 : IObjectControl
         BB_0000CE60 = 0;
         Alphanumeric.InitBlock(_MF_WSBLOCK, 42612, (byte) 0, 6);
         CompX.Store32bitU(0, _MF_WSBLOCK, 42336 + 60, 2);
-        ud(235, ref _MF_LCDATA);
+        PlayersFileOp(235, ref _MF_LCDATA);
         while (_MF_WSBLOCK[6944] == 48)
         {
-            ud(245, ref _MF_LCDATA);
+            PlayersFileOp(245, ref _MF_LCDATA);
             if (_MF_WSBLOCK[6944] != 48)
             {
                 break;
             }
-            if (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, 42612 + 33, _MF_LCDATA.xa, team, 15) == 0)
+            if (Alphanumeric.CompareAlphaToAlpha(_MF_WSBLOCK, 42612 + 33, _MF_LCDATA.dataBlock, team, 15) == 0)
             {
                 BB_0000CE60 = (ushort) ( ( ( (uint) BB_0000CE60) + 1) % 10000);
                 if ( (BB_0000CE60 - 1) >= 100 )
@@ -652,15 +652,15 @@ public class BAT768 : IObjectControl
     [System.Runtime.CompilerServices.SpecialName]
     void _MF_PERFORM_4_20(int team, int list, int count, ref _MF_LCTYPE_1 _MF_LCDATA)
     {
-        byte[] l2 = _MF_LCDATA.xa;
-        int o2 = _MF_LCDATA.xb;
+        byte[] l2 = _MF_LCDATA.dataBlock;
+        int o2 = _MF_LCDATA.dataOffset;
         CC_0000CEAE = 0;
         Alphanumeric.InitBlock(_MF_WSBLOCK, 42612, (byte) 0, 6);
         CompX.Store32bitU(0, _MF_WSBLOCK, 42336 + 60, 2);
-        ud(235, ref _MF_LCDATA);
+        PlayersFileOp(235, ref _MF_LCDATA);
         while (_MF_WSBLOCK[6944] == 48)
         {
-            ud(245, ref _MF_LCDATA);
+            PlayersFileOp(245, ref _MF_LCDATA);
             if (_MF_WSBLOCK[6944] != 48)
             {
                 break;
@@ -687,8 +687,8 @@ public class BAT768 : IObjectControl
     [System.Runtime.CompilerServices.SpecialName]
     void _MF_PERFORM_4_21(ref _MF_LCTYPE_1 _MF_LCDATA)
     {
-        byte[] l1 = _MF_LCDATA.wy;
-        int o1 = _MF_LCDATA.wz;
+        byte[] l1 = _MF_LCDATA.testArea;
+        int o1 = _MF_LCDATA.testOffset;
         Alphanumeric.CopyBlock(_MF_WSBLOCK, 3851, l1, o1 + 40 + 37, 6);
         Alphanumeric.CopyBlock(_MF_WSBLOCK, 3863, l1, o1 + 40 + 13, 6);
         l1[o1 + 1] = 89;
@@ -706,9 +706,9 @@ public class BAT768 : IObjectControl
     [System.Runtime.CompilerServices.SpecialName]
     void _MF_PERFORM_4_22(ref _MF_LCTYPE_1 _MF_LCDATA)
     {
-        byte[] l1 = _MF_LCDATA.wy;
-        int o1 = _MF_LCDATA.wz;
-        if (!um())
+        byte[] l1 = _MF_LCDATA.testArea;
+        int o1 = _MF_LCDATA.testOffset;
+        if (!AllPitchers())
         {
             AA_0000CE12 = 1;
             _MF_WSBLOCK[21552] = 32;
@@ -719,13 +719,13 @@ public class BAT768 : IObjectControl
                 return;
             }
         }
-        if ((uv() && l1[o1 + 40 + 60] != 76) || (uu() && l1[o1 + 40 + 60] != 82))
+        if ((PitcherThrowsLeft() && l1[o1 + 40 + 60] != 76) || (PitcherThrowsRight() && l1[o1 + 40 + 60] != 82))
         {
             l1[o1 + 1] = 78;
             return;
         }
-        _MF_WSBLOCK[5352] = _MF_LCDATA.xa[_MF_LCDATA.xb + 106430];
-        if (ul() && l1[o1 + 40 + 8] != 49)
+        _MF_WSBLOCK[5352] = _MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 106430];
+        if (HomeTeamOnly() && l1[o1 + 40 + 8] != 49)
         {
             l1[o1 + 1] = 78;
         }
@@ -737,9 +737,9 @@ public class BAT768 : IObjectControl
     [System.Runtime.CompilerServices.SpecialName]
     void _MF_PERFORM_4_23(ref _MF_LCTYPE_1 _MF_LCDATA)
     {
-        byte[] l1 = _MF_LCDATA.wy;
-        int o1 = _MF_LCDATA.wz;
-        if (!up())
+        byte[] l1 = _MF_LCDATA.testArea;
+        int o1 = _MF_LCDATA.testOffset;
+        if (!AllBatters())
         {
             AA_0000CE12 = 1;
             _MF_WSBLOCK[21552] = 32;
@@ -750,13 +750,13 @@ public class BAT768 : IObjectControl
                 return;
             }
         }
-        if ((ux() && l1[o1 + 40 + 36] != 76) || (uw() && l1[o1 + 40 + 36] != 82))
+        if ((BatterBatsLeft() && l1[o1 + 40 + 36] != 76) || (BatterBatsRight() && l1[o1 + 40 + 36] != 82))
         {
             l1[o1 + 1] = 78;
             return;
         }
-        _MF_WSBLOCK[5352] = _MF_LCDATA.xa[_MF_LCDATA.xb + 106431];
-        if (ul() && l1[o1 + 40 + 8] != 50)
+        _MF_WSBLOCK[5352] = _MF_LCDATA.dataBlock[_MF_LCDATA.dataOffset + 106431];
+        if (HomeTeamOnly() && l1[o1 + 40 + 8] != 50)
         {
             l1[o1 + 1] = 78;
         }
@@ -911,12 +911,12 @@ public class BAT768 : IObjectControl
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
     struct _MF_LCTYPE_1
     {
-        public byte[] wy;
-        public int wz;
-        public byte[] xa;
-        public int xb;
-        public byte[] xc;
-        public int xd;
+        public byte[] testArea;
+        public int testOffset;
+        public byte[] dataBlock;
+        public int dataOffset;
+        public byte[] controlArea;
+        public int controlOffset;
         public RunUnitThread _MF_THREAD_ID;
     }
     #endregion Nested Types
