@@ -215,7 +215,7 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 			/// <summary>
 			/// True when byte 5360 holds ASCII 'H' (72).
 			/// </summary>
-			private Boolean IsModeH()
+			private Boolean HomeTeamOnly()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[5360]) == 72);
 			}
@@ -258,33 +258,33 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 			{
 				return MatchesLiteralList(7720, 107, CodeListBLengths);
 			}
-			private Boolean IsFirstFlagA()
+			private Boolean AllPitchers()
 			{
 				// Each flag and side test reads one byte and compares it with an ASCII letter: 65
 				// is 'A', 82 is 'R', 76 is 'L' and 66 is 'B'.
 				return (((System.Byte)this._MF_WSBLOCK[22784]) == 65);
 			}
-			private Boolean IsSecondFlagA()
+			private Boolean AllBatters()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[22792]) == 65);
 			}
-			private Boolean IsFirstSideR()
+			private Boolean PitcherThrowsRight()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[22840]) == 82);
 			}
-			private Boolean IsFirstSideL()
+			private Boolean PitcherThrowsLeft()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[22840]) == 76);
 			}
-			private Boolean IsSecondSideR()
+			private Boolean BatterBatsRight()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[22848]) == 82);
 			}
-			private Boolean IsSecondSideL()
+			private Boolean BatterBatsLeft()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[22848]) == 76);
 			}
-			private Boolean IsSecondSideB()
+			private Boolean BatterBatsBoth()
 			{
 				return (((System.Byte)this._MF_WSBLOCK[22848]) == 66);
 			}
@@ -504,7 +504,7 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 				byte[] _MF_WS = this._MF_WSBLOCK;
 				byte[] l1 = _MF_LCDATA.linkageBuffer1;
 				int o1 = _MF_LCDATA.linkageOffset1;
-				if (!IsFirstFlagA())
+				if (!AllPitchers())
 				{
 					AA_0000F716 = 1;
 					_MF_WS[21600] = (byte)32;
@@ -515,13 +515,13 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 						return;
 					}
 				}
-				if ((IsFirstSideL() && l1[o1 + 40 + 60] != 76) || (IsFirstSideR() && l1[o1 + 40 + 60] != 82))
+				if ((PitcherThrowsLeft() && l1[o1 + 40 + 60] != 76) || (PitcherThrowsRight() && l1[o1 + 40 + 60] != 82))
 				{
 					l1[o1 + 1] = (byte)78;
 					return;
 				}
 				_MF_WS[5360] = _MF_LCDATA.linkageBuffer2[_MF_LCDATA.linkageOffset2 + 312428];
-				if ((IsModeH() && l1[o1 + 40 + 8] != 49) || (_MF_WS[5360] == 78 && !IsFirstCodeInListA()) || (_MF_WS[5360] == 76 && !IsFirstCodeInListB()))
+				if ((HomeTeamOnly() && l1[o1 + 40 + 8] != 49) || (_MF_WS[5360] == 78 && !IsFirstCodeInListA()) || (_MF_WS[5360] == 76 && !IsFirstCodeInListB()))
 				{
 					l1[o1 + 1] = (byte)78;
 				}
@@ -535,7 +535,7 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 				byte[] _MF_WS = this._MF_WSBLOCK;
 				byte[] l1 = _MF_LCDATA.linkageBuffer1;
 				int o1 = _MF_LCDATA.linkageOffset1;
-				if (!IsSecondFlagA())
+				if (!AllBatters())
 				{
 					AA_0000F716 = 1;
 					_MF_WS[21600] = (byte)32;
@@ -546,13 +546,13 @@ public class BAT668: MicroFocus.COBOL.Program.IObjectControl
 						return;
 					}
 				}
-				if ((IsSecondSideL() && l1[o1 + 40 + 36] != 76) || (IsSecondSideR() && l1[o1 + 40 + 36] != 82))
+				if ((BatterBatsLeft() && l1[o1 + 40 + 36] != 76) || (BatterBatsRight() && l1[o1 + 40 + 36] != 82))
 				{
 					l1[o1 + 1] = (byte)78;
 					return;
 				}
 				_MF_WS[5360] = _MF_LCDATA.linkageBuffer2[_MF_LCDATA.linkageOffset2 + 312429];
-				if ((IsModeH() && l1[o1 + 40 + 8] != 50) || (_MF_WS[5360] == 78 && !IsSecondCodeInListA()) || (_MF_WS[5360] == 76 && !IsSecondCodeInListB()))
+				if ((HomeTeamOnly() && l1[o1 + 40 + 8] != 50) || (_MF_WS[5360] == 78 && !IsSecondCodeInListA()) || (_MF_WS[5360] == 76 && !IsSecondCodeInListB()))
 				{
 					l1[o1 + 1] = (byte)78;
 				}

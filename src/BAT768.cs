@@ -340,13 +340,13 @@ public class BAT768 : IObjectControl
         return _MF_WSBLOCK[22800] == 76;
     }
     #endregion Procedure BatterBatsLeft
-    #region Procedure UY
+    #region Procedure BatterBatsBoth
     [System.Runtime.CompilerServices.SpecialName]
-    bool uy ()
+    bool BatterBatsBoth ()
     {
         return _MF_WSBLOCK[22800] == 66;
     }
-    #endregion Procedure UY
+    #endregion Procedure BatterBatsBoth
     #region Procedure UZ
     [System.Runtime.CompilerServices.SpecialName]
     bool uz ()
