@@ -456,6 +456,19 @@ public class BAT360 : MicroFocus.COBOL.Program.IObjectControl
                 _MF_WSBLOCK[391968 + 69] = 128;
                 _MF_TMPLOC33.EXTFH(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 391968 + 68, 2), new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 391968, 216));
             }
+            if (128 > _MF_WSBLOCK[392184 + 7])
+            {
+                MicroFocus.COBOL.Program.IObjectControl _MF_TMPLOC34 = _MF_CIPTR_20;
+                if ((object)_MF_TMPLOC34 == null)
+                {
+                    _MF_CIPTR_20 = MicroFocus.COBOL.Program.Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                    _MF_TMPLOC34 = _MF_CIPTR_20;
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_TMPLOC35 = (MicroFocus.COBOL.FileHandler.MFFH)((object)_MF_TMPLOC34);
+                _MF_WSBLOCK[392184 + 68] = 250;
+                _MF_WSBLOCK[392184 + 69] = 128;
+                _MF_TMPLOC35.EXTFH(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 392184 + 68, 2), new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 392184, 216));
+            }
             // Cleared after every block has been checked. A failure inside one EXTFH call would
             // stop the method before this line, leaving the flag set.
             _MF_FIRST_TIME_1 = 0;

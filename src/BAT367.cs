@@ -902,6 +902,16 @@ public partial class BAT367 : IObjectControl {
     /// </summary>
     public void _MF_CANCEL() {
         if ((_MF_FIRST_TIME_1 != 0)) {
+            if ((128 > _MF_WSBLOCK[721232 + 7])) {
+                IObjectControl _MF_LOCALOBJ = _MF_CIPTR_14;
+                if (_MF_LOCALOBJ == null) {
+                    _MF_CIPTR_14 = _MF_LOCALOBJ = Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH _MF_LOCALCLS = ((MicroFocus.COBOL.FileHandler.MFFH)_MF_LOCALOBJ);
+                _MF_WSBLOCK[721232 + 68] = ((byte)(250));
+                _MF_WSBLOCK[721232 + 69] = ((byte)(128));
+                _MF_LOCALCLS.EXTFH(new Reference(_MF_WSBLOCK, 721232 + 68, 2), new Reference(_MF_WSBLOCK, 721232, 216));
+            }
             if ((128 > _MF_WSBLOCK[729232 + 7])) {
                 IObjectControl _MF_LOCALOBJ = _MF_CIPTR_15;
                 if (_MF_LOCALOBJ == null) {

@@ -77,6 +77,17 @@ public partial class BAT667 : MicroFocus.COBOL.Program.IObjectControl
 			// A file is closed only when the byte at offset 7 of its 216-byte control block is
 			// below 128; files never opened are skipped, so each EXTFH call below runs only for an
 			// open file.
+			if (128 > _MF_WSBLOCK[370512 + 7]) {
+				MicroFocus.COBOL.Program.IObjectControl _MF_WCIPTR = _MF_CIPTR_12;
+				if (_MF_WCIPTR == null) {
+					_MF_CIPTR_12 = MicroFocus.COBOL.Program.Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+					_MF_WCIPTR = _MF_CIPTR_12;
+				}
+				MicroFocus.COBOL.FileHandler.MFFH _MF_CTARG = (MicroFocus.COBOL.FileHandler.MFFH)_MF_WCIPTR;
+				_MF_WSBLOCK[370512 + 68] = 250;
+				_MF_WSBLOCK[370512 + 69] = 128;
+				_MF_CTARG.EXTFH(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 370512 + 68, 2), new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 370512, 216));
+			}
 			if (128 > _MF_WSBLOCK[378512 + 7]) {
 				MicroFocus.COBOL.Program.IObjectControl _MF_WCIPTR = _MF_CIPTR_13;
 				if (_MF_WCIPTR == null) {

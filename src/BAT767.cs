@@ -607,12 +607,14 @@ MicroFocus.COBOL.Program.Display.Store32bitUU(strikeCount, l2, o2 + 106363, 1);
 }
 
 public void _MF_CANCEL() {
-// Closes each of the five files at most once per run. Clearing the flag makes a repeated cancel do
+// Closes each of the seven files at most once per run. Clearing the flag makes a repeated cancel do
 // nothing.
 if (_MF_FIRST_TIME_1 != 0) {
+	CloseIfOpen(ref _MF_CIPTR_8, 370128);
 	CloseIfOpen(ref _MF_CIPTR_12, 378128);
 	CloseIfOpen(ref _MF_CIPTR_13, 378392);
 	CloseIfOpen(ref _MF_CIPTR_14, 378904);
+	CloseIfOpen(ref _MF_CIPTR_9, 380328);
 	CloseIfOpen(ref _MF_CIPTR_15, 380544);
 	CloseIfOpen(ref _MF_CIPTR_16, 381184);
 	_MF_FIRST_TIME_1 = 0;

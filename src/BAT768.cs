@@ -775,7 +775,7 @@ public class BAT768 : IObjectControl
         {
             if (128 > _MF_WSBLOCK[41375])
             {
-                // These use a separate set of handler slots, _MF_CIPTR_15 onward, so they may load
+                // These use a separate set of handler slots, _MF_CIPTR_14 onward, so they may load
                 // handler instances different from the ones used by the file procedures above.
                 IObjectControl ctrl = _MF_CIPTR_15;
                 if (ctrl == null)
@@ -812,6 +812,18 @@ public class BAT768 : IObjectControl
                 _MF_WSBLOCK[42404] = 250;
                 _MF_WSBLOCK[42405] = 128;
                 dyn.EXTFH(new Reference(_MF_WSBLOCK, 42404, 2), new Reference(_MF_WSBLOCK, 42336, 216));
+            }
+            if (128 > _MF_WSBLOCK[42695])
+            {
+                IObjectControl ctrl = _MF_CIPTR_14;
+                if (ctrl == null)
+                {
+                    _MF_CIPTR_14 = ctrl = MicroFocus.COBOL.Program.Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                }
+                MicroFocus.COBOL.FileHandler.MFFH dyn = (MicroFocus.COBOL.FileHandler.MFFH) ctrl;
+                _MF_WSBLOCK[42756] = 250;
+                _MF_WSBLOCK[42757] = 128;
+                dyn.EXTFH(new Reference(_MF_WSBLOCK, 42756, 2), new Reference(_MF_WSBLOCK, 42688, 216));
             }
             if (128 > _MF_WSBLOCK[42959])
             {
